@@ -9,6 +9,6 @@ namespace AGT.Interfaces.ListarFacturas
         /// list.
         /// </summary>
         public int documentResultCount { get; set; }
-        public List<DocumentListResult> documentResultList { get; set; }
+        public List<DocumentResultList> documentResultList { get; set; }
     }
 }

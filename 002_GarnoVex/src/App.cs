@@ -37,9 +37,7 @@ namespace GarnoVex
                 string url = Servidor + Filename;
                 if (URLExists(url))
                 {
-                    // Only the bare name is passed here, so the creation time is looked up
-                    // relative to the current directory, not the file found in DirectorioLocal.
-                    DateTime Creation = System.IO.File.GetCreationTime(Filename);
+                    DateTime Creation = System.IO.File.GetCreationTime(arquivos[i].FullName);
 
                     if (MostrarData(url) > Creation)
                     {

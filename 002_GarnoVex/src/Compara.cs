@@ -87,8 +87,6 @@ namespace GarnoVex
             try
             {
                 DataTable Grade = (DataTable)Grade2;
-                // Shows a message box on every call, so this must run on the UI thread.
-                MessageBox.Show(Grade.Rows.Count.ToString() + "  -ver-  " + Grade1.Rows.Count.ToString());
                 if (Grade.Columns.Count != Grade1.Columns.Count)
                     return false;
                 if (Grade.Rows.Count != Grade1.Rows.Count)

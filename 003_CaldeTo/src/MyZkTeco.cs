@@ -58,11 +58,9 @@ namespace CaldeTo
             try
             {
                 // Here the success message is shown, and the connection is closed again at once.
-                // Because Desconectar runs before the assignment, Conectado stays true after a
-                // successful test.
                 if (Dispositivo.DispositivoConectar(iPAddress: Ip, Protocolo: 0, MostrarMensajeConexionCorrecta: true))
                 {
-                    Dispositivo.DispositivoCambiarHoraAutomatico(); Desconectar(); return Conectado = true;
+                    Dispositivo.DispositivoCambiarHoraAutomatico(); Desconectar(); return true;
                 }
                 else { return false; }
             }

@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Enterprise.sln -v q -nologo -clp:ErrorsOnly
+xvfb-run -a dotnet test tests/Tests.csproj --no-build -v q --nologo
