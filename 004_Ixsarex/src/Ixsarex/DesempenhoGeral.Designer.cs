@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using SyneVo;
-using GarnoVex.Constante;
+using static GarnoVex.Constante;
 using GarnoVex;
 using Ixsarex.NPCodigo;
 using SyneVo.ClassProdutos;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SyneVo;
 using GarnoVex;
-using GarnoVex.Constante;
+using static GarnoVex.Constante;
 using static SyneVo.FolhaCentral;
 
 namespace Ixsarex

@@ -1,5 +1,5 @@
 using SyneVo;
-using GarnoVex.Constante;
+using static GarnoVex.Constante;
 using System;
 using System.Windows.Forms;
 using VelteVex.Configuracoes;

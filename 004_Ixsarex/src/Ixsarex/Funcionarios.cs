@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using Guna.UI.WinForms;
 using Guna.UI2.WinForms;
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using BiometricoFormulario;
-using SyneVo.Motor.Data;
-using SyneVo.Motor.Library;
 using SyneVo.Rh;
 
 namespace Ixsarex

@@ -1,4 +1,4 @@
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using SyneVo.Oficina;
 using System;
 using System.Data;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using GarnoVex;
 
 namespace Ixsarex

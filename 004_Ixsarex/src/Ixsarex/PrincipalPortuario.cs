@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Guna.UI.WinForms;
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 
 namespace Ixsarex
 {

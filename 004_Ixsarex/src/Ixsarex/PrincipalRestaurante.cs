@@ -1,5 +1,5 @@
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using GarnoVex.Componentes;
 using GarnoVex.Modelo;
 using System;

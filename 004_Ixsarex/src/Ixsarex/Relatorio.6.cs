@@ -1,6 +1,6 @@
 using Microsoft.Reporting.WinForms;
 using SyneVo;
-using GarnoVex.App;
+using static GarnoVex.App;
 using GarnoVex.BD;
 using GarnoVexSGBD;
 using System;

@@ -1,8 +1,8 @@
 using SyneVo;
-using GarnoVex.Constante;
+using static GarnoVex.Constante;
 using System;
 using System.Windows.Forms;
-using Ixsarex.RelatorioCentral;
+using static Ixsarex.RelatorioCentral;
 using VelteVex.Financeiro;
 using VelteVex.RelatorioCentral;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using Guna.UI.WinForms;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 
 namespace Ixsarex
 {

@@ -2,7 +2,7 @@ using Bunifu.UI.WinForms;
 using Guna.UI.WinForms;
 using Guna.UI2.WinForms;
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using System;
 using System.ComponentModel;
 using System.Drawing;

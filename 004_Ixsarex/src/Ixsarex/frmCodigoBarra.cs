@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using SyneVo;
-using SyneVo.Motor;
+using static SyneVo.Motor;
 using ZKSoftwareAPI.Funcoes;
 
 namespace Ixsarex

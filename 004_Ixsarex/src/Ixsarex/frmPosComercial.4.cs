@@ -10,7 +10,7 @@ using SyneVo;
 using SyneVo.Entidades;
 using GarnoVex;
 using Ixsarex;
-using Ixsarex.Financeiro;
+using static Ixsarex.Financeiro;
 
 
 namespace Ixsarex

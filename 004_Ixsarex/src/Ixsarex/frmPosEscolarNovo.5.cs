@@ -14,7 +14,7 @@ using System.Media;
 using System.Text;
 using System.Windows.Forms;
 using Ixsarex.Cadastros;
-using Ixsarex.Financeiro;
+using static Ixsarex.Financeiro;
 using Ixsarex.Reports.Graficas;
 using Ixsarex.IxsarexClassesAuxiliares;
 using Ixsarex.IxsarexReport;
