@@ -15,9 +15,18 @@ namespace GarnoVexSGBD
     /// </summary>
     public class Conexao
     {
+        readonly Func<string> stringConexao;
+
+        /// <summary>The connection of Definicoes, or (MariaDB/MySQL) the one the given text names.</summary>
+        public Conexao(Func<string> stringConexao = null)
+        {
+            this.stringConexao = stringConexao;
+        }
+
         DbConnection Abrir()
         {
-            DbConnection c = Definicoes.SGBD == Constante.SGBD.SQlServer
+            DbConnection c = stringConexao != null ? new MySqlConnection(stringConexao())
+                : Definicoes.SGBD == Constante.SGBD.SQlServer
                 ? (DbConnection)new SqlConnection(Definicoes.StringConexao())
                 : new MySqlConnection(Definicoes.StringConexao());
             c.Open();
@@ -37,6 +46,8 @@ namespace GarnoVexSGBD
             }
             return cmd;
         }
+
+        public bool Conecta() => TestConecao();
 
         public bool TestConecao()
         {

@@ -2,7 +2,6 @@ using SyneVo;
 using static GarnoVex.Constante;
 using System;
 using System.Windows.Forms;
-using static Ixsarex.RelatorioCentral;
 using VelteVex.Financeiro;
 using VelteVex.RelatorioCentral;
 

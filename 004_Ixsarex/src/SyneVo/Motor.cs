@@ -84,7 +84,7 @@ namespace SyneVo
         /// <summary>Reads the server settings file into Definicoes; false when there is none.</summary>
         public static bool LerConfiguracaoServidor()
         {
-            return Definicoes.Ler(Criptografia.criptografar(Directorio.txt_LerTodoArquivo(Directorio.Local(ConfiguracaoServidor.Servidor)), false));
+            return Definicoes.Ler(Criptografia.descriptografar(Directorio.txt_LerTodoArquivo(Directorio.Local(ConfiguracaoServidor.Servidor))));
         }
 
         public static void GravarConfiguracaoServidor()
@@ -96,7 +96,7 @@ namespace SyneVo
         public static void IniciarSessao(UsuarioCentral usuario)
         {
             UtilizadorCodigo = usuario.Codigo;
-            UtilizadorNome = usuario.Utilizador;
+            UtilizadorNome = usuario.Nome;
             UtizadorCodPerfil = usuario.CodPerfil;
             UtilizadorCodEntidade = usuario.CodEntidade;
             DataTable empresa = BuscarTabela(EmpresaCentral.Tabela);
