@@ -9,19 +9,20 @@ namespace GarnoVex
     /// <summary>
     /// Turns the values that come from the database and from the screens' text into the types the
     /// code works with. A null, DBNull, empty or unreadable value gives the type's zero value.
+    /// GetNumero, GetDouble, GetString and GetDate are also called as extensions (valor.GetNumero()).
     /// </summary>
     public static class Conversor
     {
         static string Texto(object valor) => valor == null || valor is DBNull ? "" : valor.ToString().Trim();
 
-        public static int GetNumero(object valor)
+        public static int GetNumero(this object valor)
         {
             if (valor is bool b) return b ? 1 : 0;
             double d = GetDouble(valor);
             return (int)Math.Round(d);
         }
 
-        public static double GetDouble(object valor)
+        public static double GetDouble(this object valor)
         {
             if (valor is IConvertible && !(valor is string) && !(valor is DBNull) && !(valor is DateTime))
             {
@@ -39,7 +40,7 @@ namespace GarnoVex
 
         public static decimal GetDecimal(object valor) => (decimal)GetDouble(valor);
 
-        public static string GetString(object valor) => valor == null || valor is DBNull ? "" : valor.ToString();
+        public static string GetString(this object valor) => valor == null || valor is DBNull ? "" : valor.ToString();
 
         public static bool GetBooleano(object valor)
         {
@@ -58,7 +59,7 @@ namespace GarnoVex
             return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out r) ? r : DateTime.MinValue;
         }
 
-        public static DateTime GetDate(object valor) => GetDateTime(valor).Date;
+        public static DateTime GetDate(this object valor) => GetDateTime(valor).Date;
 
         /// <summary>Date as SAF-T and the document signature write it: yyyy-MM-dd.</summary>
         public static string FormatoData(object valor) => GetDateTime(valor).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Ixsarex.Contrato;
 using Ixsarex.FRM;
-using Ixsarex.Produto;
+using static Ixsarex.Produto;
 using Ixsarex.RelatoriosUI;
 using Ixsarex.Clientes;
 using Ixsarex.Administracao;

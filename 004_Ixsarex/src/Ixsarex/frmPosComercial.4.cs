@@ -17,30 +17,6 @@ namespace Ixsarex
 {
     public partial class frmPosComercial : Form
     {
-        bool Carrega = false;
-        double TotalVenda = 0;
-        public int NumeroProformaOrcamento = 0;
-        double SubTotal;
-        double Desconto;
-        double Imposto;
-        bool StockIsento;
-        int SaidaMax = 0;
-        Label lblCodCliente;
-        DataGridViewTextBoxColumn PrecoVenda;
-        DataGridViewTextBoxColumn Preco;
-        DataGridViewTextBoxColumn Codigo;
-        PrintDocument Ticket;
-        private Guna.UI2.WinForms.Guna2TextBox txtProcurar;
-        private Guna.UI2.WinForms.Guna2DataGridView gradeDocumentos;
-        private Label lblNomeCliente;
-        private DataGridViewTextBoxColumn Cod;
-        private DataGridViewTextBoxColumn CodEntradas;
-        DocumentoCentral Documento;
-        TipoDocumentoCentral TipoDocumento;
-        string Obs;
-        string MoradaCliente;
-        DocumentoCentral NotaDebito;
-        SyneVo.Entidades.CartaoEntidadeCentral Cartao;
 
         private void Imprimir()
         {

@@ -13,7 +13,7 @@ using ExcelDataReader;
 using SyneVo.Entidades;
 using Guna.UI2.AnimatorNS;
 using System.Drawing.Printing;
-using static GarnoVex.Formulario;
+using static Ixsarex.Formulario;
 using NG_NetPos.ClassesWs;
 using SyneVo.NotasCredito;
 using BiometricoFormulario;

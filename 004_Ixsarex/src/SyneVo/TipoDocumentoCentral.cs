@@ -11,8 +11,11 @@ namespace SyneVo
 
         public int Codigo { get; set; }
         public string Descricao { get; set; } = "";
-        /// <summary>"ISENTO" when the document type moves no stock.</summary>
+        public string Abreviatura { get; set; } = "";
+        /// <summary>DEBITO takes stock out, CREDITO brings it in, ISENTO moves none.</summary>
         public string Stock { get; set; } = "";
+        /// <summary>CREDITO money in, DEBITO money out, ISENTO none.</summary>
+        public string Financeiro { get; set; } = "";
 
         #endregion
 
@@ -22,7 +25,9 @@ namespace SyneVo
         {
             public static string Codigo = Constante.Campo.Codigo;
             public static string Descricao = Constante.Campo.Descricao;
+            public static string Abreviatura = Constante.Campo.Abreviatura;
             public static string Stock = Constante.Campo.Stock;
+            public static string Financeiro = Constante.Campo.Financeiro;
         }
 
         public static string Tabela = Constante.Tabela.TipoDocumentos;
@@ -66,7 +71,9 @@ namespace SyneVo
                 }
 
                 Descricao = Conversor.GetString(Tabela.Rows[0][Campos.Descricao]);
+                Abreviatura = Conversor.GetString(Tabela.Rows[0][Campos.Abreviatura]);
                 Stock = Conversor.GetString(Tabela.Rows[0][Campos.Stock]);
+                Financeiro = Conversor.GetString(Tabela.Rows[0][Campos.Financeiro]);
                 return this;
             }
             catch (Exception)

@@ -157,6 +157,13 @@ namespace SyneVo
             return new UsuarioCentral().Ler(t);
         }
 
+        /// <summary>Whether the user has a document left pending (parked at the point of sale and not yet closed).</summary>
+        public static bool TemDocumentoPendente(int codUsuario)
+        {
+            return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + DocumentoCentral.Tabela + " WHERE " + DocumentoCentral.Campos.CodUsuario + " = @p0 AND " +
+                DocumentoCentral.Campos.Pendente + " = 1 AND " + DocumentoCentral.Campos.Estado + " = @p1", new object[] { codUsuario, "PENDENTE" })) > 0;
+        }
+
         private UsuarioCentral Ler(DataTable Tabela)
         {
             if (Tabela.Rows.Count <= 0)

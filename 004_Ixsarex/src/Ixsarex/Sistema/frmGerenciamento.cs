@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using GarnoVex;
 using SyneVo;
@@ -21,19 +20,49 @@ namespace Ixsarex
             CriarMenu();
         }
 
-        /// <summary>The home panels by module; the first entry of the menu is the active module's.</summary>
-        static readonly Dictionary<string, Func<UserControl>> Modulos = new Dictionary<string, Func<UserControl>>
-        {
-        };
+        Func<UserControl> inicio;
 
+        /// <summary>
+        /// Each area adds its entries in its own piece (frmGerenciamento.Area.cs); the home panel of
+        /// the active module comes first.
+        /// </summary>
         void CriarMenu()
         {
-            foreach (KeyValuePair<string, Func<UserControl>> m in Modulos)
+            MenuVendas();
+            MenuRelatorios();
+            MenuLogistica();
+            MenuFiscal();
+            MenuEscolar();
+            MenuHospitalar();
+            MenuHotelaria();
+            MenuPortuarioOficina();
+            MenuServicos();
+            MenuRecursosHumanos();
+            if (inicio != null)
             {
-                if (Motor.Modulo == Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, m.Key))
-                {
-                    Entrada("Início", m.Value);
-                }
+                Entrada("Início", inicio);
+                pnlMenu.Controls.SetChildIndex(pnlMenu.Controls[pnlMenu.Controls.Count - 1], 0);
+                addUserControl(inicio());
+            }
+        }
+
+        partial void MenuVendas();
+        partial void MenuRelatorios();
+        partial void MenuLogistica();
+        partial void MenuFiscal();
+        partial void MenuEscolar();
+        partial void MenuHospitalar();
+        partial void MenuHotelaria();
+        partial void MenuPortuarioOficina();
+        partial void MenuServicos();
+        partial void MenuRecursosHumanos();
+
+        /// <summary>The home panel of a module, shown when that module is the active one.</summary>
+        void Modulo(string Modulo, Func<UserControl> Criar)
+        {
+            if (Motor.Modulo == Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Modulo))
+            {
+                inicio = Criar;
             }
         }
 

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using GarnoVex;
+using static SyneVo.Motor;
+
+namespace SyneVo
+{
+    /// <summary>A student's guardian; name and contacts live in the guardian's entity.</summary>
+    public class EncarregadoCentral
+    {
+        #region Atributos de Classe
+
+        public int Codigo { get; set; }
+        public EntidadeCentral entidade = new EntidadeCentral();
+
+        #endregion
+
+        #region Tabela
+
+        public static class Campos
+        {
+            public static string Codigo = Constante.Campo.Codigo;
+            public static string CodEntidade = Constante.Campo.CodEntidade;
+        }
+
+        public static string Tabela = Constante.Tabela.Encarregado;
+
+        #endregion
+
+        #region Construtor
+
+        public EncarregadoCentral(object Codigo)
+        {
+            this.Codigo = Conversor.GetNumero(Codigo);
+        }
+
+        public EncarregadoCentral()
+        {
+        }
+
+        #endregion
+
+        #region Metodos
+
+        /// <summary>With ciclos of 0 or below only the entity's code is filled in; otherwise the entity is loaded with the same ciclos.</summary>
+        public EncarregadoCentral Get(int ciclos)
+        {
+            try
+            {
+                if (Codigo <= 0)
+                {
+                    return new EncarregadoCentral();
+                }
+
+                DataTable Tabela = BuscarTabela_com_Criterio(EncarregadoCentral.Tabela, Campos.Codigo + " = " + Codigo.ToString());
+
+                if (Tabela.Rows.Count <= 0)
+                {
+                    return new EncarregadoCentral();
+                }
+
+                entidade.Codigo = Conversor.GetNumero(Tabela.Rows[0][Campos.CodEntidade]);
+                if (ciclos <= 0)
+                {
+                    return this;
+                }
+
+                EntidadeCentral Entidade = entidade.Get(ciclos);
+                if (Entidade.Codigo > 0)
+                {
+                    entidade = Entidade;
+                }
+
+                return this;
+            }
+            catch (Exception)
+            {
+                return new EncarregadoCentral();
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using GarnoVex;
+using static SyneVo.Motor;
+
+namespace SyneVo
+{
+    /// <summary>A work order (workshop, laundry or print shop), tied to the document it was opened with.</summary>
+    public class ObraCentral
+    {
+        #region Atributos de Classe
+
+        public int Codigo { get; set; }
+        public DocumentoCentral Documento = new DocumentoCentral();
+
+        #endregion
+
+        #region Tabela
+
+        public static class Campos
+        {
+            public static string Codigo = Constante.Campo.Codigo;
+            public static string CodDocumento = Constante.Campo.CodDocumento;
+        }
+
+        public static string Tabela = Constante.Tabela.Obras;
+
+        #endregion
+
+        #region Construtor
+
+        public ObraCentral(object Codigo)
+        {
+            this.Codigo = Conversor.GetNumero(Codigo);
+        }
+
+        public ObraCentral()
+        {
+        }
+
+        #endregion
+
+        #region Metodos
+
+        /// <summary>The laundry work orders of a document, with their state, document number and customer.</summary>
+        public static DataTable GetDadosObraLavandaria(int CodDocumento)
+        {
+            string sql = "SELECT obras.Codigo, obras.DataInicio, obras.DataTermino, obras.Observacao, estadoobra.Descricao AS Estado, documentos.Numdocumento, entidades.Nome " +
+                "FROM obras LEFT JOIN estadoobra ON estadoobra.Codigo = obras.CodEstado " +
+                "LEFT JOIN documentos ON documentos.Codigo = obras.CodDocumento " +
+                "LEFT JOIN entidades ON entidades.Codigo = documentos.CodEntidade " +
+                "WHERE obras.CodDocumento = @p0 ORDER BY obras.Codigo";
+            return Conexao.Select(sql, new object[] { CodDocumento });
+        }
+
+        /// <summary>The items (accessories) taken in with the laundry work orders of a document.</summary>
+        public static DataTable GetAcessorioObraLavandaria(int CodDocumento)
+        {
+            string sql = "SELECT acessorios.Codigo, acessorios.Descricao, obraacessorio.Quantidade, obraacessorio.Observacao " +
+                "FROM obraacessorio JOIN obras ON obras.Codigo = obraacessorio.CodObra " +
+                "JOIN acessorios ON acessorios.Codigo = obraacessorio.CodAcessorio " +
+                "WHERE obras.CodDocumento = @p0 ORDER BY obraacessorio.Codigo";
+            return Conexao.Select(sql, new object[] { CodDocumento });
+        }
+
+        /// <summary>With ciclos of 0 or below only the document's code is filled in; otherwise the document is loaded with the same ciclos.</summary>
+        public ObraCentral Get(int ciclos = 0)
+        {
+            try
+            {
+                if (Codigo <= 0)
+                {
+                    return new ObraCentral();
+                }
+
+                DataTable Tabela = BuscarTabela_com_Criterio(ObraCentral.Tabela, Campos.Codigo + " = " + Codigo.ToString());
+
+                if (Tabela.Rows.Count <= 0)
+                {
+                    return new ObraCentral();
+                }
+
+                Documento.Codigo = Conversor.GetNumero(Tabela.Rows[0][Campos.CodDocumento]);
+                if (ciclos <= 0)
+                {
+                    return this;
+                }
+
+                DocumentoCentral documento = Documento.Get(ciclos);
+                if (documento.Codigo > 0)
+                {
+                    Documento = documento;
+                }
+
+                return this;
+            }
+            catch (Exception)
+            {
+                return new ObraCentral();
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using GarnoVex;
+
+namespace SyneVo
+{
+    /// <summary>A brand.</summary>
+    public class MarcaCentral
+    {
+        #region Tabela
+
+        public static class Campos
+        {
+            public static string Codigo = Constante.Campo.Codigo;
+            public static string Descricao = Constante.Campo.Descricao;
+        }
+
+        public static string Tabela = Constante.Tabela.Marcas;
+
+        #endregion
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs a screen action while a timer answers the modal dialogs it opens, as a user would:
+    /// messages are read (Mensagens) and closed, yes/no questions get Sim (or Não), and any other
+    /// dialog goes to the given responder, which fills it and clicks its button.
+    /// </summary>
+    public class Ecra
+    {
+        public List<string> Mensagens = new List<string>();
+        public bool Sim = true;
+        public Func<Form, bool> Responder = f => false;
+
+        public Ecra Executar(Action acao)
+        {
+            HashSet<Form> tratados = new HashSet<Form>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !tratados.Contains(f)).ToList())
+                {
+                    if (Responder(f)) { tratados.Add(f); continue; }
+                    if (f is Ixsarex.frmCaixaMensagemNormal || f is Ixsarex.frmCaixaMensagem)
+                    {
+                        tratados.Add(f);
+                        Mensagens.Add(f.Controls["lblConteudo"].Text);
+                        Clicar(f, f is Ixsarex.frmCaixaMensagem ? (Sim ? "cmdSim" : "cmdNao") : "cmdOk");
+                    }
+                }
+            };
+            t.Start();
+            try { acao(); }
+            finally { t.Stop(); t.Dispose(); }
+            return this;
+        }
+
+        public static Control Controlo(Control raiz, string nome) => raiz.Controls.Find(nome, true).First();
+
+        public static void Clicar(Control raiz, string nome) => ((Button)Controlo(raiz, nome)).PerformClick();
+
+        public static void Escrever(Control raiz, string nome, string texto) => Controlo(raiz, nome).Text = texto;
+    }
+}
