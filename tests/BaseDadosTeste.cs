@@ -13,7 +13,8 @@ namespace Tests
     /// </summary>
     public static class BaseDadosTeste
     {
-        public const string Nome = "ixsarex_teste";
+        /// <summary>The environment setting IXSAREX_TESTE_BD names another database, so that two test runs can share a server.</summary>
+        public static readonly string Nome = Environment.GetEnvironmentVariable("IXSAREX_TESTE_BD") ?? "ixsarex_teste";
 
         public static void Criar()
         {
