@@ -28,6 +28,7 @@ namespace Ixsarex
         /// </summary>
         void CriarMenu()
         {
+            MenuPontoVenda();
             MenuVendas();
             MenuRelatorios();
             MenuLogistica();
@@ -46,6 +47,7 @@ namespace Ixsarex
             }
         }
 
+        partial void MenuPontoVenda();
         partial void MenuVendas();
         partial void MenuRelatorios();
         partial void MenuLogistica();
