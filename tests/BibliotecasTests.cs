@@ -98,6 +98,7 @@ namespace Tests
                 Assert.True(new App().TemActualizacao(url, dir));
             using (HttpListener h = Servidor(DateTime.Now.AddYears(-3), out string url))
                 Assert.False(new App().TemActualizacao(url, dir));
+            Directory.Delete(dir, true);
         }
 
         [Fact]
@@ -145,6 +146,8 @@ namespace Tests
             Assert.True(MyZkTeco.Testar("127.0.0.1"));
             Assert.False(MyZkTeco.Conectado);
             Assert.False(MyZkTeco.EliminarUser(1));
+            File.Delete(ficheiro);
+            File.Delete(ficheiro + ".usuarios");
         }
     }
 
