@@ -100,10 +100,11 @@ namespace Tests
         [Fact]
         public void Sessao_CarregaEmpresaModuloEPostoVenda()
         {
+            Motor.Conexao.Executar("UPDATE Modulos SET status = (Descricao = @p0)", new object[] { Constante.Modulos.Hospitalar });
             Motor.IniciarSessao(UsuarioCentral.Autenticar("admin", "admin"));
             Assert.Equal(1, Motor.UtizadorCodPerfil);
             Assert.Equal("EMPRESA DEMONSTRAÇÃO", Motor.Empresa.Descricao);
-            Assert.Equal(Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Constante.Modulos.Facturacao), Motor.Modulo);
+            Assert.Equal(Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Constante.Modulos.Hospitalar), Motor.Modulo);
             Assert.Equal(Constante.TipoDocumentos.Factura_Recibo, Motor.ConfiguracaoPostoVenda.TipoDocumento.Descricao);
             Assert.Equal("ISENTO", TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.PROFORMA).Stock);
             Assert.Equal("MARÇO", Motor.GetDescricaoPorCodigo(Constante.Tabela.Mes, 3));
