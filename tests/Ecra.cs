@@ -24,13 +24,18 @@ namespace Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !tratados.Contains(f)).ToList())
                 {
-                    if (Responder(f)) { tratados.Add(f); continue; }
-                    if (f is Ixsarex.frmCaixaMensagemNormal || f is Ixsarex.frmCaixaMensagem)
+                    tratados.Add(f);
+                    // Answered from the message loop, not inside this tick, so that a dialog the
+                    // answer opens is answered in turn.
+                    f.BeginInvoke((Action)(() =>
                     {
-                        tratados.Add(f);
-                        Mensagens.Add(f.Controls["lblConteudo"].Text);
-                        Clicar(f, f is Ixsarex.frmCaixaMensagem ? (Sim ? "cmdSim" : "cmdNao") : "cmdOk");
-                    }
+                        if (Responder(f)) return;
+                        if (f is Ixsarex.frmCaixaMensagemNormal || f is Ixsarex.frmCaixaMensagem)
+                        {
+                            Mensagens.Add(f.Controls["lblConteudo"].Text);
+                            Clicar(f, f is Ixsarex.frmCaixaMensagem ? (Sim ? "cmdSim" : "cmdNao") : "cmdOk");
+                        }
+                    }));
                 }
             };
             t.Start();
