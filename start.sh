@@ -5,6 +5,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 004_Ixsarex/db/servidor.sh ixsarex
-dotnet build 004_Ixsarex/Ixsarex.csproj -v q -nologo -clp:ErrorsOnly
+dotnet build Enterprise.sln -v q -nologo -clp:ErrorsOnly
+# The local stand-in of the AGT e-invoicing service (stubs/AGT), on 127.0.0.1:8089.
+pgrep -f ServidorAGT.exe >/dev/null || (mono stubs/AGT/bin/Debug/net48/ServidorAGT.exe >/dev/null 2>&1 &)
 cd 004_Ixsarex/bin/Debug/net48
 MONO_IOMAP=all exec mono Ixsarex.exe

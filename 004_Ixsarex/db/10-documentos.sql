@@ -12,7 +12,7 @@ CREATE TABLE Documentos (
   CodTipoDocumento INT, CodEntidade INT, CodUsuario INT, CodEmpresa INT, CodTurno INT DEFAULT 0,
   NumDocumento VARCHAR(50) DEFAULT '', NumeroVenda INT DEFAULT 0, Ano INT,
   Nome VARCHAR(300) DEFAULT '', Morada VARCHAR(500) DEFAULT '',
-  Data DATETIME, Hora DATETIME, DataVencimento DATETIME,
+  Data DATE, Hora DATETIME, DataVencimento DATE,
   Total DOUBLE DEFAULT 0, PorPagar DOUBLE DEFAULT 0,
   Estado VARCHAR(20) DEFAULT 'ABERTO', Pendente INT DEFAULT 0, Facturado INT DEFAULT 0, Via INT DEFAULT 0,
   Observacao VARCHAR(2000) DEFAULT '', Referencia VARCHAR(100) DEFAULT '', Sigla VARCHAR(10) DEFAULT 'AOA',

@@ -91,6 +91,8 @@ namespace Guna.UI.WinForms
 
     public class GunaTextBox : TextBox
     {
+        // The forms set BackColor to Transparent (the colour around the box); the edit box keeps its own colour.
+        public override Color BackColor { get { return base.BackColor; } set { if (value.IsEmpty || value.A == 255) base.BackColor = value; } }
         public Color BaseColor { get; set; }
         public Color BorderColor { get; set; }
         public Color FocusedBaseColor { get; set; }

@@ -122,6 +122,9 @@ namespace Guna.UI2.WinForms
 
     public class Guna2DataGridView : DataGridView
     {
+        /// <summary>Rows take the height their text needs (the designers' fixed heights clip larger fonts under Mono).</summary>
+        public Guna2DataGridView() { AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells; }
+
         public Enums.DataGridViewPresetThemes Theme { get; set; }
         public DataGridViewThemeStyle ThemeStyle { get; } = new DataGridViewThemeStyle();
     }

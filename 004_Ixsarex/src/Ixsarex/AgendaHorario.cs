@@ -38,9 +38,10 @@ namespace Ixsarex
             {
                 // CodigoAgenda must be set before the control loads, since loading reads the slot
                 // by that code.
-                Agenda = new AgendaHorarioCentral(CodigoAgenda).Get(ConstantesM.TipoLista.Dois);
+                // Mended: ConstantesM.TipoLista (Dois, Tres) is defined nowhere; Get takes the load depth as a number.
+                Agenda = new AgendaHorarioCentral(CodigoAgenda).Get(2);
                 lblHora.Text = Agenda.Data.ToShortTimeString();
-                AgendaHorarioPaciente = new AgendasHorarioPacienteCentral().GetByCodAgendaHorario(ConstantesM.TipoLista.Tres, Agenda.Codigo);
+                AgendaHorarioPaciente = new AgendasHorarioPacienteCentral().GetByCodAgendaHorario(3, Agenda.Codigo);
                 // A code above zero means the slot is booked. Otherwise only the booking button is
                 // shown.
                 if (AgendaHorarioPaciente.Codigo > 0)
@@ -144,7 +145,8 @@ namespace Ixsarex
                 // Cleared before the search form opens, so closing it without a choice leaves null
                 // and ends the booking.
                 Motor.Carrega.Codigo = null;
-                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(Constante.TipoEntidade.Paciente), this);
+                // Mended: the enum's member is PACIENTE.
+                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(Constante.TipoEntidade.PACIENTE), this);
                 if (Motor.Carrega.Codigo == null)
                 {
                     return;

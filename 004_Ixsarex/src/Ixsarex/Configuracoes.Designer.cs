@@ -112,6 +112,8 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel1);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel3);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
+            // Scrolls, so the last cards stay reachable where a row holds fewer than four cards.
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(83, 53);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";

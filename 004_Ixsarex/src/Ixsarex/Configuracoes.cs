@@ -59,6 +59,8 @@ namespace Ixsarex
             // Only this card is gated, and only once at Load; rights changed later take effect
             // when a new instance of this control loads.
             cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.UTILIZADORES_E_COMISSOES);
+            // Laid out again once hosted, so the cards scroll when they do not fit (Mono sets the scroll bar only then).
+            flowLayoutPanel2.PerformLayout();
         }
     }
 }

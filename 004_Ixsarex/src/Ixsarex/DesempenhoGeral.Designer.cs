@@ -136,7 +136,7 @@ namespace Ixsarex
                 var DataInicio = "01-01-" + Ano.ToString();
                 var DataFim = "31-12-" + Ano.ToString();
 
-                var QueryCusto = @"SELECT top 5 sum((StockSaida.Preco-StockSaida.Custo)*StockSaida.Qtdade) as Total, produtos.descricao FROM Documentos";
+                var QueryCusto = @"SELECT sum((StockSaida.Preco-StockSaida.Custo)*StockSaida.Qtdade) as Total, produtos.descricao FROM Documentos";
                 QueryCusto += " join StockSaida on StockSaida.CodDocumento=Documentos.Codigo join TipoDocumento on TipoDocumento.Codigo=Documentos.CodTipoDocumento";
                 QueryCusto += " join StockEntrada on StockSaida.CodEntrada=StockEntrada.Codigo join Stock on Stock.Codigo=StockEntrada.CodStock join Produtos on Produtos.Codigo=Stock.CodProduto";
                 QueryCusto += " WHERE documentos.codempresa=" + Motor.Empresa.Codigo + @" and TipoDocumento.Financeiro like 'CREDITO' and (Data BETWEEN '" + Motor.GetDataTimeMysql(DataInicio) + @"' AND '" + Motor.GetDataTimeMysql(DataFim) + @"')";
@@ -145,7 +145,7 @@ namespace Ixsarex
                 var Tabela = (DataTable)Motor.Conexao.Select(QueryCusto);
                 GraficoDre.Series[0].Points.Clear();
 
-                for (int i = 0; i < Tabela.Rows.Count; i++)
+                for (int i = 0; i < Tabela.Rows.Count && i < 5; i++)
                 {
                     GraficoDre.Series[0].Points.AddXY(Tabela.Rows[i]["descricao"].ToString(), Conversor.GetDouble(Tabela.Rows[i]["Total"]));
                 }

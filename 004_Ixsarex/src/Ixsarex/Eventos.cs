@@ -90,7 +90,8 @@ namespace Ixsarex
         /// </summary>
         private void cmdPrecos_Click(object sender, EventArgs e)
         {
-            Formulario.ChamarFormularioCadastro(new frmCriterioRelatorio(Relatorio.ListaReservas, true, false, true, false,false,true));
+            // Slip mended: a bare Relatorio named the Relatorio control here, not the report names of Constante.Relatorio.
+            Formulario.ChamarFormularioCadastro(new frmCriterioRelatorio(GarnoVex.Constante.Relatorio.ListaReservas, true, false, true, false,false,true));
         }
     }
 }

@@ -11,7 +11,8 @@ namespace Ixsarex
 {
     public partial class frmPosEscolarNovo : Form
     {
-        private void PreencherProdutos(int Inicio)
+        // Inicio defaults to the first page: the other pieces call PreencherProdutos() without it.
+        private void PreencherProdutos(int Inicio = 0)
         {
             try
             {

@@ -651,12 +651,13 @@ namespace Ixsarex
 
                     return;
                 Motor.Carrega.Codigo = null;
-                // The search form returns an enrollment code, not an entity code. That code is
-                // loaded as the Matricula, and the client fields are filled from its student.
-                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(Constante.TipoEntidade.Aluno), this);
+                // TipoEntidade holds no Aluno: the search is for enrolled students (MATRICULADOS).
+                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(Constante.TipoEntidade.MATRICULADOS), this);
                 if (!string.IsNullOrEmpty(Motor.Carrega.Codigo))
                 {
-                    Matricula = new MatriculasCentral(Motor.Carrega.Codigo.GetNumero()).Get(MatriculasCentral.eConsulta.ComAluno);
+                    // The picker hands back the student's entity, not the enrolment the code read: its active
+                    // enrolment is loaded as the Matricula, and the client fields are filled from its student.
+                    Matricula = new MatriculasCentral(MatriculasCentral.GetActivaPelaEntidade(Motor.Carrega.Codigo.GetNumero())).Get(MatriculasCentral.eConsulta.ComAluno);
                     lblCodCliente.Text = Matricula.Aluno.entidade.Codigo.ToString();
                     lblNomeCliente.Text = Matricula.Aluno.entidade.Nome;
                     Motor.Carrega.NomeCliente = Matricula.Aluno.entidade.Nome;

@@ -81,7 +81,8 @@ namespace Ixsarex
 
         private void CmdMeuPerfil_Click( object sender, EventArgs e )
         {
-            if( !FuncionarioCentral.SemContrato( Codigo ) )
+            // Mended: was !SemContrato, which offered a new contract to those who have one.
+            if( FuncionarioCentral.SemContrato( Codigo ) )
             {
                 if( Formulario.MensagemSimOuNao( "Funcionário", "Este funcionário não tem Contrato. Deseja adicionar um agora?" ) )
                 {

@@ -61,7 +61,8 @@ namespace Ixsarex
                 // gives NaN or infinity, int.Parse throws, and the catch leaves the description
                 // and bar as they were.
                 int numero = int.Parse(percentagem.ToString("N0"));
-                lblDescricaoPagamento.Text = "Pagamento Completo" + numero.ToString()+ " %";
+                // A space was missing after "Completo".
+                lblDescricaoPagamento.Text = "Pagamento Completo " + numero.ToString()+ " %";
                 ProgressPagamento.Value = numero;
 
                 // Bands are 25 or less (negatives included) red, 26 to 50 orange, 51 to 75 yellow,
@@ -255,7 +256,8 @@ namespace Ixsarex
             // Cleared for the same reason as Descricao: only a code chosen in this dialog may be
             // linked.
             SyneVo.Motor.Carrega.Codigo = null;
-            Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.Animal));
+            // The enum holds no Animal; the code chosen is read as a customer card, so CARTAO.
+            Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.CARTAO));
 
             if (string.IsNullOrEmpty(SyneVo.Motor.Carrega.Codigo) == false)
             {

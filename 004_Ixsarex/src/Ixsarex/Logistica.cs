@@ -32,46 +32,47 @@ namespace Ixsarex
             }
 
         }
+        // VelteVex names a namespace here, not the helper class: the cards call Formulario.
         #region Cadastros
         private void cmdArtigos_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmArtigos(0), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmArtigos(0), this);
         }
 
         private void cmdEntradas_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmCompra(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmCompra(), this);
            
         }
 
         private void cmdSaida_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmBaixa(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmBaixa(), this);
         }
 
         private void cmdInventario_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmInventarioGeral(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmInventarioGeral(), this);
         }
 
         private void cmdFornecedor_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmFornecedores(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmFornecedores(), this);
         }
 
         private void cmdArmazem_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmArmazem(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmArmazem(), this);
         }
 
         private void cmdTransferencia_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmTransferencia(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmTransferencia(), this);
         }
 
         private void cmdFamilia_Click(object sender, EventArgs e)
         {
-            VelteVex.ChamarFormularioCadastro(new Ixsarex.frmFamilia(), this);
+            Formulario.ChamarFormularioCadastro(new Ixsarex.frmFamilia(), this);
         }
 
         private void cmdReservas_Click(object sender, EventArgs e)

@@ -125,6 +125,8 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel4);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel7);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
+            // Scrolls, so the last tiles stay reachable where a row holds fewer than four tiles.
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(157, 11);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";

@@ -9,6 +9,8 @@ namespace Ixsarex
         public RecursoHumano()
         {
             InitializeComponent();
+            // Laid out again once hosted, so the tiles scroll when they do not fit (Mono sets the scroll bar only then).
+            Load += (s, e) => flowLayoutPanel2.PerformLayout();
         }
 
         private void cmdFuncionario_Click(object sender, EventArgs e)

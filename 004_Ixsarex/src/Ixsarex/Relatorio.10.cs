@@ -1,6 +1,5 @@
 using Microsoft.Reporting.WinForms;
 using MySql.Data.MySqlClient;
-using Newtonsoft.Json.Linq;
 using RJCodeAdvance.RJControls;
 using System;
 using System.Net.Http;

@@ -1,6 +1,4 @@
-using ExcelDataReader;
 using Microsoft.Reporting.WinForms;
-using Newtonsoft.Json;
 using SyneVo;
 using NPMultiSGBD;
 using NPMultiSGBDEnum;

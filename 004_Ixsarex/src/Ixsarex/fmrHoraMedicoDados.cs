@@ -29,7 +29,8 @@ namespace Ixsarex
         {
             // VALIDACAO: INFORME A ENTRAdA
             //============================
-            if (string.IsNullOrEmpty(this.dtEntrada.Text.Trim()))
+            // Mended: an empty box's Text still holds the mask's ":", so the test left it out.
+            if (string.IsNullOrEmpty(this.dtEntrada.Text.Replace(":", "").Trim()))
             {
                 Formulario.MensagemNormal("Salvar", "Informe a entrada");
                 // Returning before any write leaves Carrega.Descricao and Carrega.NomeCliente as
@@ -40,7 +41,8 @@ namespace Ixsarex
 
             // VALIDACAO: INFORME A SAIDA
             //===========================
-            if (string.IsNullOrEmpty(this.dtSaida.Text.Trim()))
+            // Mended: an empty box's Text still holds the mask's ":", so the test left it out.
+            if (string.IsNullOrEmpty(this.dtSaida.Text.Replace(":", "").Trim()))
             {
                 Formulario.MensagemNormal("Salvar", "Informe a saida");
                 // A valid entry is never stored alone when the exit is missing.

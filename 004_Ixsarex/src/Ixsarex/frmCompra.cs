@@ -34,7 +34,8 @@ namespace Ixsarex
         {
             try
             {
-                string strComandSQL = "select stock.codigo, produtos.descricao from produtos join stock on stock.codproduto = produtos.codigo";
+                // The grid's Custo column had no column in the query: the base unit's cost is selected.
+                string strComandSQL = "select stock.codigo, produtos.descricao, (select custo from produtounidade where produtounidade.codproduto = produtos.codigo and produtounidade.codunidade = 1 limit 1) as Custo from produtos join stock on stock.codproduto = produtos.codigo";
                 // Matches upper-cased description containing the text, or bar code equal to it (no
                 // wildcards added), in the default warehouse, excluding services and kits, active
                 // stock only. Single quotes are doubled before embedding.
@@ -468,7 +469,8 @@ namespace Ixsarex
                 // Cleared first so a code left by an earlier dialog is not taken as a choice.
                 Motor.Carrega.Codigo = null;
 
-                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.Fornecedor), this);
+                // The enum names suppliers FORNECEDORES (the call said Fornecedor).
+                Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.FORNECEDORES), this);
 
                 // Null or empty means the picker was cancelled and the supplier stays. If a
                 // document already exists, its entity and name follow the new supplier.

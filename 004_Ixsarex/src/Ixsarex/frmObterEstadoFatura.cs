@@ -160,7 +160,8 @@ namespace Ixsarex
                             iva += _iva;
 
                             valor += precoVenda;
-                            irt = frmRegistarFaturas.RetornarDuasCasasDecimais(Convert.ToDecimal((stockSaidaCentral.Total) * retencao / 100));
+                            // Slip mended: the withholding was overwritten by each line; it adds up.
+                            irt += frmRegistarFaturas.RetornarDuasCasasDecimais(Convert.ToDecimal((stockSaidaCentral.Total) * retencao / 100));
 
                             // Determinar o tipo de operação de imposto (IVA ou Isenção)
                             string operationTipo =
@@ -421,7 +422,8 @@ namespace Ixsarex
                                 {
                                     documentNo = newDocumentNo,
                                     taxRegistrationNumber = Motor.Empresa.Nif,
-                                    documentDate = atividadeData,
+                                    // Slip mended: the receipt signed today's date but sent its own (documentDate below), so the JWS did not match.
+                                    documentDate = Motor.GetDataFEMysql(documentoCentral.Data),
                                     documentType = documentoCentral.TipoDocumento.Abreviatura,
                                     customerCountry = "AO",
                                     customerTaxID = contribuinte, // Atribui o contribuinte validado,

@@ -189,7 +189,8 @@ namespace Ixsarex
                     {
                         try
                         {
-                            PainelProdutos.Controls.RemoveAt(i);
+                            // Mended: RemoveAt(i) took the row index for the control's; on later pages the extra card stayed.
+                            PainelProdutos.Controls.Remove(emp[i]);
                         }
                         catch (Exception)
                         {
@@ -204,7 +205,8 @@ namespace Ixsarex
                     nCont = nCont + 1;
                     PosicaoProdutos = i + 1;
                     this.lblProdutos.Text = string.Format("{0} à {1} / {2} ", (Inicio + 1), PosicaoProdutos, dtQuarto.Rows.Count) + "Quartos";
-                    if ((i < 49))
+                    // Mended: Next stayed on whenever i < 49, whatever the number of rooms, leading to an empty page.
+                    if (i < dtQuarto.Rows.Count - 1)
                     {
                         this.cmdArtigoProximo.Enabled = true;
 
@@ -478,7 +480,8 @@ namespace Ixsarex
             // Closing needs an open turn, and 0 means none is open.
             if (Motor.CodigoTurnoAberto == 0)
             {
-                Formulario.MensagemSimOuNao("Fecho de Caixa", "O seu caixa não encontra-se aberto");
+                // Mended: a plain notice was asked as a yes/no question.
+                Formulario.MensagemNormal("Fecho de Caixa", "O seu caixa não encontra-se aberto");
                 return;
             }
             Formulario.ChamarFormularioCadastro(new frmFechoCaixa(Motor.CodigoTurnoAberto,false), this);

@@ -52,6 +52,8 @@ namespace Ixsarex
                     int Codigo = dr[Constante.Campo.Codigo].GetNumero();
 
                     CImgObra = new VelteVex.Controlos.ObraLavandaria();
+                    // Mended: the card's own click reads the order's code from ToString, which was never given it.
+                    CImgObra.Codigo = Codigo;
                     CImgObra.lblData.Text = dr[Constante.Campo.DataInicio].GetDate().ToShortDateString();
                     CImgObra.lb_nome.Text = dr["Numdocumento"].GetString();
                     CImgObra.lblnome.Text = dr[Constante.Campo.Nome].GetString();
@@ -162,7 +164,8 @@ namespace Ixsarex
         {
             if (Motor.CodigoTurnoAberto==0)
             {
-                Formulario.MensagemSimOuNao("Fecho de Caixa", "O seu caixa não encontra-se aberto");
+                // Mended: a plain notice was asked as a yes/no question.
+                Formulario.MensagemNormal("Fecho de Caixa", "O seu caixa não encontra-se aberto");
                 return;
 
             }
@@ -171,7 +174,8 @@ namespace Ixsarex
 
         private void cmdSaidaCaixa_Click(object sender, EventArgs e)
         {
-            Formulario.ChamarFormularioCadastro(new frmSaidaDados(), this);
+            // Mended: frmSaidaDados has only (CodDocumento, SaidaCaixa); a cash outflow, as on the other points of sale.
+            Formulario.ChamarFormularioCadastro(new frmSaidaDados(0, true), this);
         }
 
         private void cmdReservas_Click(object sender, EventArgs e)

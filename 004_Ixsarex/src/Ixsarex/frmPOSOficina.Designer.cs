@@ -15,7 +15,8 @@ namespace Ixsarex
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPOSGrafica));
+            // Slip mended: the resources are this form's own (frmPOSOficina.resx), not frmPOSGrafica's.
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPOSOficina));
             this.guna2Panel1 = new Guna.UI2.WinForms.Guna2Panel();
             this.cmdFechar = new Guna.UI2.WinForms.Guna2Button();
             this.cmdAbrirCaixa = new Guna.UI2.WinForms.Guna2Button();

@@ -453,7 +453,8 @@ namespace Ixsarex
                     unidade.PrecoVenda = aumento;
                     unidade.Preco = aumento;
                     unidade.Actualizar();
-                    Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade, saida.Qtdade, DocumentoCentral.GetDesconto(saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), aumento, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico);
+                    // Mended: the promotion was looked up with the new price (Numerario) as the quantity.
+                    Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade, saida.Qtdade, DocumentoCentral.GetDesconto(saida.Entrada.Stock, saida.Qtdade), StockIsento, TemRetencao(), aumento, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico);
                     LerVenda();
                 }
             }

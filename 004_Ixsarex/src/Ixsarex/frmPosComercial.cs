@@ -9,7 +9,6 @@ using GarnoVex;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 using Guna.UI2;
-using ExcelDataReader;
 using SyneVo.Entidades;
 using Guna.UI2.AnimatorNS;
 using System.Drawing.Printing;
@@ -494,10 +493,9 @@ namespace Ixsarex
                 Obs = "Documento emitido com base no documento nº " + DocumentoLancar.NumDocumento + " (" + DocumentoLancar.TipoDocumento.Descricao + ")";
 
                 String Sql = "select Stock.Codigo, Produtos.Descricao from Resultados join QuestionarioProduto on QuestionarioProduto.Codigo=Resultados.CodQuestionarioProduto";
-                // The warehouse code is read from the first row of dtArmazem, using the combo's
-                // selected index as the column index. This means the value tracks the combo's
-                // index, not the warehouse row's Codigo.
-                Sql += " join Produtos on Produtos.Codigo = QuestionarioProduto.CodProduto join Stock on Produtos.Codigo=Stock.CodProduto where CodConsulta=" + consultaCentral.Codigo.ToString() + " and Stock.CodArmazem=" + Conversor.GetNumero(dtArmazem.Rows[0][cboArmazem.SelectedIndex]).ToString();
+                // Mended: row and column were swapped (Rows[0][SelectedIndex]); the warehouse code is
+                // the first column of the selected warehouse's row, as everywhere else.
+                Sql += " join Produtos on Produtos.Codigo = QuestionarioProduto.CodProduto join Stock on Produtos.Codigo=Stock.CodProduto where CodConsulta=" + consultaCentral.Codigo.ToString() + " and Stock.CodArmazem=" + Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]).ToString();
                 DataTable dtP = Motor.Conexao.Select(Sql);
                 for (int i = 0; i < dtP.Rows.Count; i++)
                 {

@@ -335,6 +335,9 @@ namespace Ixsarex
         /// not wrapped in a transaction, and exceptions are swallowed, so a failure partway leaves
         /// some lines already reverted.
         /// </summary>
+        // LerCompleto was defined in no piece: the full read of a line the commercial point of sale uses here.
+        const int LerCompleto = 4;
+
         private void button1_Click(object sender, EventArgs e)
         {
             try

@@ -440,6 +440,17 @@ namespace Ixsarex
             Carregar();
         }
 
+        /// <summary>Opens the sale on an enrolment, as the student picker does; frmPagamentos opens it so.</summary>
+        protected void AbrirMatricula(int CodMatricula, bool Caixa)
+        {
+            this.Caixa = Caixa;
+            Matricula = new MatriculasCentral(CodMatricula).Get(MatriculasCentral.eConsulta.ComAluno);
+            lblCodCliente.Text = Matricula.Aluno.entidade.Codigo.ToString();
+            lblNomeCliente.Text = Matricula.Aluno.entidade.Nome;
+            Motor.Carrega.NomeCliente = Matricula.Aluno.entidade.Nome;
+            Carregar();
+        }
+
         /// <summary>
         /// Releases the designer components before the base form disposes.
         /// </summary>

@@ -104,6 +104,7 @@ namespace Ixsarex
             this.cmdObservacao = new Guna.UI2.WinForms.Guna2GradientButton();
             this.guna2GradientButton1 = new Guna.UI2.WinForms.Guna2GradientButton();
             this.button1 = new System.Windows.Forms.Button();
+            this.cmdDeixarPendente = new Guna.UI2.WinForms.Guna2GradientButton();
             this.guna2Panel2 = new Guna.UI2.WinForms.Guna2Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.guna2Transition1 = new Guna.UI2.WinForms.Guna2Transition();
@@ -274,6 +275,7 @@ namespace Ixsarex
             this.flowLayoutPanel3.Controls.Add(this.cmdSaidaCaixa);
             this.flowLayoutPanel3.Controls.Add(this.cmdFecharCaixa);
             this.flowLayoutPanel3.Controls.Add(this.cmdFuncoesTemporaria);
+            this.flowLayoutPanel3.Controls.Add(this.cmdDeixarPendente);
             this.flowLayoutPanel3.Controls.Add(this.button4);
             this.flowLayoutPanel3.Controls.Add(this.cmdCartao);
             this.flowLayoutPanel3.Controls.Add(this.button2);
@@ -379,6 +381,23 @@ namespace Ixsarex
             this.cmdFuncoesTemporaria.TabIndex = 15;
             this.cmdFuncoesTemporaria.Text = "Funções Temporárias";
             this.cmdFuncoesTemporaria.Click += new System.EventHandler(this.cmdNotificações_Click);
+            // 
+            // cmdDeixarPendente
+            // 
+            this.cmdDeixarPendente.CheckedState.Parent = this.cmdDeixarPendente;
+            this.cmdDeixarPendente.CustomImages.Parent = this.cmdDeixarPendente;
+            this.cmdDeixarPendente.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cmdDeixarPendente.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(74)))), ((int)(((byte)(247)))));
+            this.cmdDeixarPendente.FillColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(120)))), ((int)(((byte)(255)))));
+            this.cmdDeixarPendente.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdDeixarPendente.HoverState.Parent = this.cmdDeixarPendente;
+            this.cmdDeixarPendente.Margin = new System.Windows.Forms.Padding(3);
+            this.cmdDeixarPendente.Name = "cmdDeixarPendente";
+            this.cmdDeixarPendente.ShadowDecoration.Parent = this.cmdDeixarPendente;
+            this.cmdDeixarPendente.Size = new System.Drawing.Size(184, 36);
+            this.cmdDeixarPendente.TabIndex = 16;
+            this.cmdDeixarPendente.Text = "Deixar Pendente";
+            this.cmdDeixarPendente.Click += new System.EventHandler(this.button3_Click);
             // 
             // button4
             // 
@@ -1375,5 +1394,8 @@ namespace Ixsarex
         }
 
         #endregion
+
+        // The park button: button3_Click (.6) had no control in the pieces' fields.
+        private Guna.UI2.WinForms.Guna2GradientButton cmdDeixarPendente;
     }
 }

@@ -71,7 +71,7 @@ namespace Ixsarex
                 }
                 if (codProduto > 0)
                 {
-                    strSQL = strSQL + " and stock.codigo= " + codProduto;
+                    strSQL = strSQL + " and produtos.codigo= " + codProduto;
                 }
                 if (codCliente > 0)
                 {
@@ -128,7 +128,7 @@ namespace Ixsarex
             // a new choice; if it is still empty afterwards, the filter stays unchanged.
             Motor.Carrega.Codigo = null;
 
-            Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.Cliente), this);
+            Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.CLIENTES), this);
             if (!string.IsNullOrEmpty(Motor.Carrega.Codigo))
             {
                 EntidadeCentral Entidade = new SyneVo.EntidadeCentral(Motor.Carrega.Codigo).Get(0);

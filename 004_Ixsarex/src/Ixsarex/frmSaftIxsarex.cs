@@ -107,10 +107,13 @@ namespace Ixsarex
                 // 2 gives "01/2/2024" and "29/2/2024".
                 string TerminoStr = calendar.GetDaysInMonth(Ano, Mes) + "/" + Mes.ToString() + "/" + Ano.ToString();
 
-                Inicio = Conversor.GetDateTime(InicioStr);
-                Termino = Conversor.GetDateTime(TerminoStr);
+                // Slip mended: the "dd/M/yyyy" texts were read month-first under other cultures; the dates come from the numbers.
+                Inicio = new DateTime(Ano, Mes, 1);
+                Termino = new DateTime(Ano, Mes, calendar.GetDaysInMonth(Ano, Mes));
                 // The pickers are limited to the chosen month, so the export range cannot leave
                 // it.
+                // Slip mended: the old limits are opened first, else moving to another month set a minimum above the maximum (or the reverse) and threw.
+                dtInicio.MinDate = dtFim.MinDate = DateTimePicker.MinimumDateTime; dtInicio.MaxDate = dtFim.MaxDate = DateTimePicker.MaximumDateTime;
                 dtInicio.MinDate = Inicio;
                 dtInicio.MaxDate = Termino;
                 dtFim.MaxDate = Termino;
@@ -170,7 +173,8 @@ namespace Ixsarex
         // Metodo para gerar o Ficheiro do Saft //
         private void GerarSaft()
         {
-            if (String.IsNullOrEmpty(cboMes.Text))
+            // Slip mended: the placeholder "Selecione o Mês" is never empty text, so the guard tests the index.
+            if (cboMes.SelectedIndex <= 0)
             {
                 Formulario.MensagemNormal("Comunicação com AGT", "Selecione o Mes.");
                 return;
@@ -235,7 +239,8 @@ namespace Ixsarex
                 CompanyAddress.AppendChild(CreateElement(doc, "Country", "AO"));
 
                 Header.AppendChild(CompanyAddress);
-                Header.AppendChild(CreateElement(doc, "FiscalYear", System.DateTime.Now.Year.ToString()));
+                // Slip mended: the fiscal year is the exported one (cboAno), not the current year.
+                Header.AppendChild(CreateElement(doc, "FiscalYear", cboAno.Text));
                 Header.AppendChild(CreateElement(doc, "StartDate", Conversor.FormatoData(dtInicio.Value)));
                 Header.AppendChild(CreateElement(doc, "EndDate", Conversor.FormatoData(dtFim.Value)));
                 Header.AppendChild(CreateElement(doc, "CurrencyCode", Motor.CurrentCodMoeda));
@@ -793,7 +798,8 @@ namespace Ixsarex
                 // instead. The replace only matches while the root is saved as a bare
                 // "<AuditFile>", so the root must not get any attribute in the DOM.
                 var value = File.ReadAllText(xmlPath).Replace("<AuditFile>",
-                    "<AuditFile xmlns=\"urn: OECD:StandardAuditFile - Tax:AO_1.01_01\">");
+                    // Slip mended: the namespace had spaces ("urn: OECD:StandardAuditFile - Tax:...").
+                    "<AuditFile xmlns=\"urn:OECD:StandardAuditFile-Tax:AO_1.01_01\">");
 
                 // File.WriteAllText with no encoding writes UTF-8 without a byte order mark, which
                 // keeps the encoding named in the declaration.

@@ -118,7 +118,8 @@ namespace Ixsarex
             sql = "select documentos.codigo, documentos.numdocumento, documentos.data as Hora, tipodocumento.descricao as documento, motivosaida.descricao as Finalidade, tipodocumento.financeiro, entidades.nome, documentos.estado, documentos.total, usuarios.nome as utilizador from documentos";
             sql = sql + " join tipodocumento on tipodocumento.codigo = documentos.codtipodocumento join entidades on entidades.codigo = documentos.codentidade join usuarios on usuarios.codigo = documentos.codusuario";
             sql = sql + " join documentosaida on documentosaida.coddocumento=documentos.codigo  join motivosaida on motivosaida.codigo = documentosaida.codmotivo";
-            sql = sql + " where documentos.codempresa = " + SyneVo.Motor.Empresa.Codigo + " and documentos.data between '" + SyneVo.Motor.GetDataMysql(dtInicio.Text) + "' and '" + SyneVo.Motor.GetDataMysql(dtTermino.Text) + "'";
+            // Data holds the time too, so it is compared by its date: a same-day range found nothing.
+            sql = sql + " where documentos.codempresa = " + SyneVo.Motor.Empresa.Codigo + " and date(documentos.data) between '" + SyneVo.Motor.GetDataMysql(dtInicio.Text) + "' and '" + SyneVo.Motor.GetDataMysql(dtTermino.Text) + "'";
             // Only documents of the debit type are listed.
             sql = sql + " and documentos.codtipodocumento='" + SyneVo.Motor.BuscarCodigoPelaDescricao(SyneVo.TipoDocumentoCentral.Tabela, GarnoVex.Constante.TipoDocumentos.DEBITO) + "'";
             if (cboMotivo.SelectedIndex > 0)
@@ -178,7 +179,7 @@ namespace Ixsarex
                 // Groups by purpose over the chosen period only. It ignores the purpose combo and
                 // the document type filter.
                 string sql = "select motivosaida.descricao, sum(documentos.total) as total from documentos join documentosaida on documentosaida.coddocumento = documentos.codigo";
-                sql = sql + " join motivosaida on motivosaida.codigo = documentosaida.codmotivo where documentos.codempresa = " + SyneVo.Motor.Empresa.Codigo + " and documentos.data between '" + SyneVo.Motor.GetDataMysql(dtInicio.Value.ToShortDateString()) + "' and '" + SyneVo.Motor.GetDataMysql(dtTermino.Value.ToShortDateString()) + "'"
+                sql = sql + " join motivosaida on motivosaida.codigo = documentosaida.codmotivo where documentos.codempresa = " + SyneVo.Motor.Empresa.Codigo + " and date(documentos.data) between '" + SyneVo.Motor.GetDataMysql(dtInicio.Value.ToShortDateString()) + "' and '" + SyneVo.Motor.GetDataMysql(dtTermino.Value.ToShortDateString()) + "'"
                         + " group by motivosaida.descricao order by total desc";
                 DataTable dtDados = (DataTable)SyneVo.Motor.Conexao.Select(sql);
                 // Shows a message instead of opening an empty report.

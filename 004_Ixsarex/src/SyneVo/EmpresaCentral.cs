@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using GarnoVex;
@@ -98,6 +99,29 @@ namespace SyneVo
             catch (Exception)
             {
                 return new EmpresaCentral();
+            }
+        }
+
+        /// <summary>Stores the company's data (the logo only when it has one). Returns the code, or 0.</summary>
+        public int Actualizar()
+        {
+            try
+            {
+                List<string> c = new List<string> { Campos.Descricao, Campos.NomeComercial, Campos.Nif, Campos.Regime, Campos.Registo, Campos.Telefone, Campos.Email,
+                    Campos.Provincia, Campos.Cidade, Campos.Rua, Campos.Edificio };
+                List<object> v = new List<object> { Descricao, NomeComercial, Nif, Regime, Registo, Telefone, Email, Provincia, Cidade, Rua, Edifico };
+                if (Logotipo != null)
+                {
+                    c.Add(Campos.Logotipo);
+                    v.Add(Conversor.ImagemParaByte(Logotipo));
+                }
+
+                Conexao.Update(Tabela, c, v, Codigo);
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
             }
         }
 

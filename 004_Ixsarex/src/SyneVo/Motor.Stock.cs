@@ -86,7 +86,7 @@ namespace SyneVo
         /// printers, invoice layout and language, the document note, branch, header and footer
         /// images. They are read on first use; Get reads them again.
         /// </summary>
-        public static class ConfiguracaoMaquina
+        public static partial class ConfiguracaoMaquina
         {
             public static int Codigo;
             public static string Ticket = "";
@@ -164,7 +164,7 @@ namespace SyneVo
                     string Texto = Directorio.txt_LerTodoArquivo(Directorio.Local(ConfiguracaoMaquinaLocal.Maquina));
                     if (!string.IsNullOrEmpty(Texto))
                     {
-                        string[] Linhas = Criptografia.criptografar(Texto, false).Split(new[] { "\r\n" }, StringSplitOptions.None);
+                        string[] Linhas = Criptografia.descriptografar(Texto).Split(new[] { "\r\n" }, StringSplitOptions.None);
                         Ticket = Linhas.Length > 0 ? Linhas[0] : "";
                         A4 = Linhas.Length > 1 ? Linhas[1] : "";
                         Observacao = Linhas.Length > 2 ? Linhas[2] : "";

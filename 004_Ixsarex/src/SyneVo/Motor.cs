@@ -31,7 +31,7 @@ namespace SyneVo
         public static string UtilizadorNome = "";
 
         /// <summary>What a dialog hands back to the form that opened it.</summary>
-        public static class Carrega
+        public static partial class Carrega
         {
             public static string Descricao;
             public static string Codigo;

@@ -182,6 +182,13 @@ namespace SyneVo
             return this;
         }
 
+        /// <summary>The users (Codigo, Nome, Utilizador, Perfil, status) by name.</summary>
+        public static DataTable BuscarUtilizadores()
+        {
+            return Conexao.Select("SELECT u." + Campos.Codigo + ", u." + Campos.Nome + ", u." + Campos.Utilizador + ", p." + Constante.Campo.Descricao + " AS Perfil, u." + Campos.status +
+                " FROM " + Tabela + " u LEFT JOIN " + Constante.Tabela.Perfil + " p ON p." + Constante.Campo.Codigo + " = u." + Campos.CodPerfil + " ORDER BY u." + Campos.Nome);
+        }
+
         #endregion
     }
 }

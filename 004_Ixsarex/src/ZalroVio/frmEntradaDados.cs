@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 namespace ZalroVio
 {
+    // VelteVex named the namespace in these calls, not the helper class: they go to Ixsarex.Formulario.
     public partial class frmEntradaDados : Form
     {
         DocumentoCentral doc = new DocumentoCentral();
@@ -59,7 +60,7 @@ namespace ZalroVio
 
             if (string.IsNullOrEmpty(this.txtValor.Text.Trim()))
             {
-                VelteVex.MensagemNormal("Entrada de Valor", "Introduza o valor, a dar entrada");
+                Ixsarex.Formulario.MensagemNormal("Entrada de Valor", "Introduza o valor, a dar entrada");
                 this.txtValor.Focus();
                 return;
             }
@@ -69,7 +70,7 @@ namespace ZalroVio
             // Zero gets the same message as an unreadable amount.
             if (Conversor.GetDouble(this.txtValor.Text) == 0)
             {
-                VelteVex.MensagemNormal("Entrada de Valor", "valor com formato errado. Verifica o valor a dar entrada");
+                Ixsarex.Formulario.MensagemNormal("Entrada de Valor", "valor com formato errado. Verifica o valor a dar entrada");
                 this.txtValor.Focus();
                 return;
             }
@@ -86,7 +87,7 @@ namespace ZalroVio
 
                     if (this.doc.Codigo == 0)
                     {
-                        VelteVex.MensagemNormal("Entrada de Valor", "Erro na criação do documento de entrada");
+                        Ixsarex.Formulario.MensagemNormal("Entrada de Valor", "Erro na criação do documento de entrada");
                         return;
                     }
 
@@ -94,7 +95,7 @@ namespace ZalroVio
 
 
                 Motor.Carrega.Alterou = false;
-                VelteVex.ChamarFormularioCadastro(new Ixsarex.frmReceberPagamentoForma(true, Conversor.GetDouble(this.txtValor.Text), this.doc), this);
+                Ixsarex.Formulario.ChamarFormularioCadastro(new Ixsarex.frmReceberPagamentoForma(true, Conversor.GetDouble(this.txtValor.Text), this.doc), this);
 
 
 
@@ -162,7 +163,7 @@ namespace ZalroVio
 
         private void cmdCancelar_Click(object sender, EventArgs e)
         {
-            if (VelteVex.MensagemSimOuNao("Entrada de Valor", "Deseja realmente cancelar a entrada de valor?"))
+            if (Ixsarex.Formulario.MensagemSimOuNao("Entrada de Valor", "Deseja realmente cancelar a entrada de valor?"))
             {
                 this.Close();
             }

@@ -358,6 +358,29 @@ namespace SyneVo
                 new object[] { Constante.Estado.Fechado })) > 0;
         }
 
+        /// <summary>
+        /// The documents issued (numbered), latest first, whose number or customer name contains
+        /// Procura: Codigo, Data, Documento (the type), NumDocumento, Nome, Total, PorPagar, Estado.
+        /// </summary>
+        public static DataTable BuscarEmitidos(string Procura)
+        {
+            return Conexao.Select("SELECT d." + Campos.Codigo + ", d." + Campos.Data + ", t." + Constante.Campo.Descricao + " AS Documento, d." + Campos.NumDocumento + ", d." + Campos.Nome +
+                ", d." + Campos.Total + ", d." + Campos.PorPagar + ", d." + Campos.Estado + " FROM " + Tabela + " d JOIN " + TipoDocumentoCentral.Tabela + " t ON t." + Constante.Campo.Codigo +
+                " = d." + Campos.CodTipoDocumento + " WHERE d." + Campos.NumDocumento + " <> '' AND (d." + Campos.NumDocumento + " LIKE @p0 OR d." + Campos.Nome + " LIKE @p0) ORDER BY d." +
+                Campos.Codigo + " DESC", new object[] { "%" + Procura + "%" });
+        }
+
+        /// <summary>The closed documents of the period with a withholding: Data, Documento, Nome, Contribuinte, Total, Retencao.</summary>
+        public static DataTable GetMapaRetencao(DateTime Inicio, DateTime Fim)
+        {
+            return Conexao.Select("SELECT d." + Campos.Data + ", d." + Campos.NumDocumento + " AS Documento, d." + Campos.Nome + ", e." + EntidadeCentral.Campos.Contribuinte +
+                ", d." + Campos.Total + ", SUM(s." + StockSaidaCentral.Campos.Retencao + ") AS Retencao FROM " + Tabela + " d JOIN " + StockSaidaCentral.Tabela + " s ON s." +
+                StockSaidaCentral.Campos.CodDocumento + " = d." + Campos.Codigo + " LEFT JOIN " + EntidadeCentral.Tabela + " e ON e." + EntidadeCentral.Campos.Codigo + " = d." +
+                Campos.CodEntidade + " WHERE d." + Campos.Estado + " = @p0 AND d." + Campos.Data + " >= @p1 AND d." + Campos.Data + " < @p2 GROUP BY d." + Campos.Codigo + ", d." +
+                Campos.Data + ", d." + Campos.NumDocumento + ", d." + Campos.Nome + ", e." + EntidadeCentral.Campos.Contribuinte + ", d." + Campos.Total + " HAVING SUM(s." +
+                StockSaidaCentral.Campos.Retencao + ") > 0 ORDER BY d." + Campos.Data, new object[] { Constante.Estado.Fechado, Inicio.Date, Fim.Date.AddDays(1) });
+        }
+
         #endregion
 
         #region Totais

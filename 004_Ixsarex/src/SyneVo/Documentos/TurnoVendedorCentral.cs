@@ -119,6 +119,18 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// Closes an open turn with the cash counted (Informado): the cash expected (Saldo), the
+        /// difference (Quebra = Informado - Saldo) and the closing time. False when it is not open.
+        /// </summary>
+        public static bool FecharCaixa(int CodTurno, double Informado)
+        {
+            double Saldo = SaldoTurnoNumerario(CodTurno);
+            return Conexao.Executar("UPDATE " + Tabela + " SET " + Constante.Campo.Fecho + " = @p0, " + Constante.Campo.Informado + " = @p1, " + Constante.Campo.Saldo + " = @p2, " +
+                Constante.Campo.Quebra + " = @p3, " + Campos.Estado + " = @p4 WHERE " + Campos.Codigo + " = @p5 AND " + Campos.Estado + " = @p6",
+                new object[] { getDataActual(), Informado, Saldo, Informado - Saldo, Constante.Estado.Fechado, CodTurno, Constante.Estado.Aberto }) > 0;
+        }
+
         #endregion
     }
 }

@@ -179,6 +179,13 @@ namespace SyneVo
                 + " = " + Link + "." + Constante.Campo.CodCartao + " WHERE " + Cartao + "." + Constante.Campo.Descricao + " = @p0", new object[] { Descricao }));
         }
 
+        /// <summary>The active entities of a type by name: Codigo, Nome, Contribuinte.</summary>
+        public static DataTable MostrarPorTipo(Constante.TipoEntidade Tipo)
+        {
+            return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Nome + ", " + Campos.Contribuinte + " FROM " + Tabela + " WHERE " + Campos.CodTipoEntidade + " = @p0 AND " +
+                Campos.status + " = 1 ORDER BY " + Campos.Nome, new object[] { GetCodigoPelaDescricao(TipoEntidadeCentral.Tabela, Tipo.ToString()) });
+        }
+
         #endregion
     }
 }

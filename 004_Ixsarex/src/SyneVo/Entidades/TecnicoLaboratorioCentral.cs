@@ -192,6 +192,17 @@ namespace SyneVo.Entidades
             }
         }
 
+        /// <summary>The laboratory technicians: Codigo, Nome, Especialidade, Numero.</summary>
+        public static DataTable BuscarTecnicos()
+        {
+            return Conexao.Select(@"select TecnicoLaboratorio.Codigo, Entidades.Nome, Especialidades.Descricao as Especialidade, TecnicoLaboratorio.Numero
+                                    from TecnicoLaboratorio
+                                    join Funcionarios on Funcionarios.Codigo = TecnicoLaboratorio.CodFuncionario
+                                    join Entidades on Entidades.Codigo = Funcionarios.CodEntidade
+                                    left join Especialidades on Especialidades.Codigo = TecnicoLaboratorio.CodEspecialidade
+                                    order by Entidades.Nome");
+        }
+
         #endregion
     }
 }

@@ -180,6 +180,12 @@ namespace SyneVo.Escolar
                 return new EncarregadoAlunoCentral();
             }
         }
+
+        /// <summary>The code of the link that names the student's guardian, or 0.</summary>
+        public static int GetCodigoPeloAluno(int CodAluno)
+        {
+            return Conversor.GetNumero(Conexao.Scalar("SELECT " + Campos.Codigo + " FROM " + Tabela + " WHERE " + Campos.CodAluno + " = @p0 ORDER BY " + Campos.Codigo + " DESC LIMIT 1", new object[] { CodAluno }));
+        }
     #endregion
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -77,6 +78,30 @@ namespace SyneVo
             {
                 return new EncarregadoCentral();
             }
+        }
+
+        /// <summary>Writes the row with its entity's code; one that already has a code is updated. Returns the code (kept in Codigo), or 0.</summary>
+        public int Inserir()
+        {
+            try
+            {
+                List<string> campos = new List<string> { Campos.CodEntidade };
+                List<object> valores = new List<object> { entidade.Codigo };
+                if (Codigo > 0)
+                {
+                    Conexao.Update(Tabela, campos, valores, Codigo);
+                }
+                else
+                {
+                    Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, campos, valores));
+                }
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            return Codigo;
         }
 
         #endregion

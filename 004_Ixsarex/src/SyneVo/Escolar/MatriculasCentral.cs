@@ -194,6 +194,67 @@ namespace SyneVo
             }
         }
 
+        /// <summary>Writes a new enrolment; one that already has a code is updated. Returns the code (kept in Codigo), or 0.</summary>
+        public int Inserir()
+        {
+            if (Codigo > 0)
+            {
+                return Actualizar();
+            }
+
+            try
+            {
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, GetCampos(), GetValores()));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            return Codigo;
+        }
+
+        /// <summary>
+        /// The active enrolments whose student's name contains Procura, by name. Columns: Codigo
+        /// (the enrolment), Nome, Foto, Turma and Curso.
+        /// </summary>
+        public static DataTable BuscarMatriculados(string Procura)
+        {
+            return Conexao.Select("SELECT m.Codigo, e.Nome, e.Foto, t.Descricao AS Turma, c.Descricao AS Curso FROM " + Tabela + " m" +
+                " JOIN " + AlunoCentral.Tabela + " a ON a.Codigo = m.CodAluno JOIN " + EntidadeCentral.Tabela + " e ON e.Codigo = a.CodEntidade" +
+                " JOIN " + TurmaCentral.Tabela + " t ON t.Codigo = m.CodTurma LEFT JOIN " + Constante.Tabela.Curso + " c ON c.Codigo = t.CodCurso" +
+                " WHERE m.status = 1 AND e.Nome LIKE @p0 ORDER BY e.Nome", new object[] { "%" + Procura + "%" });
+        }
+
+        /// <summary>The classes a student was enrolled in, latest first; with Todas false only the active enrolments.</summary>
+        public static DataTable BuscarTurmasAluno(int CodAluno, bool Todas)
+        {
+            return Conexao.Select("SELECT t.Descricao AS Turma, c.Descricao AS Curso, al.Descricao AS AnoLectivo, m.Data, IF(m.status = 1, 'ACTIVA', 'ANULADA') AS Estado FROM " + Tabela + " m" +
+                " JOIN " + TurmaCentral.Tabela + " t ON t.Codigo = m.CodTurma LEFT JOIN " + Constante.Tabela.Curso + " c ON c.Codigo = t.CodCurso" +
+                " LEFT JOIN " + Constante.Tabela.AnoLectivo + " al ON al.Codigo = t.CodAnoLectivo WHERE m.CodAluno = @p0" + (Todas ? "" : " AND m.status = 1") +
+                " ORDER BY m.Codigo DESC", new object[] { CodAluno });
+        }
+
+        /// <summary>The documents attached to an enrolment (Codigo, Descricao, Data), without their contents.</summary>
+        public static DataTable BuscarDocumentos(int CodMatricula)
+        {
+            return Conexao.Select("SELECT Codigo, Descricao, Data FROM " + Constante.Tabela.MatriculaDocumentos + " WHERE " + Constante.Campo.CodMatricula + " = @p0 ORDER BY Codigo", new object[] { CodMatricula });
+        }
+
+        /// <summary>Keeps a file's contents with the enrolment under the given description.</summary>
+        public static int AnexarDocumento(int CodMatricula, string Descricao, byte[] Documento)
+        {
+            return Conversor.GetNumero(Conexao.InsertGetCodigo(Constante.Tabela.MatriculaDocumentos, new List<string> { Constante.Campo.CodMatricula, Constante.Campo.Descricao, Constante.Campo.Documento },
+                new List<object> { CodMatricula, Descricao, Documento }));
+        }
+
+        /// <summary>The code of the latest active enrolment of the student whose entity is given, or 0.</summary>
+        public static int GetActivaPelaEntidade(int CodEntidade)
+        {
+            return Conversor.GetNumero(Conexao.Scalar("SELECT m.Codigo FROM " + Tabela + " m JOIN " + AlunoCentral.Tabela + " a ON a.Codigo = m.CodAluno WHERE a.CodEntidade = @p0 AND m.status = 1" +
+                " ORDER BY m.Codigo DESC LIMIT 1", new object[] { CodEntidade }));
+        }
+
         #endregion
     }
 }

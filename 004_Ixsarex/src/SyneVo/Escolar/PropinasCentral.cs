@@ -172,6 +172,46 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// Charges a new enrolment with its class's fees: the enrolment fee, due when the school
+        /// year starts (so it heads the list), and one monthly tuition for each month of the year,
+        /// due on the 10th. A fee of 0 is not charged.
+        /// </summary>
+        public static void Gerar(int CodMatricula, int CodTurma)
+        {
+            DataTable turma = BuscarTabela_com_Criterio(Constante.Tabela.Turmas, Campos.Codigo + " = " + CodTurma.ToString());
+            if (turma.Rows.Count == 0)
+            {
+                return;
+            }
+
+            double ValorMatricula = Conversor.GetDouble(turma.Rows[0][Constante.Campo.ValorMatricula]);
+            double ValorMensalidade = Conversor.GetDouble(turma.Rows[0][Constante.Campo.ValorMensalidade]);
+            DataTable ano = BuscarTabela_com_Criterio(Constante.Tabela.AnoLectivo, Campos.Codigo + " = " + Conversor.GetNumero(turma.Rows[0][Constante.Campo.CodAnoLectivo]).ToString());
+            DateTime Inicio = ano.Rows.Count > 0 ? Conversor.GetDateTime(ano.Rows[0][Constante.Campo.DataInicio]).Date : getDataActual().Date;
+            if (ValorMatricula > 0)
+            {
+                Lancar(CodMatricula, "MATRÍCULA", ValorMatricula, Inicio);
+            }
+
+            if (ano.Rows.Count == 0 || ValorMensalidade <= 0)
+            {
+                return;
+            }
+
+            DateTime Termino = Conversor.GetDateTime(ano.Rows[0][Constante.Campo.DataTermino]);
+            for (DateTime mes = new DateTime(Inicio.Year, Inicio.Month, 10); mes.AddDays(-9) <= Termino; mes = mes.AddMonths(1))
+            {
+                Lancar(CodMatricula, "PROPINA DE " + GetDescricaoPorCodigo(Constante.Tabela.Mes, mes.Month) + " " + mes.Year.ToString(), ValorMensalidade, mes);
+            }
+        }
+
+        private static void Lancar(int CodMatricula, string Descricao, double Valor, DateTime Vencimento)
+        {
+            Conexao.Insert(Tabela, new List<string> { Campos.CodMatricula, Campos.Descricao, Constante.Campo.CodMes, Constante.Campo.Ano, Campos.Valor, Campos.Total, Campos.DataVencimento },
+                new List<object> { CodMatricula, Descricao, Vencimento.Month, Vencimento.Year, Valor, Valor, Vencimento });
+        }
+
         #endregion
     }
 }

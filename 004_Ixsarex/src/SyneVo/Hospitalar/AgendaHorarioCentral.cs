@@ -67,6 +67,35 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// The doctor's agenda for the day: one slot every Intervalo minutes from Inicio until Fim
+        /// (a slot must end by Fim). Returns the number of slots made.
+        /// </summary>
+        public static int GerarAgenda(int CodMedico, DateTime Dia, TimeSpan Inicio, TimeSpan Fim, int Intervalo)
+        {
+            if (Intervalo <= 0 || Fim <= Inicio)
+            {
+                return 0;
+            }
+
+            int CodAgenda = Conversor.GetNumero(Conexao.InsertGetCodigo(Constante.Tabela.Agendas, new[] { "CodMedico", Campos.Data, "Inicio", "Fim", "Intervalo" },
+                new object[] { CodMedico, Dia.Date, Inicio.ToString(), Fim.ToString(), Intervalo }));
+            int n = 0;
+            for (TimeSpan h = Inicio; h.Add(TimeSpan.FromMinutes(Intervalo)) <= Fim; h = h.Add(TimeSpan.FromMinutes(Intervalo)), n++)
+            {
+                Conexao.Insert(Tabela, new[] { "CodAgenda", "CodMedico", Campos.Data }, new object[] { CodAgenda, CodMedico, Dia.Date.Add(h) });
+            }
+
+            return n;
+        }
+
+        /// <summary>The doctor's slots on the day, in time order: Codigo, Data.</summary>
+        public static DataTable BuscarHorarios(int CodMedico, DateTime Dia)
+        {
+            return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Data + " FROM " + Tabela + " WHERE CodMedico = @p0 AND " + Campos.Data + " >= @p1 AND " + Campos.Data +
+                " < @p2 ORDER BY " + Campos.Data, new object[] { CodMedico, Dia.Date, Dia.Date.AddDays(1) });
+        }
+
         #endregion
     }
 }

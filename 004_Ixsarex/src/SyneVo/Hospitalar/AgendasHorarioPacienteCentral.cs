@@ -234,6 +234,41 @@ namespace SyneVo
             }
         }
 
+        /// <summary>A booking that already has a code is updated instead. Returns the code, or 0.</summary>
+        public int Inserir()
+        {
+            if (Codigo > 0)
+            {
+                return Actualizar();
+            }
+
+            try
+            {
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, GetCampos(), GetValores()));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            return Codigo;
+        }
+
+        /// <summary>The unfinished bookings of emergency or urgent priority: Data, Paciente, Procedimento, Prioridade, Estado.</summary>
+        public static DataTable BuscarUrgencias()
+        {
+            string sql = @"select AgendasHorario.Data, Documentos.Nome as Paciente, AgendasHorarioPaciente.Descricao as Procedimento,
+                                  Cores_Consultas.Descricao as Prioridade, EstadoAgenda.Descricao as Estado
+                           from AgendasHorarioPaciente
+                           join AgendasHorario on AgendasHorario.Codigo = AgendasHorarioPaciente.CodAgendaHorario
+                           join Documentos on Documentos.Codigo = AgendasHorarioPaciente.CodDocumento
+                           join Cores_Consultas on Cores_Consultas.Codigo = AgendasHorarioPaciente.CodCor
+                           left join EstadoAgenda on EstadoAgenda.Codigo = AgendasHorarioPaciente.CodEstado
+                           where Cores_Consultas.Descricao in (@p0, @p1) and AgendasHorarioPaciente.CodEstado <> 5
+                           order by AgendasHorario.Data";
+            return Conexao.Select(sql, new object[] { Constante.CorConsulta.EMERGENCIA, Constante.CorConsulta.URGENCIA });
+        }
+
         #endregion
     }
 }

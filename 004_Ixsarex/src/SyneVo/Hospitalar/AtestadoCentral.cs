@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -27,6 +29,27 @@ namespace SyneVo.Hospitalar
             }
 
             return Conexao.Select("SELECT * FROM " + Tabela + " WHERE Codigo = @p0", new object[] { Codigo });
+        }
+
+        /// <summary>Saves the consultation's certificate (new when Codigo is 0). Returns its code, or 0.</summary>
+        public static int Gravar(int Codigo, int CodConsulta, string Descricao, int Dias, DateTime DataInicio)
+        {
+            try
+            {
+                List<string> c = new List<string> { "CodConsulta", "Descricao", "Dias", "DataInicio", "DataTermino", "CodUsuario" };
+                List<object> v = new List<object> { CodConsulta, Descricao, Dias, DataInicio.Date, DataInicio.Date.AddDays(Math.Max(Dias - 1, 0)), UtilizadorCodigo };
+                if (Codigo > 0)
+                {
+                    Conexao.Update(Tabela, c, v, Codigo);
+                    return Codigo;
+                }
+
+                return Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
         }
 
         #endregion

@@ -179,6 +179,58 @@ namespace SyneVo.Hospitalar
             return Conexao.Select(sql, new object[] { CodEntidade, CodConsulta });
         }
 
+        /// <summary>Opens the consultation (a code already given is updated instead). Returns the code, or 0.</summary>
+        public int Inserir()
+        {
+            if (Codigo > 0)
+            {
+                return Actualizar() ? Codigo : 0;
+            }
+
+            try
+            {
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, GetCampos(), GetValores()));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            return Codigo;
+        }
+
+        /// <summary>Consultations in the given states whose patient name contains Paciente: Codigo, Paciente, Data, Procedimento, Estado.</summary>
+        public static DataTable BuscarConsultas(string Paciente, params int[] Estados)
+        {
+            string sql = @"select Consulta.Codigo, Documentos.Nome as Paciente, Consulta.DataInicio as Data,
+                                  AgendasHorarioPaciente.Descricao as Procedimento, EstadoConsulta.Descricao as Estado
+                           from Consulta
+                           join Documentos on Documentos.Codigo = Consulta.CodDocumento
+                           left join AgendasHorarioPaciente on AgendasHorarioPaciente.Codigo = Consulta.CodAgendasHorarioPaciente
+                           left join EstadoConsulta on EstadoConsulta.Codigo = Consulta.CodEstado
+                           where Consulta.CodEstado in (" + string.Join(",", Estados) + @") and Documentos.Nome like @p0
+                           order by Consulta.DataInicio";
+            return Conexao.Select(sql, new object[] { "%" + (Paciente ?? "").Trim() + "%" });
+        }
+
+        /// <summary>The consultations started in the period (whole days): Data, Paciente, Medico, Procedimento, Estado.</summary>
+        public static DataTable BuscarPorPeriodo(DateTime Inicio, DateTime Fim)
+        {
+            string sql = @"select Consulta.DataInicio as Data, Documentos.Nome as Paciente, Entidades.Nome as Medico,
+                                  AgendasHorarioPaciente.Descricao as Procedimento, EstadoConsulta.Descricao as Estado
+                           from Consulta
+                           join Documentos on Documentos.Codigo = Consulta.CodDocumento
+                           left join AgendasHorarioPaciente on AgendasHorarioPaciente.Codigo = Consulta.CodAgendasHorarioPaciente
+                           left join AgendasHorario on AgendasHorario.Codigo = AgendasHorarioPaciente.CodAgendaHorario
+                           left join Medico on Medico.Codigo = AgendasHorario.CodMedico
+                           left join Funcionarios on Funcionarios.Codigo = Medico.CodFuncionario
+                           left join Entidades on Entidades.Codigo = Funcionarios.CodEntidade
+                           left join EstadoConsulta on EstadoConsulta.Codigo = Consulta.CodEstado
+                           where Consulta.DataInicio >= @p0 and Consulta.DataInicio < @p1
+                           order by Consulta.DataInicio";
+            return Conexao.Select(sql, new object[] { Inicio.Date, Fim.Date.AddDays(1) });
+        }
+
         #endregion
     }
 }

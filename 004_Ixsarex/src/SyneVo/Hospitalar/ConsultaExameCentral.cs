@@ -27,6 +27,17 @@ namespace SyneVo
             return Conexao.Select(sql, new object[] { CodConsulta });
         }
 
+        /// <summary>Requests the exam in the consultation; an exam already requested there is not added again.</summary>
+        public static bool Adicionar(int CodConsulta, int CodExame)
+        {
+            if (Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE CodConsulta = @p0 AND CodExame = @p1", new object[] { CodConsulta, CodExame })) > 0)
+            {
+                return false;
+            }
+
+            return Conexao.Insert(Tabela, new[] { "CodConsulta", "CodExame", "CodUsuario" }, new object[] { CodConsulta, CodExame, UtilizadorCodigo }) > 0;
+        }
+
         #endregion
     }
 }

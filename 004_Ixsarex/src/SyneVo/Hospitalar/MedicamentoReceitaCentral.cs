@@ -27,6 +27,11 @@ namespace SyneVo
             return Conexao.Select(sql, new object[] { Conversor.GetNumero(CodReceita) });
         }
 
+        public static bool Adicionar(int CodReceita, int CodMedicamento, double Quantidade, string Posologia)
+        {
+            return Conexao.Insert(Tabela, new[] { "CodReceita", "CodMedicamento", "Quantidade", "Posologia" }, new object[] { CodReceita, CodMedicamento, Quantidade, Posologia ?? "" }) > 0;
+        }
+
         #endregion
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using GarnoVex;
 using static SyneVo.Motor;
 
@@ -107,6 +109,35 @@ namespace SyneVo
             {
                 return new PacienteCentral();
             }
+        }
+
+        /// <summary>Saves the medical record of the patient entity Codigo: updated when it has one, inserted otherwise.</summary>
+        public bool Inserir()
+        {
+            try
+            {
+                List<string> c = new List<string> { Campos.DataNascimento, Campos.Email, Campos.Telefone, Campos.Carteira, Campos.DataVencimento, Campos.CodTipoSanguino, Campos.CodFatorRh };
+                List<object> v = new List<object> { DataNascimento.Date, Email, Telefone, Carteira, DataVencimento.Date, TipoSanguino.Codigo, FactorRh.Codigo };
+                v.Add(Codigo);
+                if (Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.CodEntidade + " = @p0", new object[] { Codigo })) > 0)
+                {
+                    return Conexao.Executar("UPDATE " + Tabela + " SET " + string.Join(", ", c.Select((f, i) => f + " = @p" + i)) + " WHERE " + Campos.CodEntidade + " = @p" + c.Count, v) > 0;
+                }
+
+                c.Add(Campos.CodEntidade);
+                return Conexao.Insert(Tabela, c, v) > 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>The patients whose name contains Nome: Codigo (the entity's), Nome, Contribuinte.</summary>
+        public static DataTable BuscarPacientes(string Nome)
+        {
+            return Conexao.Select("SELECT e.Codigo, e.Nome, e.Contribuinte FROM " + Tabela + " p JOIN " + EntidadeCentral.Tabela + " e ON e.Codigo = p." + Campos.CodEntidade +
+                " WHERE e.Nome LIKE @p0 ORDER BY e.Nome", new object[] { "%" + (Nome ?? "").Trim() + "%" });
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -98,6 +99,30 @@ namespace SyneVo.Hospitalar
         {
             return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Descricao + ", " + Campos.TipoResposta + " FROM " + Tabela +
                 " WHERE " + Campos.Descricao + " LIKE @p0 ORDER BY " + Campos.Descricao, new object[] { "%" + (Descricao ?? "").Trim() + "%" });
+        }
+
+        /// <summary>A question that already has a code is updated instead. Returns the code, or 0.</summary>
+        public int Inserir()
+        {
+            try
+            {
+                List<string> c = new List<string> { Campos.Descricao, Campos.TipoResposta };
+                List<object> v = new List<object> { Descricao, TipoResposta };
+                if (Codigo > 0)
+                {
+                    Conexao.Update(Tabela, c, v, Codigo);
+                }
+                else
+                {
+                    Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+                }
+
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
         }
 
         #endregion

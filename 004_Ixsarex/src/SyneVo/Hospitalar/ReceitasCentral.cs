@@ -21,6 +21,12 @@ namespace SyneVo.Hospitalar
             return Conexao.Select("SELECT Codigo, Data, Observacao FROM " + Tabela + " WHERE CodConsulta = @p0 ORDER BY Codigo DESC", new object[] { CodConsulta });
         }
 
+        /// <summary>A new prescription of the consultation; returns its code.</summary>
+        public static int Inserir(int CodConsulta, string Observacao)
+        {
+            return Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, new[] { "CodConsulta", "CodUsuario", "Observacao" }, new object[] { CodConsulta, UtilizadorCodigo, Observacao ?? "" }));
+        }
+
         #endregion
     }
 }

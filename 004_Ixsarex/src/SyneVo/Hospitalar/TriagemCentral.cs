@@ -26,6 +26,24 @@ namespace SyneVo
             return Conexao.Select(sql, new object[] { CodConsulta });
         }
 
+        /// <summary>Every question of Questionario with the consultation's answer (empty when none): CodQuestionario, Descricao, TipoResposta, Resposta.</summary>
+        public static DataTable BuscarQuestionarioTriagem(int CodConsulta)
+        {
+            string sql = @"select Questionario.Codigo as CodQuestionario, Questionario.Descricao, Questionario.TipoResposta,
+                                  coalesce(Triagem.Resposta, '') as Resposta
+                           from Questionario
+                           left join Triagem on Triagem.CodQuestionario = Questionario.Codigo and Triagem.CodConsulta = @p0
+                           order by Questionario.Codigo";
+            return Conexao.Select(sql, new object[] { CodConsulta });
+        }
+
+        /// <summary>Saves the answer to one question of the consultation's triage (replacing an earlier one).</summary>
+        public static void Gravar(int CodConsulta, int CodQuestionario, string Resposta)
+        {
+            Conexao.Executar("DELETE FROM " + Tabela + " WHERE CodConsulta = @p0 AND CodQuestionario = @p1", new object[] { CodConsulta, CodQuestionario });
+            Conexao.Insert(Tabela, new[] { "CodConsulta", "CodQuestionario", "Resposta", "CodUsuario" }, new object[] { CodConsulta, CodQuestionario, Resposta ?? "", UtilizadorCodigo });
+        }
+
         #endregion
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -30,6 +31,13 @@ namespace SyneVo.Portuario
                 Tabela + ".Entrada, " + Tabela + ".Saida FROM " + Tabela + " JOIN " + Navio + " ON " + Navio + ".Codigo = " + Tabela + "." + Campos.CodNavio +
                 " WHERE " + Tabela + "." + Campos.CodDocumento + " = @p0 ORDER BY " + Tabela + ".Codigo";
             return Conexao.Select(sql, new object[] { CodDocumento });
+        }
+
+        /// <summary>Links the vessel, with its entry and exit, to the document; returns the new code, or 0.</summary>
+        public static int Associar(int CodDocumento, int CodNavio, DateTime Entrada, DateTime Saida)
+        {
+            return Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, new[] { Campos.CodDocumento, Campos.CodNavio, Constante.Campo.Entrada, Constante.Campo.Saida },
+                new object[] { CodDocumento, CodNavio, Entrada, Saida }));
         }
 
         #endregion

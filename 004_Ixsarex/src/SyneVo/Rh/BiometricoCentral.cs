@@ -84,6 +84,32 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// Records a clock punch of the contract on its scheduled day of that date and recomputes the
+        /// day's hours (SalarioCentral.GravarTurno). False when the day is not scheduled or the punch
+        /// is already recorded.
+        /// </summary>
+        public static bool Registar(int CodFuncionarioContrato, DateTime Ponto)
+        {
+            int CodDia = Conversor.GetNumero(Conexao.Scalar("SELECT " + TurnoTrabalhoDiasCentral.Campos.Codigo + " FROM " + TurnoTrabalhoDiasCentral.Tabela + " WHERE " +
+                TurnoTrabalhoDiasCentral.Campos.CodFuncionarioContrato + " = @p0 AND " + TurnoTrabalhoDiasCentral.Campos.Data + " = @p1 LIMIT 1", new object[] { CodFuncionarioContrato, Ponto.Date }));
+            if (CodDia <= 0 || Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.CodTurnoDiaSemana + " = @p0 AND " + Campos.Hora + " = @p1",
+                new object[] { CodDia, Ponto })) > 0)
+            {
+                return false;
+            }
+
+            BiometricoCentral Biometrico = new BiometricoCentral { Data = Ponto.Date, Hora = Ponto };
+            Biometrico.Turno.Codigo = CodDia;
+            if (!Biometrico.Inserir())
+            {
+                return false;
+            }
+
+            SalarioCentral.GravarTurno(Ponto, new TurnoTrabalhoDiasCentral(CodDia));
+            return true;
+        }
+
         #endregion
     }
 }

@@ -57,6 +57,19 @@ namespace SyneVo
                 " ORDER BY c." + Campos.Descricao);
         }
 
+        /// <summary>Saves a contract model, a new one when Codigo is 0. Returns its code.</summary>
+        public static int Gravar(int Codigo, string Descricao, int CodTipoContrato, double Duracao, double Experiencia, double CaducidadeEmpresa, double CaducidadeFuncionario)
+        {
+            string[] c = { Campos.Descricao, Campos.CodTipoContrato, Campos.Duracao, Campos.Experiencia, Campos.CaducidadeEmpresa, Campos.CaducidadeFuncionario };
+            object[] v = { Descricao, CodTipoContrato, Duracao, Experiencia, CaducidadeEmpresa, CaducidadeFuncionario };
+            if (Codigo > 0)
+            {
+                Conexao.Update(Tabela, c, v, Codigo);
+                return Codigo;
+            }
+            return Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+        }
+
         #endregion
     }
 }

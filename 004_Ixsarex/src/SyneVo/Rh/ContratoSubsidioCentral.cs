@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -49,6 +50,15 @@ namespace SyneVo
                 " FROM " + Tabela + " c JOIN " + SubsidioCentral.Tabela + " s ON s." + Constante.Campo.Codigo + " = c." + Campos.CodSubsidio +
                 " WHERE c." + Campos.CodFuncionarioContrato + " = @p0 ORDER BY c." + Campos.Codigo, new object[] { CodFuncionarioContrato });
         }
+
+        /// <summary>Grants the allowance in the contract with its monthly value.</summary>
+        public static bool Adicionar(int CodFuncionarioContrato, int CodSubsidio, double Valor)
+        {
+            return Conexao.Insert(Tabela, new List<string> { Campos.CodFuncionarioContrato, Campos.CodSubsidio, Campos.Valor },
+                new List<object> { CodFuncionarioContrato, CodSubsidio, Valor }) > 0;
+        }
+
+        public static bool Eliminar(int Codigo) => Conexao.Executar("DELETE FROM " + Tabela + " WHERE " + Campos.Codigo + " = @p0", new object[] { Codigo }) > 0;
 
         #endregion
     }

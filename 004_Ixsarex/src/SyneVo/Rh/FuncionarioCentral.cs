@@ -186,6 +186,25 @@ namespace SyneVo
             return !TemContrato(CodFuncionario);
         }
 
+        /// <summary>
+        /// The employees whose name contains Nome: Codigo and Nome. Contrato 1 keeps only those with
+        /// an active contract, 2 only those without one, 0 all.
+        /// </summary>
+        public static DataTable Buscar(string Nome, int Contrato)
+        {
+            string Tem = "EXISTS (SELECT 1 FROM " + FuncionarioContratoCentral.Tabela + " c WHERE c." + Constante.Campo.CodFuncionario + " = f." + Campos.Codigo +
+                " AND c." + Constante.Campo.status + " = 1)";
+            return Conexao.Select("SELECT f." + Campos.Codigo + ", e." + Constante.Campo.Nome + " FROM " + Tabela + " f JOIN " + EntidadeCentral.Tabela + " e ON e." +
+                Constante.Campo.Codigo + " = f." + Campos.CodEntidade + " WHERE e." + Constante.Campo.Nome + " LIKE @p0" +
+                (Contrato == 1 ? " AND " + Tem : Contrato == 2 ? " AND NOT " + Tem : "") + " ORDER BY e." + Constante.Campo.Nome, new object[] { "%" + Nome + "%" });
+        }
+
+        /// <summary>The code of the employee record of the entity, or 0.</summary>
+        public static int GetCodigoPorEntidade(object CodEntidade)
+        {
+            return Conversor.GetNumero(Conexao.Scalar("SELECT MAX(" + Campos.Codigo + ") FROM " + Tabela + " WHERE " + Campos.CodEntidade + " = @p0", new object[] { Conversor.GetNumero(CodEntidade) }));
+        }
+
         #endregion
     }
 }

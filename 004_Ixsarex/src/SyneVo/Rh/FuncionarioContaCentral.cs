@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
 
@@ -53,6 +55,20 @@ namespace SyneVo
             }
 
             return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.CodFuncionarioContrato + " = @p0", new object[] { CodContrato })) > 0;
+        }
+
+        /// <summary>The account of the contract (Codigo, CodBanco, Conta, Iban), or an empty table.</summary>
+        public static DataTable GetByContrato(int CodContrato)
+        {
+            return Conexao.Select("SELECT * FROM " + Tabela + " WHERE " + Campos.CodFuncionarioContrato + " = @p0 ORDER BY " + Campos.Codigo + " DESC LIMIT 1", new object[] { CodContrato });
+        }
+
+        /// <summary>Stores the contract's account, replacing the one it had.</summary>
+        public static bool Gravar(int CodContrato, int CodBanco, string Conta, string Iban)
+        {
+            Conexao.Executar("DELETE FROM " + Tabela + " WHERE " + Campos.CodFuncionarioContrato + " = @p0", new object[] { CodContrato });
+            return Conexao.Insert(Tabela, new List<string> { Campos.CodFuncionarioContrato, Campos.CodBanco, Campos.Conta, Campos.Iban },
+                new List<object> { CodContrato, CodBanco, Conta, Iban }) > 0;
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using GarnoVex;
@@ -118,6 +119,52 @@ namespace SyneVo
             {
                 return new FuncionarioContratoCentral();
             }
+        }
+
+        /// <summary>
+        /// Inserts the contract (model CodContrato) as the employee's active one; the contracts that
+        /// were active end the day before it starts. Returns the code, or 0.
+        /// </summary>
+        public int Inserir(int CodContrato)
+        {
+            try
+            {
+                Conexao.Executar("UPDATE " + Tabela + " SET " + Campos.status + " = 0, " + Constante.Campo.DataTermino + " = @p1 WHERE " + Campos.CodFuncionario + " = @p0 AND " +
+                    Campos.status + " = 1", new object[] { Funcionario.Codigo, DataInicio.AddDays(-1) });
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela,
+                    new List<string> { Campos.CodFuncionario, Constante.Campo.CodContrato, Campos.CodCargo, Campos.CodTurnoTrabalho, Campos.DataAdmissao, Campos.DataInicio, Campos.SalarioBase, Campos.status },
+                    new List<object> { Funcionario.Codigo, CodContrato, Cargo.Codigo, Turno.Codigo, DataAdmissao, DataInicio, SalarioBase, 1 }));
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The contracts of the employee (of every employee with 0), the active first: Codigo, Nome,
+        /// Cargo, Turno, Contrato (the model), DataAdmissao, DataInicio, DataTermino, SalarioBase, status.
+        /// </summary>
+        public static DataTable BuscarContratos(int CodFuncionario)
+        {
+            return Conexao.Select("SELECT c." + Campos.Codigo + ", e." + Constante.Campo.Nome + ", g." + Constante.Campo.Descricao + " AS Cargo, t." + Constante.Campo.Descricao +
+                " AS Turno, m." + Constante.Campo.Descricao + " AS Contrato, c." + Campos.DataAdmissao + ", c." + Campos.DataInicio + ", c." + Constante.Campo.DataTermino +
+                ", c." + Campos.SalarioBase + ", c." + Campos.status + " FROM " + Tabela + " c" +
+                " JOIN " + FuncionarioCentral.Tabela + " f ON f." + Constante.Campo.Codigo + " = c." + Campos.CodFuncionario +
+                " JOIN " + EntidadeCentral.Tabela + " e ON e." + Constante.Campo.Codigo + " = f." + Constante.Campo.CodEntidade +
+                " LEFT JOIN " + CargoCentral.Tabela + " g ON g." + Constante.Campo.Codigo + " = c." + Campos.CodCargo +
+                " LEFT JOIN " + TurnoTrabalhoCentral.Tabela + " t ON t." + Constante.Campo.Codigo + " = c." + Campos.CodTurnoTrabalho +
+                " LEFT JOIN " + ContratoCentral.Tabela + " m ON m." + Constante.Campo.Codigo + " = c." + Constante.Campo.CodContrato +
+                " WHERE (@p0 = 0 OR c." + Campos.CodFuncionario + " = @p0) ORDER BY c." + Campos.status + " DESC, e." + Constante.Campo.Nome + ", c." + Campos.Codigo + " DESC",
+                new object[] { CodFuncionario });
+        }
+
+        /// <summary>Ends an active contract on the date. False when it was not active.</summary>
+        public static bool Terminar(int Codigo, DateTime DataTermino)
+        {
+            return Conexao.Executar("UPDATE " + Tabela + " SET " + Campos.status + " = 0, " + Constante.Campo.DataTermino + " = @p1 WHERE " + Campos.Codigo + " = @p0 AND " +
+                Campos.status + " = 1", new object[] { Codigo, DataTermino }) > 0;
         }
 
         #endregion

@@ -120,6 +120,37 @@ namespace SyneVo
         /// <summary>The absence deductions of the salary.</summary>
         public static double getTotalDescontoFalta(int CodSalario) => Somar(Campos.Falta, CodSalario);
 
+        /// <summary>Inserts the line as a monthly change of the category (1 earning, 2 deduction); processing keeps it. Returns the code, or 0.</summary>
+        public int InserirAlteracao(int CodCategoria)
+        {
+            try
+            {
+                List<String> c = GetCampos();
+                List<Object> v = GetValores();
+                c.Add(Constante.Campo.codCategoriaMovimento);
+                v.Add(CodCategoria);
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>Deletes a monthly change; the lines made by processing are not deleted here.</summary>
+        public static bool EliminarAlteracao(int Codigo)
+        {
+            return Conexao.Executar("DELETE FROM " + Tabela + " WHERE " + Campos.Codigo + " = @p0 AND " + Constante.Campo.codCategoriaMovimento + " > 0", new object[] { Codigo }) > 0;
+        }
+
+        /// <summary>The lines of the salary (its payslip): Codigo, Descricao, Remuneracoes, Desconto, Falta.</summary>
+        public static System.Data.DataTable BuscarMovimentos(int CodSalario)
+        {
+            return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Descricao + ", " + Campos.Remuneracoes + ", " + Campos.Desconto + ", " + Campos.Falta + " FROM " + Tabela +
+                " WHERE " + Campos.codSalario + " = @p0 ORDER BY " + Campos.Codigo, new object[] { CodSalario });
+        }
+
         #endregion
     }
 }

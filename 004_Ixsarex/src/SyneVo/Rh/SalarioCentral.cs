@@ -318,6 +318,117 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// Processes the contract's salary in the sheet by the rules of the schedule screen: the base
+        /// pay and each allowance less the hours not worked, social security (3%; 8% the company's)
+        /// and IRT on the rest, the totals and the IRT map. Monthly changes (lines with a category)
+        /// stay and count: their earnings are taxed, their deductions add to the total deducted.
+        /// </summary>
+        public static bool Processar(int CodFolha, int CodFuncionarioContrato)
+        {
+            try
+            {
+                SalarioCentral Salario = new SalarioCentral(GetCodSalario(CodFolha, CodFuncionarioContrato)).Get(0);
+                if (Salario.Codigo <= 0)
+                {
+                    return false;
+                }
+
+                FuncionarioContratoCentral Funcionario = new FuncionarioContratoCentral(CodFuncionarioContrato).Get(5);
+                double HoraSemanal = Funcionario.Turno.HoraSemanal;
+                double HoraTrabalhada = TurnoTrabalhoDiasCentral.getTotalHoraTrabalhada(CodFolha, CodFuncionarioContrato);
+                double HoraNTrabalhada = Salario.TotalHora - HoraTrabalhada;
+                object[] Cod = { Salario.Codigo };
+                Conexao.Executar("DELETE FROM " + MovimentoSalarioCentral.Tabela + " WHERE " + Constante.Campo.codSalario + " = @p0 AND " + Constante.Campo.codCategoriaMovimento + " IS NULL", Cod);
+
+                void Linha(string Descricao, double Remuneracoes, double Desconto, double Falta)
+                {
+                    MovimentoSalarioCentral m = new MovimentoSalarioCentral { Descricao = Descricao, Remuneracoes = Remuneracoes, Desconto = Desconto, Falta = Falta };
+                    m.Salario.Codigo = Salario.Codigo;
+                    m.Inserir();
+                }
+
+                double ValorHora = GetValorHora(Salario.SalarioBase, HoraSemanal);
+                Linha("VENCIMENTO", Salario.SalarioBase, 0, ValorHora * HoraNTrabalhada);
+                foreach (DataRow r in ContratoSubsidioCentral.BuscarSubsidio(CodFuncionarioContrato).Rows)
+                {
+                    double Valor = Conversor.GetDouble(r[Constante.Campo.Valor]);
+                    Linha(Conversor.GetString(r[Constante.Campo.Descricao]), Valor, 0, GetValorHora(Valor, HoraSemanal) * HoraNTrabalhada);
+                }
+
+                double TotalMovimento = MovimentoSalarioCentral.getTotalRemuneracaoMovimento(Salario.Codigo);
+                double Abono = MovimentoSalarioCentral.getTotalAbono(Salario.Codigo);
+                double Outros = Conversor.GetDouble(Conexao.Scalar("SELECT COALESCE(SUM(" + Constante.Campo.Desconto + "), 0) FROM " + MovimentoSalarioCentral.Tabela +
+                    " WHERE " + Constante.Campo.codSalario + " = @p0", Cod));
+                double SegurancaSocial = Abono * 3.00 / 100.00;
+                double Iliquido = Abono - SegurancaSocial;
+                double Irt = GetIRT(Iliquido);
+                Linha("SEGURANÇA SOCIAL", 0, SegurancaSocial, 0);
+                Linha("IRT", 0, Irt, 0);
+                double TotalDesconto = MovimentoSalarioCentral.getTotalDescontoFalta(Salario.Codigo) + SegurancaSocial + Irt + Outros;
+
+                // Written field by field: Actualizar leaves zero amounts out, and a new run may bring one down to 0.
+                Conexao.Update(Tabela, new List<string> { Campos.HoraTrabalhada, Campos.HoraNTrabalhada, Campos.ValorHora, Campos.TotalHorasTrabalhada, Campos.Irt, Campos.Desconto,
+                    Campos.SegurancaSocial, Campos.SegurancaSocialEmpresa, Campos.Abono, Campos.Iliquido, Campos.Liquido, Campos.TotalDesconto },
+                    new List<object> { HoraTrabalhada, HoraNTrabalhada, ValorHora, HoraTrabalhada, Irt, ValorHora * HoraNTrabalhada, SegurancaSocial, Abono * 8.00 / 100.00, Abono,
+                    TotalMovimento, TotalMovimento - TotalDesconto, TotalDesconto }, Salario.Codigo);
+
+                PreencherMapaIRT(Salario.Codigo, Funcionario.Funcionario.Municipio.Provincia.Pais.Codigo <= 1, Iliquido);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The salaries of the sheet: Codigo, CodFuncionarioContrato, Nome, SalarioBase, Abono,
+        /// SegurancaSocial, Irt, TotalDesconto, Liquido and Estado (of its document: FECHADO once paid).
+        /// </summary>
+        public static DataTable BuscarSalarios(int CodFolha)
+        {
+            return Conexao.Select("SELECT s." + Campos.Codigo + ", s." + Campos.CodFuncionarioContrato + ", e." + Constante.Campo.Nome + ", s." + Campos.SalarioBase + ", s." + Campos.Abono +
+                ", s." + Campos.SegurancaSocial + ", s." + Campos.Irt + ", s." + Campos.TotalDesconto + ", s." + Campos.Liquido + ", d." + Constante.Campo.Estado +
+                " FROM " + Tabela + " s JOIN " + FuncionarioContratoCentral.Tabela + " c ON c." + Constante.Campo.Codigo + " = s." + Campos.CodFuncionarioContrato +
+                " JOIN " + FuncionarioCentral.Tabela + " f ON f." + Constante.Campo.Codigo + " = c." + Constante.Campo.CodFuncionario +
+                " JOIN " + Constante.Tabela.Entidades + " e ON e." + Constante.Campo.Codigo + " = f." + Constante.Campo.CodEntidade +
+                " LEFT JOIN " + DocumentoCentral.Tabela + " d ON d." + Constante.Campo.Codigo + " = s." + Campos.CodDocumento +
+                " WHERE s." + Campos.CodFolha + " = @p0 ORDER BY e." + Constante.Campo.Nome, new object[] { CodFolha });
+        }
+
+        /// <summary>
+        /// Pays the salary: its document is issued with the net pay. When no salary of the sheet is
+        /// left to pay, the sheet is closed. False when it was already paid or the document fails.
+        /// </summary>
+        public static bool Pagar(int CodSalario)
+        {
+            SalarioCentral Salario = new SalarioCentral(CodSalario).Get(1);
+            if (Salario.Codigo <= 0 || Salario.Documento.Estado == Constante.Estado.Fechado ||
+                !DocumentoCentral.FecharDocumento(Salario.Documento.Codigo, Salario.Liquido, "", Salario.Folha.Descricao))
+            {
+                return false;
+            }
+
+            if (Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " s JOIN " + DocumentoCentral.Tabela + " d ON d." + Constante.Campo.Codigo + " = s." + Campos.CodDocumento +
+                " WHERE s." + Campos.CodFolha + " = @p0 AND d." + Constante.Campo.Estado + " <> @p1", new object[] { Salario.Folha.Codigo, Constante.Estado.Fechado })) == 0)
+            {
+                Conexao.Update(FolhaCentral.Tabela, new List<string> { FolhaCentral.Campos.Fechado }, new List<object> { 1 }, Salario.Folha.Codigo);
+            }
+
+            return true;
+        }
+
+        /// <summary>The IRT map of the sheet: Nome, then the MapaIrt columns of each salary.</summary>
+        public static DataTable BuscarMapaIRT(int CodFolha)
+        {
+            return Conexao.Select("SELECT e." + Constante.Campo.Nome + ", m.* FROM " + Constante.Tabela.MapaIrt + " m JOIN " + Tabela + " s ON s." + Campos.Codigo + " = m." +
+                Constante.Campo.codSalario + " JOIN " + FuncionarioContratoCentral.Tabela + " c ON c." + Constante.Campo.Codigo + " = s." + Campos.CodFuncionarioContrato +
+                " JOIN " + FuncionarioCentral.Tabela + " f ON f." + Constante.Campo.Codigo + " = c." + Constante.Campo.CodFuncionario +
+                " JOIN " + Constante.Tabela.Entidades + " e ON e." + Constante.Campo.Codigo + " = f." + Constante.Campo.CodEntidade +
+                " WHERE s." + Campos.CodFolha + " = @p0 ORDER BY e." + Constante.Campo.Nome, new object[] { CodFolha });
+        }
+
         #endregion
     }
 }

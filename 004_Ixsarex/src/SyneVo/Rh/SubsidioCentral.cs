@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using GarnoVex;
@@ -94,6 +95,30 @@ namespace SyneVo
             catch (Exception)
             {
                 return false;
+            }
+        }
+
+        /// <summary>Inserts the allowance type, or updates it when it has a code. Returns the code, or 0.</summary>
+        public int Inserir()
+        {
+            try
+            {
+                List<string> c = new List<string> { Campos.Descricao, Campos.Excesso, Campos.Irt, Campos.SegurancaSocial };
+                List<object> v = new List<object> { Descricao, Excesso, Irt, SegurancaSocial };
+                if (Codigo > 0)
+                {
+                    Conexao.Update(Tabela, c, v, Codigo);
+                }
+                else
+                {
+                    Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+                }
+
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
             }
         }
 

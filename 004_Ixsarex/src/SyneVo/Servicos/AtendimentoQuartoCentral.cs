@@ -38,6 +38,13 @@ namespace SyneVo
                 new object[] { CodQuarto, CodDocumento }));
         }
 
+        /// <summary>Sets when the stay of this document in the room ends (its latest row): the planned exit at check-in, the real one at check-out or on a move.</summary>
+        public static bool DefinirSaida(int CodQuarto, int CodDocumento, DateTime Saida)
+        {
+            return Conexao.Executar("UPDATE " + Tabela + " SET " + Campos.Saida + " = @p0 WHERE " + Campos.CodQuarto + " = @p1 AND " + Campos.CodDocumento + " = @p2 ORDER BY " +
+                Campos.Codigo + " DESC LIMIT 1", new object[] { Saida, CodQuarto, CodDocumento }) > 0;
+        }
+
         #endregion
     }
 }

@@ -100,6 +100,37 @@ namespace SyneVo
             }
         }
 
+        /// <summary>
+        /// A new work order in state ENTRADA for the document, with its vehicle and, when one is
+        /// given, its technician. Returns its code, or 0.
+        /// </summary>
+        public static int Abrir(int CodDocumento, int CodViatura, int CodTecnico, string Observacao)
+        {
+            int Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, new[] { Campos.CodDocumento, Constante.Campo.CodEstado, Constante.Campo.Observacao },
+                new object[] { CodDocumento, GetCodigoPelaDescricao(Constante.Tabela.EstadoObra, Constante.EstadoObra.Entrada), Observacao }));
+            if (Codigo > 0)
+            {
+                Conexao.Insert(Constante.Tabela.ObraViatura, new[] { Constante.Campo.CodObra, Constante.Campo.CodViatura }, new object[] { Codigo, CodViatura });
+                if (CodTecnico > 0)
+                {
+                    Conexao.Insert(Constante.Tabela.ObraTecnico, new[] { Constante.Campo.CodObra, Constante.Campo.CodTecnico }, new object[] { Codigo, CodTecnico });
+                }
+            }
+            return Codigo;
+        }
+
+        /// <summary>The last document of the type linked to the work order (DocumentoObra), or 0.</summary>
+        public static int GetDocumento(int CodObra, int CodTipoDocumento)
+        {
+            return Conversor.GetNumero(Conexao.Scalar("SELECT d.Codigo FROM " + Constante.Tabela.DocumentoObra + " o JOIN " + DocumentoCentral.Tabela +
+                " d ON d.Codigo = o.CodDocumento WHERE o.CodObra = @p0 AND d.CodTipoDocumento = @p1 ORDER BY d.Codigo DESC LIMIT 1", new object[] { CodObra, CodTipoDocumento }));
+        }
+
+        public static void AssociarDocumento(int CodObra, int CodDocumento)
+        {
+            Conexao.Insert(Constante.Tabela.DocumentoObra, new[] { Constante.Campo.CodObra, Constante.Campo.CodDocumento }, new object[] { CodObra, CodDocumento });
+        }
+
         #endregion
     }
 }

@@ -75,6 +75,14 @@ namespace SyneVo
             }
         }
 
+        /// <summary>Every tariff's products with the price of their base unit; Codigo (the first column) is the tariff product's.</summary>
+        public static DataTable Buscar()
+        {
+            return Conexao.Select("SELECT tp.Codigo, CONCAT(t.Descricao, ' - ', p.Descricao) AS Descricao, t.Descricao AS Tarifa, p.Descricao AS Produto, u.Preco FROM " + Tabela +
+                " tp JOIN " + Constante.Tabela.Tarifas + " t ON t.Codigo = tp." + Campos.CodTarifa + " JOIN " + ProdutoCentral.Tabela + " p ON p.Codigo = tp." + Campos.CodProduto +
+                " LEFT JOIN " + ProdutoUnidadeCentral.Tabela + " u ON u.CodProduto = p.Codigo AND u.CodUnidade = 1 ORDER BY t.Descricao, p.Descricao");
+        }
+
         #endregion
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
 using static SyneVo.Motor;
@@ -129,6 +130,29 @@ namespace SyneVo
         public static int NumeroAcesso(int CodArmazem)
         {
             return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + TabelaUsuario + " WHERE " + Campos.CodArmazem + " = @p0", new object[] { CodArmazem }));
+        }
+
+        /// <summary>Stores the warehouse (a new one for the session's company) and returns its code, or 0.</summary>
+        public int Inserir()
+        {
+            try
+            {
+                List<string> c = new List<string> { Campos.Descricao, Campos.Endereco };
+                List<object> v = new List<object> { Descricao, Endereco };
+                if (Codigo > 0)
+                {
+                    Conexao.Update(Tabela, c, v, Codigo);
+                    return Codigo;
+                }
+                c.Add(Campos.CodEmpresa);
+                v.Add(Empresa.Codigo);
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, c, v));
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
         }
 
         #endregion

@@ -16,5 +16,14 @@ namespace SyneVo
         public static string Tabela = Constante.Tabela.Marcas;
 
         #endregion
+
+        #region Metodos
+
+        public static int Inserir(string Descricao)
+        {
+            return Conversor.GetNumero(Motor.Conexao.InsertGetCodigo(Tabela, new[] { Campos.Descricao }, new object[] { Descricao }));
+        }
+
+        #endregion
     }
 }

@@ -204,6 +204,31 @@ namespace SyneVo
                 new object[] { CodProduto, CodProdutoUnidade });
         }
 
+        /// <summary>A unit that already has a code is updated instead. Returns the code (kept in Codigo), or 0.</summary>
+        public int Inserir()
+        {
+            if (Codigo > 0)
+            {
+                return Actualizar();
+            }
+
+            try
+            {
+                Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, GetCampos(), GetValores()));
+                return Codigo;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>There is one database, so the source the callers name does not change what is read: the row, its product and its unit.</summary>
+        public ProdutoUnidadeCentral Get(Fonte fonte)
+        {
+            return Get(1);
+        }
+
         #endregion
     }
 }

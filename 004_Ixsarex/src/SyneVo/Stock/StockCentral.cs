@@ -115,6 +115,29 @@ namespace SyneVo
             Conexao.Executar("UPDATE " + Tabela + " SET " + Campos.Qtdade + " = COALESCE(" + Campos.Qtdade + ", 0) + @p0 WHERE " + Campos.Codigo + " = @p1", new object[] { Qtdade, CodStock });
         }
 
+        /// <summary>
+        /// The product's active stock in the warehouse, created when it has none, with an empty
+        /// entry in its base unit (the sales of services and kits take that entry). Returns its code.
+        /// </summary>
+        public static int Criar(int CodProduto, int CodArmazem)
+        {
+            int Codigo = GetByProdutoArmazem(CodProduto, CodArmazem);
+            if (Codigo > 0)
+            {
+                return Codigo;
+            }
+            Codigo = Conversor.GetNumero(Conexao.InsertGetCodigo(Tabela, new[] { Campos.CodProduto, Campos.CodArmazem, Campos.Status }, new object[] { CodProduto, CodArmazem, 1 }));
+            ProdutoUnidadeCentral Unidade = new ProdutoUnidadeCentral(ProdutoUnidadeCentral.GetByProdutoUnidade(CodProduto, 1)).Get(1);
+            new StockEntradaCentral { Stock = { Codigo = Codigo }, ProdutoUnidade = { Codigo = Unidade.Codigo }, Descricao = Unidade.Produto.Descricao, Abreviatura = Unidade.Unidade.Abreviatura, QtdadeUnidade = 1 }.Inserir();
+            return Codigo;
+        }
+
+        /// <summary>There is one database, so the source the callers name does not change what is read: the row and its product.</summary>
+        public StockCentral Get(Fonte fonte)
+        {
+            return Get(1);
+        }
+
         #endregion
     }
 }

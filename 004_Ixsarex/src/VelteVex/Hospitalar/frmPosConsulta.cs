@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixsarex;
 using VelteVex.Controlos;
+using Formulario = Ixsarex.Formulario;
 
 namespace VelteVex.Hospitalar
 {

@@ -687,7 +687,7 @@ namespace VelteVex.RelatorioDevExpress
             xrLabel3.SizeF = new System.Drawing.SizeF(334.1451F, 22.99998F);
             xrLabel3.StylePriority.UseFont = false;
             xrLabel3.StylePriority.UseTextAlignment = false;
-            xrLabel3.Text = "ESTE DOCUCUMENTO NÃO SERVE DA FATURA";
+            xrLabel3.Text = "ESTE DOCUMENTO NÃO SERVE DE FATURA";
             xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             // 
             // xrTable6

@@ -108,7 +108,7 @@ namespace VelteVex.RelatorioDevExpress {
 
                     totalGeral = totalGeral + Conversor.GetDouble(tb_prod.Rows[i]["Total"]);
                     iva = iva + Conversor.GetDouble(tb_prod.Rows[i]["ImpostoTotal"]);
-                    Retencao = Conversor.GetDouble(tb_prod.Rows[i]["Retencao"]);
+                    Retencao = Retencao + Conversor.GetDouble(tb_prod.Rows[i]["Retencao"]);
 
 
                     descontoTotal = descontoTotal + Conversor.GetDouble(tb_prod.Rows[i]["descontoTotal"]);

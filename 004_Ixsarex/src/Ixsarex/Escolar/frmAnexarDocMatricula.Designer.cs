@@ -1,0 +1,82 @@
+namespace Ixsarex
+{
+    partial class frmAnexarDocMatricula
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.grade = new System.Windows.Forms.DataGridView();
+            this.cmdAnexar = new System.Windows.Forms.Button();
+            this.cmdFechar = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.grade)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grade
+            // 
+            this.grade.AllowUserToAddRows = false;
+            this.grade.AllowUserToDeleteRows = false;
+            this.grade.ReadOnly = true;
+            this.grade.RowHeadersVisible = false;
+            this.grade.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grade.MultiSelect = false;
+            this.grade.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.grade.BackgroundColor = System.Drawing.Color.White;
+            this.grade.Location = new System.Drawing.Point(12, 12);
+            this.grade.Name = "grade";
+            this.grade.Size = new System.Drawing.Size(596, 300);
+            this.grade.TabIndex = 0;
+            // 
+            // cmdAnexar
+            // 
+            this.cmdAnexar.Text = "Anexar";
+            this.cmdAnexar.Location = new System.Drawing.Point(424, 324);
+            this.cmdAnexar.Name = "cmdAnexar";
+            this.cmdAnexar.Size = new System.Drawing.Size(88, 30);
+            this.cmdAnexar.TabIndex = 1;
+            this.cmdAnexar.Click += new System.EventHandler(this.cmdAnexar_Click);
+            // 
+            // cmdFechar
+            // 
+            this.cmdFechar.Text = "Fechar";
+            this.cmdFechar.Location = new System.Drawing.Point(520, 324);
+            this.cmdFechar.Name = "cmdFechar";
+            this.cmdFechar.Size = new System.Drawing.Size(88, 30);
+            this.cmdFechar.TabIndex = 2;
+            this.cmdFechar.Click += new System.EventHandler(this.cmdFechar_Click);
+            // 
+            // frmAnexarDocMatricula
+            // 
+            this.CancelButton = this.cmdFechar;
+            this.ClientSize = new System.Drawing.Size(620, 380);
+            this.Controls.Add(this.grade);
+            this.Controls.Add(this.cmdAnexar);
+            this.Controls.Add(this.cmdFechar);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmAnexarDocMatricula";
+            this.Text = "Documentos da matrícula";
+            ((System.ComponentModel.ISupportInitialize)(this.grade)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.DataGridView grade;
+        private System.Windows.Forms.Button cmdAnexar;
+        private System.Windows.Forms.Button cmdFechar;
+    }
+}

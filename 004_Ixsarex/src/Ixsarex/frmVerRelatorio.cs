@@ -1,0 +1,34 @@
+using SyneVo;
+using GarnoVex;
+
+namespace Ixsarex
+{
+    /// <summary>
+    /// The preview of a document: its A4 report, or with A4 false its ticket, with the document's
+    /// header, lines, tax summary and payments.
+    /// </summary>
+    public class frmVerRelatorio : frmEmitirRelatorio
+    {
+        public frmVerRelatorio(DocumentoCentral Documento, bool A4) : base(NomeRelatorio(Documento, A4))
+        {
+            dtDados = Motor.CabecalhoRelatorio(Documento.Codigo);
+            dtProdutos = ProdutoCentral.MostraProdutoDocumento(Documento.Codigo);
+            dtResumoImposto = Motor.ResumodeImposto(Documento.Codigo);
+            dtPagamento = FinanceiroCentral.BuscarFormaPagamentoDocumento(Documento.Codigo);
+        }
+
+        static string NomeRelatorio(DocumentoCentral Documento, bool A4)
+        {
+            string Tipo = Documento.TipoDocumento.Descricao.Trim();
+            if (!A4 && Tipo == Constante.TipoDocumentos.Factura_Recibo.Trim())
+            {
+                return "FaturaReciboTicket";
+            }
+            if (!A4 && Tipo == Constante.TipoDocumentos.FACTURA.Trim())
+            {
+                return "FaturaTicket";
+            }
+            return Documento.TipoDocumento.Descricao;
+        }
+    }
+}

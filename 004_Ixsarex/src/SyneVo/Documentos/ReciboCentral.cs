@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Data;
+using GarnoVex;
+using static SyneVo.Motor;
+
+namespace SyneVo
+{
+    /// <summary>A receipt (CodRecibo, a RECIBO document) and each invoice it settles (CodDocumento) with the amount settled.</summary>
+    public class ReciboCentral
+    {
+        #region Tabela
+
+        public static class Campos
+        {
+            public static string Codigo = Constante.Campo.Codigo;
+            public static string CodRecibo = Constante.Campo.CodRecibo;
+            public static string CodDocumento = Constante.Campo.CodDocumento;
+            public static string Valor = Constante.Campo.Valor;
+        }
+
+        public static string Tabela = Constante.Tabela.Recibo;
+
+        #endregion
+
+        #region Metodos
+
+        /// <summary>The entity's closed documents left to pay, oldest first: Codigo, Documento, Data, Total, PorPagar.</summary>
+        public static DataTable BuscarFacturasPorLiquidar(int CodEntidade)
+        {
+            return Conexao.Select("SELECT Codigo, NumDocumento AS Documento, Data, Total, PorPagar FROM " + DocumentoCentral.Tabela + " WHERE " + DocumentoCentral.Campos.CodEntidade +
+                " = @p0 AND Estado = @p1 AND PorPagar > 0 ORDER BY Codigo", new object[] { CodEntidade, Constante.Estado.Fechado });
+        }
+
+        /// <summary>
+        /// Settles the whole amount left on each of the entity's documents given: one RECIBO of the
+        /// sum (for a supplier, a PAGAMENTO AO FORNECEDOR, money going out), paid by the payment
+        /// form (through its bank account when it has one), linked to each document, which is left
+        /// with nothing to pay. Returns the receipt's code, or 0 when nothing was left to pay.
+        /// </summary>
+        public static int Liquidar(int CodEntidade, IList<int> Documentos, int CodFormaPagamento)
+        {
+            Dictionary<int, double> Valores = new Dictionary<int, double>();
+            foreach (int Cod in Documentos)
+            {
+                DocumentoCentral Factura = new DocumentoCentral(Cod).Get(0);
+                if (Factura.Entidade.Codigo == CodEntidade && Factura.Estado == Constante.Estado.Fechado && Factura.PorPagar > 0)
+                {
+                    Valores[Cod] = Factura.PorPagar;
+                }
+            }
+
+            double Total = 0;
+            foreach (double v in Valores.Values) Total += v;
+            if (Total <= 0)
+            {
+                return 0;
+            }
+
+            bool Fornecedor = new EntidadeCentral(CodEntidade).Get(1).TipoEntidade.Descricao == Constante.TipoEntidade.FORNECEDORES.ToString();
+            DocumentoCentral Recibo = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Fornecedor ? Constante.TipoDocumentos.PAGAMENTO_FORNECEDOR : Constante.TipoDocumentos.RECIBO).Codigo, CodEntidade);
+            if (Recibo.Codigo <= 0)
+            {
+                return 0;
+            }
+
+            foreach (KeyValuePair<int, double> v in Valores)
+            {
+                Conexao.Insert(Tabela, new List<string> { Campos.CodRecibo, Campos.CodDocumento, Campos.Valor }, new List<object> { Recibo.Codigo, v.Key, v.Value });
+                Conexao.Executar("UPDATE " + DocumentoCentral.Tabela + " SET " + DocumentoCentral.Campos.PorPagar + " = 0 WHERE " + DocumentoCentral.Campos.Codigo + " = @p0", new object[] { v.Key });
+            }
+
+            DocumentoCentral.FecharDocumento(Recibo.Codigo, Total, "", "");
+            int CodFormaConta = Conversor.GetNumero(Conexao.Scalar("SELECT MIN(" + FormaPagamentoContaCentral.Campos.Codigo + ") FROM " + FormaPagamentoContaCentral.Tabela + " WHERE " +
+                FormaPagamentoContaCentral.Campos.CodFormaPagamento + " = @p0", new object[] { CodFormaPagamento }));
+            Recibo.EfectuarPagamento(CodFormaPagamento, new FormaPagamentoCentral(CodFormaPagamento).Get().Descricao, Total, Total, CodFormaConta, Total, 1, Moeda);
+            return Recibo.Codigo;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,83 @@
+namespace VelteVex.Entidades
+{
+    partial class frmTecnicos
+    {
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlDados = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblNome = new System.Windows.Forms.Label();
+            this.txtNome = new System.Windows.Forms.TextBox();
+            this.lblContribuinte = new System.Windows.Forms.Label();
+            this.txtContribuinte = new System.Windows.Forms.TextBox();
+            this.cmdGravar = new System.Windows.Forms.Button();
+            this.pnlDados.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlDados
+            // 
+            this.pnlDados.Controls.Add(this.lblNome);
+            this.pnlDados.Controls.Add(this.txtNome);
+            this.pnlDados.Controls.Add(this.lblContribuinte);
+            this.pnlDados.Controls.Add(this.txtContribuinte);
+            this.pnlDados.Controls.Add(this.cmdGravar);
+            this.pnlDados.Name = "pnlDados";
+            this.pnlDados.Size = new System.Drawing.Size(800, 38);
+            this.pnlDados.Dock = System.Windows.Forms.DockStyle.Bottom;
+            // 
+            // lblNome
+            // 
+            this.lblNome.Name = "lblNome";
+            this.lblNome.Size = new System.Drawing.Size(80, 28);
+            this.lblNome.Text = "Nome";
+            this.lblNome.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtNome
+            // 
+            this.txtNome.Name = "txtNome";
+            this.txtNome.Size = new System.Drawing.Size(260, 23);
+            this.txtNome.TabIndex = 0;
+            // 
+            // lblContribuinte
+            // 
+            this.lblContribuinte.Name = "lblContribuinte";
+            this.lblContribuinte.Size = new System.Drawing.Size(80, 28);
+            this.lblContribuinte.Text = "Contribuinte";
+            this.lblContribuinte.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtContribuinte
+            // 
+            this.txtContribuinte.Name = "txtContribuinte";
+            this.txtContribuinte.Size = new System.Drawing.Size(150, 23);
+            this.txtContribuinte.TabIndex = 1;
+            // 
+            // cmdGravar
+            // 
+            this.cmdGravar.Name = "cmdGravar";
+            this.cmdGravar.Size = new System.Drawing.Size(110, 28);
+            this.cmdGravar.TabIndex = 2;
+            this.cmdGravar.Text = "Gravar";
+            this.cmdGravar.Click += new System.EventHandler(this.cmdGravar_Click);
+            // 
+            // frmTecnicos
+            // 
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.pnlDados);
+            this.Name = "frmTecnicos";
+            this.Text = "Técnicos";
+            this.pnlDados.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel pnlDados;
+        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.TextBox txtNome;
+        private System.Windows.Forms.Label lblContribuinte;
+        private System.Windows.Forms.TextBox txtContribuinte;
+        private System.Windows.Forms.Button cmdGravar;
+    }
+}

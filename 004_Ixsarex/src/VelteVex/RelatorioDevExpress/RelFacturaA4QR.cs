@@ -1,0 +1,10 @@
+namespace VelteVex.RelatorioDevExpress
+{
+    /// <summary>The A4 invoice with its QR code: the document layout of RelProformaOrcamentoA4QR, whose title and nature come from the document's own type.</summary>
+    public class RelFacturaA4QR : RelProformaOrcamentoA4QR
+    {
+        public RelFacturaA4QR(int CodDocumento) : base(CodDocumento)
+        {
+        }
+    }
+}

@@ -1,0 +1,293 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GarnoVex;
+using Ixsarex;
+using SyneVo;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The workshop (panel, brands and models, vehicles, technicians, work orders, parts, reports) and the port point of sale.</summary>
+    public class OficinaTests
+    {
+        #region Preparacao
+
+        static void Preparar()
+        {
+            BaseDadosTeste.Criar();
+            Program.Entrar("admin", "admin");
+            Motor.CodigoTurnoAberto = 0;
+        }
+
+        static int Inserir(string Sql) => Conversor.GetNumero(Motor.Conexao.Scalar(Sql + "; SELECT LAST_INSERT_ID()"));
+
+        static object Valor(string Sql) => Motor.Conexao.Scalar(Sql);
+
+        /// <summary>A client with a TOYOTA HILUX (its code in Viatura) and a technician (Tecnico).</summary>
+        static int Viatura, Tecnico, Cliente;
+
+        static void Oficina()
+        {
+            int Marca = Inserir("INSERT INTO Marcas (Descricao) VALUES ('TOYOTA')");
+            int Modelo = Inserir("INSERT INTO Modelos (Descricao, CodMarca) VALUES ('HILUX', " + Marca + ")");
+            Cliente = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('ANA CLIENTE', 1, 1)");
+            Viatura = Inserir("INSERT INTO Viaturas (Matricula, CodModelo, CodEntidade) VALUES ('LD-10-20-AA', " + Modelo + ", " + Cliente + ")");
+            Tecnico = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('RUI TECNICO', 1, 6)");
+        }
+
+        /// <summary>Runs the action on the first T that opens while Abrir runs; messages are recorded and answered, report previews closed.</summary>
+        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
+        {
+            bool feito = false;
+            return new Ecra
+            {
+                Responder = f =>
+                {
+                    if (f is frmEmitirRelatorio) { f.Close(); return true; }
+                    if (Outros != null && Outros(f)) return true;
+                    if (!(f is T t) || feito) return false;
+                    feito = true;
+                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
+                    return true;
+                }
+            }.Executar(Abrir);
+        }
+
+        /// <summary>Shows the main window, clicks a menu entry and then a button of the panel it shows.</summary>
+        static void Menu(string Entrada, string Botao)
+        {
+            using (frmGerenciamento m = new frmGerenciamento())
+            {
+                m.Show();
+                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
+                Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
+            }
+        }
+
+        static void Oficina(string Botao) => Menu("Gestão da Oficina", Botao);
+
+        static DataTable Grelha(Control f, string Nome = "grdDados") => (DataTable)((DataGridView)Ecra.Controlo(f, Nome)).DataSource;
+
+        static void Escolher(Control f, string Combo, string Texto)
+        {
+            ComboBox c = (ComboBox)Ecra.Controlo(f, Combo);
+            c.SelectedIndex = c.Items.IndexOf(Texto);
+        }
+
+        static void Premir(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+
+        #endregion
+
+        #region Painel e cadastros
+
+        [Fact]
+        public void OutrosItens_GravaMarcaEModelo_RecusaMarcaVazia()
+        {
+            Preparar();
+            DataTable modelos = null;
+            Ecra e = Abrir<frmOutrosOfina>(() => Oficina("cmdAcessorio"), f =>
+            {
+                Ecra.Clicar(f, "cmdMarca");
+                Ecra.Escrever(f, "txtMarca", "TOYOTA");
+                Ecra.Clicar(f, "cmdMarca");
+                Ecra.Clicar(f, "cmdModelo");
+                Escolher(f, "cboMarca", "TOYOTA");
+                Ecra.Escrever(f, "txtModelo", "HILUX");
+                Ecra.Clicar(f, "cmdModelo");
+                modelos = Grelha(f);
+            });
+            Assert.Equal(new[] { "Indique a marca", "Escolha a marca e indique o modelo" }, e.Mensagens);
+            Assert.Equal("TOYOTA HILUX", modelos.Rows[0]["Marca"] + " " + modelos.Rows[0]["Modelo"]);
+        }
+
+        [Fact]
+        public void Veiculos_NovaViaturaMostraOCartaoQueAApaga()
+        {
+            Preparar();
+            Oficina();
+            string cartao = null;
+            Ecra e = Abrir<frmVeiculos>(() => Oficina("cmdVeiculo"), f =>
+            {
+                Ecra.Escrever(f, "txtMatricula", "LD-99-99-ZZ");
+                Ecra.Clicar(f, "cmdGravar");
+                Escolher(f, "cboModelo", "TOYOTA HILUX");
+                Escolher(f, "cboCliente", "ANA CLIENTE");
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtProcurar", "99");
+                ListaVeiculos c = Ecra.Controlo(f, "pnlViaturas").Controls.OfType<ListaVeiculos>().Single();
+                cartao = string.Join(" ", new[] { "lblMarca", "lblModelo", "lblMatricula" }.Select(n => Ecra.Controlo(c, n).Text));
+                Premir(Ecra.Controlo(c, "cmdApagar"));
+            });
+            Assert.Equal("Indique a matrícula, o modelo e o cliente", e.Mensagens[0]);
+            Assert.Equal("TOYOTA HILUX LD-99-99-ZZ", cartao);
+            Assert.Equal("Deseja Realmente eliminar", e.Mensagens[1]);
+            Assert.Equal(1, Conversor.GetNumero(Valor("SELECT COUNT(*) FROM Viaturas")));
+        }
+
+        [Fact]
+        public void Tecnicos_NovoTecnicoNaLista_RecusaNomeVazio()
+        {
+            Preparar();
+            DataTable lista = null;
+            Ecra e = Abrir<VelteVex.Entidades.frmTecnicos>(() => Oficina("cmdNotaCredito"), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtNome", "RUI TECNICO");
+                Ecra.Clicar(f, "cmdGravar");
+                lista = Grelha(f);
+            });
+            Assert.Equal("Indique o nome do técnico", e.Mensagens.Single());
+            Assert.Equal("RUI TECNICO", lista.Rows.Cast<DataRow>().Single()["Nome"]);
+        }
+
+        #endregion
+
+        #region Obras
+
+        /// <summary>A work order for the client's vehicle with the technician, taken in through the new-order form.</summary>
+        static Ecra NovaObra(bool ComViatura = true) => Abrir<frmContratoServico>(() => Formulario.ChamarFormularioCadastro(new frmContratoServico(true)), f =>
+        {
+            Ecra.Clicar(f, "cmdGravar");
+            Escolher(f, "cboCliente", "ANA CLIENTE");
+            if (ComViatura) Escolher(f, "cboViatura", "LD-10-20-AA");
+            Escolher(f, "cboTecnico", "RUI TECNICO");
+            Ecra.Escrever(f, "txtObservacao", "Revisão geral");
+            Ecra.Clicar(f, "cmdGravar");
+        });
+
+        [Fact]
+        public void NovaObra_EntraComAViaturaEOTecnico_ListadaNasEntradasENaoNasSaidas()
+        {
+            Preparar();
+            Oficina();
+            Motor.Carrega.Alterou = false;
+            Ecra e = NovaObra();
+            Assert.Equal(new[] { "Escolha o cliente e a viatura", "Obra registada com sucesso" }, e.Mensagens);
+            Assert.True(Motor.Carrega.Alterou);
+            DataRow o = Motor.Conexao.Select("SELECT o.*, d.Estado, d.NumDocumento, t.Descricao AS Tipo, ov.CodViatura, ot.CodTecnico FROM Obras o JOIN Documentos d ON d.Codigo = o.CodDocumento" +
+                " JOIN TipoDocumento t ON t.Codigo = d.CodTipoDocumento JOIN ObraViatura ov ON ov.CodObra = o.Codigo JOIN ObraTecnico ot ON ot.CodObra = o.Codigo").Rows[0];
+            Assert.Equal(new object[] { Constante.TipoDocumentos.ORDEMSERVICO, Constante.Estado.Fechado, 1, Viatura, Tecnico, "Revisão geral" },
+                new object[] { o["Tipo"], o["Estado"], Conversor.GetNumero(o["CodEstado"]), Conversor.GetNumero(o["CodViatura"]), Conversor.GetNumero(o["CodTecnico"]), o["Observacao"] });
+            DataTable entradas = null, saidas = null;
+            Abrir<frmOrdemServicos>(() => Oficina("cmdEntrada"), f => entradas = Grelha(f));
+            Abrir<frmOrdemServicos>(() => Oficina("cmdSaida"), f => saidas = Grelha(f));
+            Assert.Equal("LD-10-20-AA", entradas.Rows.Cast<DataRow>().Single()["Matricula"]);
+            Assert.Equal(0, saidas.Rows.Count);
+        }
+
+        [Fact]
+        public void PedidoPecas_LancaAPecaNoPedidoDaObraSemMexerNoStock_RecusaQuantidadeZero()
+        {
+            Preparar();
+            Oficina();
+            NovaObra();
+            Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa) VALUES (2, 'FILTRO DE ÓLEO', 1, 1)");
+            Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (CodProduto, CodUnidade, Qtdade, Preco, PrecoVenda) VALUES (2, 1, 1, 5000, 5000)");
+            Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem, Qtdade) VALUES (2, 2, 1, 10)");
+            int obra = Conversor.GetNumero(Valor("SELECT MAX(Codigo) FROM Obras"));
+            DataTable linhas = null;
+            Ecra e = Abrir<VelteVex.Oficina.frmPecasGeral>(() => Formulario.ChamarFormularioCadastro(new VelteVex.Oficina.frmPecasGeral(obra)), f =>
+            {
+                Escolher(f, "cboPeca", "FILTRO DE ÓLEO");
+                Ecra.Escrever(f, "txtQtdade", "0");
+                Ecra.Clicar(f, "cmdAdicionar");
+                Ecra.Escrever(f, "txtQtdade", "2");
+                Ecra.Clicar(f, "cmdAdicionar");
+                linhas = Grelha(f);
+            });
+            Assert.Equal("Escolha a peça e indique a quantidade", e.Mensagens.Single());
+            Assert.Equal(10000, Conversor.GetDouble(linhas.Rows.Cast<DataRow>().Single()["Total"]));
+            Assert.Equal(Constante.TipoDocumentos.PEDIDO_PECA, Valor("SELECT t.Descricao FROM DocumentoObra o JOIN Documentos d ON d.Codigo = o.CodDocumento" +
+                " JOIN TipoDocumento t ON t.Codigo = d.CodTipoDocumento WHERE o.CodObra = " + obra));
+            Assert.Equal(10, new StockCentral(2).Get(0).Qtdade);
+        }
+
+        [Fact]
+        public void Relatorios_TecnicosPecasEMapaDasObras()
+        {
+            Preparar();
+            Oficina();
+            NovaObra();
+            int obra = Conversor.GetNumero(Valor("SELECT MAX(Codigo) FROM Obras"));
+            int pedido = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.PEDIDO_PECA).Codigo, Cliente).Codigo;
+            DocumentoCentral.FecharDocumento(pedido, 0, "", "");
+            ObraCentral.AssociarDocumento(obra, pedido);
+            Motor.Conexao.Executar("INSERT INTO StockSaida (CodDocumento, Descricao, Qtdade, Preco, Total, Servico) VALUES (" + pedido + ", 'FILTRO DE ÓLEO', 2, 5000, 10000, 0)");
+            DataTable tecnicos = null, produtos = null, mapa = null;
+            Abrir<frmRelatorioOficina>(() => Oficina("cmdRelatorios"), r =>
+            {
+                Ecra.Clicar(r, "cmdMapaRetencoes");
+                Ecra.Clicar(r, "gunaAdvenceButton2");
+                Ecra.Clicar(r, "gunaAdvenceButton4");
+            }, f =>
+            {
+                if (f is frmRelTecnicos) tecnicos = Grelha(f);
+                else if (f is frmRelProdutos) produtos = Grelha(f);
+                else if (f is frmMapaOficina) mapa = Grelha(f);
+                else return false;
+                f.Close();
+                return true;
+            });
+            Assert.Equal("RUI TECNICO 1", tecnicos.Rows[0]["Tecnico"] + " " + tecnicos.Rows[0]["Obras"]);
+            Assert.Equal("FILTRO DE ÓLEO 2 10000", produtos.Rows[0]["Descricao"] + " " + Conversor.GetDouble(produtos.Rows[0]["Qtdade"]) + " " + Conversor.GetDouble(produtos.Rows[0]["Total"]));
+            Assert.Equal("RUI TECNICO LD-10-20-AA ENTRADA", mapa.Rows[0]["Tecnico"] + " " + mapa.Rows[0]["Matricula"] + " " + mapa.Rows[0]["Estado"]);
+        }
+
+        #endregion
+
+        #region Porto
+
+        [Fact]
+        public void PostoPortuario_FacturaSoFechaComONavio_RecusaNavioVazio()
+        {
+            BaseDadosTeste.Criar();
+            Motor.Conexao.Executar("UPDATE ConfiguracaoVenda SET ImprimirPadrao = 1");
+            Program.Entrar("admin", "admin");
+            Motor.CodigoTurnoAberto = 0;
+            Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa, Servico) VALUES (2, 'PILOTAGEM', 1, 1, 1)");
+            Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (CodProduto, CodUnidade, Qtdade, Preco, PrecoVenda) VALUES (2, 1, 1, 20000, 20000)");
+            Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem) VALUES (2, 2, 1)");
+            int cliente = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('AGENTE MARITIMO', 1, 1)");
+            Motor.Conexao.Executar("INSERT INTO Morada (CodEntidade, Descricao) VALUES (" + cliente + ", 'Porto de Luanda')");
+            TipoDocumentoCentral factura = TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.FACTURA);
+            int navios = 0;
+            Ecra e = Abrir<frmPosPortuario>(() => Formulario.ChamarFormularioCadastro(new frmPosPortuario(0, factura)), f =>
+            {
+                ((RadioButton)Ecra.Controlo(f, "rbLista")).Checked = true;
+                DataGridView g = (DataGridView)Ecra.Controlo(f, "GradeProdutos");
+                g.CurrentCell = g.Rows[0].Cells[1];
+                Premir(g);
+                Ecra.Clicar(f, "cmdFinalizar");
+            }, f =>
+            {
+                if (f is frmBuscarEntidades)
+                {
+                    DataGridView g = (DataGridView)Ecra.Controlo(f, "grade");
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == "AGENTE MARITIMO").Cells[1];
+                    Ecra.Clicar(f, "cmdEscolher");
+                }
+                else if (f is frmSelecionarServicos)
+                {
+                    navios++;
+                    Ecra.Clicar(f, "cmdGravar");
+                    Ecra.Escrever(f, "cboNavio", "MSC AURORA");
+                    Ecra.Escrever(f, "txtBandeira", "PANAMÁ");
+                    Ecra.Clicar(f, "cmdGravar");
+                }
+                else return false;
+                return true;
+            });
+            Assert.Equal(new[] { "Indique o navio" }, e.Mensagens);
+            Assert.Equal(1, navios);
+            DocumentoCentral d = new DocumentoCentral(Valor("SELECT MAX(Codigo) FROM Documentos WHERE CodTipoDocumento = " + factura.Codigo)).Get(1);
+            Assert.Equal(new object[] { Constante.Estado.Fechado, cliente, 22800.0 }, new object[] { d.Estado, d.Entidade.Codigo, d.PorPagar });
+            DataRow n = SyneVo.Portuario.DocumentoPortuarioCentral.BuscarNavioDocumento(d.Codigo).Rows.Cast<DataRow>().Single();
+            Assert.Equal("MSC AURORA PANAMÁ", n["Descricao"] + " " + n["Bandeira"]);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,259 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GarnoVex;
+using Ixsarex;
+using SyneVo;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Credit, contracts, events, library and print shop: their panels in the main window and the forms they open.</summary>
+    public class ServicosTests
+    {
+        #region Preparacao
+
+        static void Preparar()
+        {
+            BaseDadosTeste.Criar();
+            Program.Entrar("admin", "admin");
+        }
+
+        static object Valor(string Sql) => Motor.Conexao.Scalar(Sql);
+
+        /// <summary>Runs the action on the first T that opens while Abrir runs (messages are recorded and answered), then closes it.</summary>
+        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
+        {
+            bool feito = false;
+            return new Ecra
+            {
+                Responder = f =>
+                {
+                    if (Outros != null && Outros(f)) return true;
+                    if (!(f is T t) || feito) return false;
+                    feito = true;
+                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
+                    return true;
+                }
+            }.Executar(Abrir);
+        }
+
+        /// <summary>Shows the main window, clicks a menu entry and then a button of the panel it shows.</summary>
+        static void Menu(string Entrada, string Botao)
+        {
+            using (frmGerenciamento m = new frmGerenciamento())
+            {
+                m.Show();
+                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
+                Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
+            }
+        }
+
+        static DataTable Grelha(Control f) => (DataTable)((DataGridView)Ecra.Controlo(f, "grdDados")).DataSource;
+
+        static void Escolher(Control f, string Combo, string Texto)
+        {
+            ComboBox c = (ComboBox)Ecra.Controlo(f, Combo);
+            c.SelectedIndex = c.FindStringExact(Texto);
+        }
+
+        /// <summary>Adds a row to a table form (frmTabela) opened by a panel button.</summary>
+        static Ecra Tabela<T>(string Entrada, string Botao, string Descricao, string Numero = "") where T : frmTabela
+        {
+            return Abrir<T>(() => Menu(Entrada, Botao), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtDescricao", Descricao);
+                Ecra.Escrever(f, "txtValor", Numero);
+                Ecra.Clicar(f, "cmdGravar");
+            });
+        }
+
+        #endregion
+
+        [Fact]
+        public void Credito_PedidoConcedidoEmPrestacoesEVencidaLiquidada_RecusaValorVazio()
+        {
+            Preparar();
+            Ecra e = Abrir<VelteVex.MicroCredito.frmPedidoCredito>(() => new VelteVex.MicroCredito.frmPedidoCredito().ShowDialog(), f =>
+            {
+                Escolher(f, "cboCliente", "CONSUMIDOR FINAL");
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtValor", "1000");
+                Ecra.Escrever(f, "txtPrestacoes", "2");
+                Escolher(f, "cboForma", "MENSAL");
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique o valor do crédito" }, e.Mensagens);
+            Abrir<VelteVex.MicroCredito.frmOperacao>(() => new VelteVex.MicroCredito.frmOperacao().ShowDialog(), f =>
+            {
+                Ecra.Escrever(f, "txtTaxa", "10");
+                Ecra.Clicar(f, "cmdConceder");
+                Assert.Empty(Grelha(f).Rows);
+            });
+            Assert.Equal("APROVADO", Valor("SELECT Estado FROM PedidoCredito"));
+            Assert.Equal(1100.0, Conversor.GetDouble(Valor("SELECT SUM(Valor) FROM ParcelasCredito")));
+            Motor.Conexao.Executar("UPDATE ParcelasCredito SET DataVencimento = CURDATE() - INTERVAL 1 DAY WHERE Numero = 1");
+            Abrir<VelteVex.MicroCredito.frmOperacaoVencida>(() => new VelteVex.MicroCredito.frmOperacaoVencida().ShowDialog(), f =>
+            {
+                Assert.Equal("CONSUMIDOR FINAL", Grelha(f).Rows.Cast<DataRow>().Single()["Cliente"]);
+                Ecra.Clicar(f, "cmdLiquidar");
+                Assert.Empty(Grelha(f).Rows);
+            });
+        }
+
+        [Fact]
+        public void FormasDeReembolso_NovaFormaComOsSeusDias_RecusaDescricaoVazia()
+        {
+            Preparar();
+            Ecra e = Abrir<VelteVex.MicroCredito.frmFormaReembolso>(() => new VelteVex.MicroCredito.frmFormaReembolso().ShowDialog(), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtDescricao", "BIMESTRAL");
+                Ecra.Escrever(f, "txtValor", "60");
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique a descrição" }, e.Mensagens);
+            Assert.Equal(60, Conversor.GetNumero(Valor("SELECT Dias FROM FormaReembolso WHERE Descricao = 'BIMESTRAL'")));
+        }
+
+        [Fact]
+        public void Contratos_TipoTarifaEContratoDoCliente_PagamentoDoMesUmaVezENoRelatorio()
+        {
+            Preparar();
+            Tabela<frmtipocontrato>("Gestão de Contratos", "cmdTipoContratos", "PRESTAÇÃO DE SERVIÇOS");
+            Tabela<VelteVex.Hoteleiro.frmTarifaContrato>("Gestão de Contratos", "cmdTarifas", "INTERNET", "5000");
+            Abrir<frmContrato>(() => Menu("Gestão de Contratos", "cmdContratos"), f =>
+            {
+                Escolher(f, "cboCliente", "CLIENTE DIVERSO");
+                Escolher(f, "cboTipo", "PRESTAÇÃO DE SERVIÇOS");
+                Ecra.Clicar(f, "cmdGravar");
+                Assert.Equal("INTERNET", Grelha(f).Rows[0]["Tarifa"]);
+            });
+            Ecra e = Abrir<VelteVex.Contrato.frmPagamentoContrato>(() => new VelteVex.Contrato.frmPagamentoContrato().ShowDialog(), f =>
+            {
+                Ecra.Clicar(f, "cmdPagar");
+                Ecra.Clicar(f, "cmdPagar");
+            });
+            Assert.Equal("Pagamento registado", e.Mensagens[0]);
+            Assert.StartsWith("O mês", e.Mensagens[1]);
+            Abrir<VelteVex.frmRelatorioContrato>(() => Menu("Gestão de Contratos", "cmdRelatorios"),
+                f => Assert.Equal(5000.0, Conversor.GetDouble(Grelha(f).Rows.Cast<DataRow>().Single()["Valor"])));
+        }
+
+        [Fact]
+        public void ModelosDeContrato_NovoModeloNaLista_RecusaDescricaoVazia()
+        {
+            Preparar();
+            Ecra e = Abrir<frmContratoDados>(() => Menu("Modelos de Contrato", "guna2Button1"), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtDescricao", "CONTRATO A TERMO");
+                Ecra.Escrever(f, "txtDuracao", "12");
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique a descrição do contrato" }, e.Mensagens);
+            Assert.Equal(12, Conversor.GetNumero(Valor("SELECT Duracao FROM Contratos WHERE Descricao = 'CONTRATO A TERMO'")));
+        }
+
+        [Fact]
+        public void Clausulas_NovaClausulaPeloFormularioDaClausula_RecusaNumeroVazio()
+        {
+            Preparar();
+            Ecra e = Abrir<VelteVex.Configuracoes.frmDefContrato>(() => Menu("Gestão de Contratos", "cmdConfiguracoes"), f => Ecra.Clicar(f, "cmdNova"),
+                f =>
+                {
+                    if (!(f is frmClausulaDados c)) return false;
+                    Ecra.Escrever(c, "txtDescricao", "O cliente paga até ao dia 10.");
+                    Ecra.Clicar(c, "cmdSalvar");
+                    Ecra.Escrever(c, "txtNome", "1");
+                    Ecra.Clicar(c, "cmdSalvar");
+                    return true;
+                });
+            Assert.Equal(new[] { "O Nº de Clausula é Obrigatorio" }, e.Mensagens);
+            Assert.Equal("O cliente paga até ao dia 10.", Valor("SELECT Descricao FROM Clausulas WHERE Numero = '1'"));
+        }
+
+        [Fact]
+        public void Eventos_TarifaReservaNoMapaEFinalizada_RecusaClienteVazio()
+        {
+            Preparar();
+            Tabela<VelteVex.Evento.frmTarifaEvento>("Eventos", "cmdTarifas", "SALÃO", "1000");
+            Ecra e = Abrir<VelteVex.Evento.frmReservaEventos>(() => Menu("Eventos", "cmdReservas"), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtNome", "JOANA");
+                Ecra.Escrever(f, "txtDescricao", "CASAMENTO");
+                ((DateTimePicker)Ecra.Controlo(f, "dtTermino")).Value = DateTime.Today.AddDays(1);
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique o cliente" }, e.Mensagens);
+            Abrir<VelteVex.Evento.frmMapaEvento>(() => Menu("Eventos", "cmdMapaReserva"),
+                f => Assert.Equal(2000.0, Conversor.GetDouble(Grelha(f).Rows.Cast<DataRow>().Single()["Valor"])));
+            Abrir<VelteVex.Evento.frmCheckOut>(() => Menu("Eventos", "cmdCheckout"), f =>
+            {
+                Ecra.Clicar(f, "cmdFinalizar");
+                Assert.Empty(Grelha(f).Rows);
+            });
+            Assert.Equal("CHECKOUT", Valor("SELECT e.Descricao FROM ReservaArea r JOIN EstadoReserva e ON e.Codigo = r.CodEstado"));
+        }
+
+        [Fact]
+        public void Marcacoes_NovaMarcacaoNaAgenda_RecusaDescricaoVazia()
+        {
+            Preparar();
+            Ecra e = Abrir<VelteVex.Evento.frmMarcacoesEventos>(() => Menu("Eventos", "cmdAgenda"), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtNome", "PEDRO");
+                Ecra.Escrever(f, "txtDescricao", "VISITA AO SALÃO");
+                Ecra.Clicar(f, "cmdGravar");
+                Assert.Equal("VISITA AO SALÃO", Grelha(f).Rows.Cast<DataRow>().Single()["Descricao"]);
+            });
+            Assert.Equal(new[] { "Indique a descrição da marcação" }, e.Mensagens);
+        }
+
+        [Fact]
+        public void Biblioteca_AutorEditoraELivro_EmprestimoSoComExemplarLivre()
+        {
+            Preparar();
+            foreach (var (Botao, Nome) in new[] { ("cmdTipoContratos", "JOSÉ SARAMAGO"), ("cmdTarifas", "CAMINHO") })
+                Abrir<frmAutores>(() => Menu("Biblioteca", Botao), f =>
+                {
+                    Ecra.Escrever(f, "txtNome", Nome);
+                    Ecra.Clicar(f, "cmdGravar");
+                });
+            Abrir<frmLivros>(() => Menu("Biblioteca", "cmdContratos"), f =>
+            {
+                Ecra.Escrever(f, "txtDescricao", "ENSAIO SOBRE A CEGUEIRA");
+                Escolher(f, "cboAutor", "JOSÉ SARAMAGO");
+                Escolher(f, "cboEditora", "CAMINHO");
+                Ecra.Clicar(f, "cmdGravar");
+                Assert.Equal("CAMINHO", Grelha(f).Rows[0]["Editora"]);
+            });
+            Ecra e = Abrir<frmPOSBibliotecas>(() => new frmPOSBibliotecas().ShowDialog(), f =>
+            {
+                foreach (string Leitor in new[] { "ANA", "RUI" })
+                {
+                    Ecra.Escrever(f, "txtNome", Leitor);
+                    Ecra.Clicar(f, "cmdEmprestar");
+                }
+                Ecra.Clicar(f, "cmdDevolver");
+                Ecra.Escrever(f, "txtNome", "RUI");
+                Ecra.Clicar(f, "cmdEmprestar");
+                Assert.Equal("RUI", Grelha(f).Rows.Cast<DataRow>().Single()["Leitor"]);
+            });
+            Assert.Equal(new[] { "Não há exemplares disponíveis deste livro" }, e.Mensagens);
+        }
+
+        [Fact]
+        public void Grafica_OrdensDeServicoListaAsObras()
+        {
+            Preparar();
+            int Documento = Conversor.GetNumero(Valor("INSERT INTO Documentos (CodEmpresa, Estado) VALUES (" + Motor.Empresa.Codigo + ", 'ABERTO'); SELECT LAST_INSERT_ID()"));
+            Motor.Conexao.Executar("INSERT INTO Obras (CodDocumento, CodEstado) VALUES (@p0, 1)", new object[] { Documento });
+            Abrir<frmOrdemServicosGrafica>(() => Menu("Gráfica", "cmdOrdem"), f => Assert.Equal("ENTRADA", Grelha(f).Rows.Cast<DataRow>().Single()["Estado"]));
+        }
+    }
+}

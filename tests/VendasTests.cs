@@ -1,0 +1,350 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GarnoVex;
+using Ixsarex;
+using SyneVo;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The sales cards (credit note, receipt, clients, prices, promotions), the client card, and the finance forms (till, movements, flow).</summary>
+    public class VendasTests
+    {
+        #region Preparacao
+
+        /// <summary>A fresh database, the administrator's session, and a pen (product 2) with 100 in stock.</summary>
+        static void Preparar()
+        {
+            BaseDadosTeste.Criar();
+            Program.Entrar("admin", "admin");
+            Motor.CodigoTurnoAberto = 0;
+            Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa) VALUES (2, 'CANETA', 1, 1)");
+            Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (Codigo, CodProduto, CodUnidade, Qtdade, Preco) VALUES (2, 2, 1, 1, 1000)");
+            Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem, Qtdade) VALUES (2, 2, 1, 100)");
+            Motor.Conexao.Executar("INSERT INTO StockEntrada (CodStock, CodProdutoUnidade, Descricao, Abreviatura, Qtdade, Actual) VALUES (2, 2, 'CANETA', 'UN', 100, 100)");
+        }
+
+        /// <summary>A closed sale of pens as the point of sale leaves it: a FACTURA owes its total, a FACTURA RECIBO is paid in cash.</summary>
+        static DocumentoCentral Vender(string Tipo, int CodEntidade, double Qtdade)
+        {
+            DocumentoCentral d = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Tipo).Codigo, CodEntidade);
+            d.LancarSaidaStock(new StockCentral(2).Get(1), new ProdutoUnidadeCentral(2).Get(1), Qtdade, 0, false, false, 1000, false, "", 0, 0);
+            double Total = 1000 * Qtdade;
+            DocumentoCentral.FecharDocumento(d.Codigo, Total, "", "");
+            if (Tipo == Constante.TipoDocumentos.FACTURA)
+                new DocumentoCentral(d.Codigo) { PorPagar = Total }.Actualizar();
+            else
+                d.EfectuarPagamento(1, "", Total, Total, 0, Total, 1, "AOA");
+            return new DocumentoCentral(d.Codigo).Get(1);
+        }
+
+        /// <summary>
+        /// Opens the form as the program does and runs the action on it once it shows (posted to
+        /// its own message loop, so the dialogs the action opens are answered too): messages are
+        /// recorded and answered, the print preview a document opens is closed, and any other
+        /// dialog goes to Outros.
+        /// </summary>
+        static Ecra Abrir<T>(Func<T> Criar, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form =>
+            Abrir(() => Formulario.ChamarFormularioCadastro(Criar()), Accao, Outros);
+
+        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
+        {
+            bool feito = false;
+            return new Ecra
+            {
+                Responder = f =>
+                {
+                    if (f is frmEmitirRelatorio) { f.Close(); return true; }
+                    if (Outros != null && Outros(f)) return true;
+                    if (!(f is T t) || feito) return false;
+                    feito = true;
+                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
+                    return true;
+                }
+            }.Executar(Abrir);
+        }
+
+        /// <summary>Clicks an entry of the main window's menu and then, when given, a button of the panel it shows.</summary>
+        static void Menu(string Entrada, string Botao = null)
+        {
+            using (frmGerenciamento m = new frmGerenciamento())
+            {
+                m.Show();
+                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
+                if (Botao != null) Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
+            }
+        }
+
+        static DataTable Grelha(Control f, string Nome = "grdDados") => (DataTable)((DataGridView)Ecra.Controlo(f, Nome)).DataSource;
+
+        static object Valor(string Sql) => Motor.Conexao.Scalar(Sql);
+
+        #endregion
+
+        #region Nota de credito e recibo
+
+        [Fact]
+        public void NotaCredito_AnulaAFacturaDevolveOStockEOPago()
+        {
+            Preparar();
+            DocumentoCentral f = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 2);
+            int antes = -1, depois = -1;
+            Ecra e = Abrir(() => new frmNotaCredito(), n =>
+            {
+                antes = Grelha(n).Rows.Count;
+                Ecra.Clicar(n, "cmdEmitir");
+                Ecra.Escrever(n, "txtMotivo", "Devolução");
+                Ecra.Clicar(n, "cmdEmitir");
+                depois = Grelha(n).Rows.Count;
+            });
+            Assert.Equal(new[] { 1, 0 }, new[] { antes, depois });
+            Assert.Equal("Indique o motivo da nota de crédito", e.Mensagens.First());
+            Assert.Equal("Nota de crédito emitida com sucesso", e.Mensagens.Last());
+            int nota = Conversor.GetNumero(Valor("SELECT CodNotaCredito FROM DocumentoNotaCredito WHERE CodDocumento = " + f.Codigo + " AND Observacao = 'Devolução'"));
+            DocumentoCentral nc = new DocumentoCentral(nota).Get(1);
+            Assert.Equal(Constante.TipoDocumentos.NOTA_DE_CREDITO, nc.TipoDocumento.Descricao);
+            Assert.Equal(2000, nc.Total);
+            Assert.Equal(2, Conversor.GetDouble(Valor("SELECT SUM(Qtdade) FROM StockSaida WHERE CodDocumento = " + nota)));
+            Assert.Equal(100, new StockCentral(2).Get(0).Qtdade);
+            Assert.Equal(1, Conversor.GetNumero(Valor("SELECT Retificado FROM Documentos WHERE Codigo = " + f.Codigo)));
+            Assert.Equal(0, FormaPagamentoCentral.BuscarSaldoNumerario());
+        }
+
+        [Fact]
+        public void Recibo_LiquidaAsFacturasDoClienteESoEntaoNaoHaMaisPorLiquidar()
+        {
+            Preparar();
+            Assert.False(DocumentoCentral.TemFacturas());
+            DocumentoCentral f1 = Vender(Constante.TipoDocumentos.FACTURA, 2, 1);
+            DocumentoCentral f2 = Vender(Constante.TipoDocumentos.FACTURA, 2, 2);
+            Assert.True(DocumentoCentral.TemFacturas());
+            object cliente = null;
+            Ecra e = Abrir(() => new frmRecibo(), r =>
+            {
+                cliente = Grelha(r, "grdEntidades").Rows[0]["Nome"];
+                DataGridView g = (DataGridView)Ecra.Controlo(r, "grdDados");
+                g.ClearSelection();
+                Ecra.Clicar(r, "cmdLiquidar");
+                g.SelectAll();
+                Ecra.Clicar(r, "cmdLiquidar");
+            });
+            Assert.Equal("CONSUMIDOR FINAL", cliente);
+            Assert.Equal("Seleccione as facturas a liquidar", e.Mensagens.First());
+            Assert.StartsWith("Deseja liquidar 2 factura(s)", e.Mensagens[1]);
+            Assert.Equal("Recibo emitido com sucesso", e.Mensagens.Last());
+            Assert.False(DocumentoCentral.TemFacturas());
+            int recibo = Conversor.GetNumero(Valor("SELECT MAX(CodRecibo) FROM Recibo WHERE CodDocumento = " + f2.Codigo));
+            Assert.Equal(3000, new DocumentoCentral(recibo).Get(0).Total);
+            Assert.Equal(2, Conversor.GetNumero(Valor("SELECT COUNT(*) FROM Recibo WHERE CodRecibo = " + recibo)));
+            Assert.Equal(3000, FormaPagamentoCentral.BuscarSaldoNumerario());
+        }
+
+        [Fact]
+        public void Recibo_SoLiquidaOQueOClienteDeveEAUmFornecedorPaga()
+        {
+            Preparar();
+            DocumentoCentral f = Vender(Constante.TipoDocumentos.FACTURA, 2, 1);
+            Assert.Equal(0, ReciboCentral.Liquidar(1, new[] { f.Codigo }, 1));
+            Assert.True(ReciboCentral.Liquidar(2, new[] { f.Codigo }, 1) > 0);
+            Assert.Equal(0, ReciboCentral.Liquidar(2, new[] { f.Codigo }, 1));
+
+            DocumentoCentral compra = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.COMPRA).Codigo, 3);
+            DocumentoCentral.FecharDocumento(compra.Codigo, 1000, "", "");
+            new DocumentoCentral(compra.Codigo) { PorPagar = 1000 }.Actualizar();
+            DocumentoCentral pagamento = new DocumentoCentral(ReciboCentral.Liquidar(3, new[] { compra.Codigo }, 1)).Get(1);
+            Assert.Equal(Constante.TipoDocumentos.PAGAMENTO_FORNECEDOR, pagamento.TipoDocumento.Descricao);
+            Assert.Equal(0, FormaPagamentoCentral.BuscarSaldoNumerario());
+        }
+
+        #endregion
+
+        #region Clientes
+
+        [Fact]
+        public void Clientes_NovoClientePelaFichaRecusaNomeVazioENifRepetido()
+        {
+            Preparar();
+            Ecra e = Abrir(() => new frmEntidadeDados(0), d =>
+            {
+                Ecra.Clicar(d, "cmdGravar");
+                Ecra.Escrever(d, "txtNome", "ANA");
+                Ecra.Escrever(d, "txtContribuinte", "999999999");
+                Ecra.Clicar(d, "cmdGravar");
+                Ecra.Escrever(d, "txtContribuinte", "500100");
+                Ecra.Clicar(d, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique o nome", "Já existe uma entidade com este contribuinte", "Dados gravados com sucesso" }, e.Mensagens);
+            EntidadeCentral c = new EntidadeCentral(Motor.Carrega.Codigo).Get(1);
+            Assert.Equal("ANA", c.Nome);
+            Assert.Equal("500100", c.Contribuinte);
+            Assert.Equal("CLIENTES", c.TipoEntidade.Descricao);
+        }
+
+        /// <summary>The client card as the clients window shows it: totals, a new address, documents, current account, history and the open invoices to settle.</summary>
+        [Fact]
+        public void CartaoCliente_TotaisMoradaDocumentosContaCorrenteEHistorico()
+        {
+            Preparar();
+            int c = new EntidadeCentral { Nome = "ANA", status = 1, TipoEntidade = { Codigo = 1 } }.Inserir();
+            Vender(Constante.TipoDocumentos.FACTURA, c, 3);
+            Vender(Constante.TipoDocumentos.Factura_Recibo, c, 1);
+            DataTable documentos = null, conta = null, historico = null, recibo = null;
+            string total = null, porPagar = null, pago = null;
+            Ecra e = Abrir<frmClientes>(() => Menu("Clientes"), l =>
+            {
+                Ecra.Escrever(l, "txtProcurar", "ANA");
+                ListaClientes cartao = (ListaClientes)Ecra.Controlo(l, "pnlClientes").Controls[0];
+                total = Ecra.Controlo(cartao, "lblTotal").Text;
+                porPagar = Ecra.Controlo(cartao, "lblPorPagar").Text;
+                pago = Ecra.Controlo(cartao, "lblPago").Text;
+                foreach (string b in new[] { "guna2ImageButton1", "cmdDocumentos", "cmdContaCorrente", "cmdHistorico", "CmdPagamneto" }) Ecra.Clicar(cartao, b);
+            }, f =>
+            {
+                if (f is frmObservacao o) { Ecra.Escrever(o, "txtDescricao", "Rua 1"); Ecra.Clicar(o, "cmdOk"); return true; }
+                if (f is frmDocumentosIndividuais d) { documentos = Grelha(d); d.Close(); return true; }
+                if (f is frmContaCorrente cc) { conta = Grelha(cc); cc.Close(); return true; }
+                if (f is frmClienteHistorico h) { historico = Grelha(h); h.Close(); return true; }
+                if (f is frmReciboIndividual r) { recibo = Grelha(r); r.Close(); return true; }
+                return false;
+            });
+            Assert.Equal(new[] { "4000", "3000", "1000" }, new[] { total, porPagar, pago }.Select(v => Conversor.GetNumero(v).ToString()));
+            Assert.Equal(new[] { "Morada adicionada com sucesso" }, e.Mensagens);
+            Assert.Equal("Rua 1", MoradaCentral.BuscarMorada(c).Rows[0]["Descricao"]);
+            Assert.Equal(2, documentos.Rows.Count);
+            Assert.Equal(3000, conta.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Saldo"])));
+            Assert.Equal(4, historico.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Qtdade"])));
+            Assert.Equal(3000, Conversor.GetDouble(recibo.Rows.Cast<DataRow>().Single()["PorPagar"]));
+        }
+
+        [Fact]
+        public void GestorClientes_NovaMensagemRecusaAVazia()
+        {
+            Preparar();
+            Ecra e = Abrir<frmGestorMensagemDados>(() => Menu("Gestor de Clientes", "cmdNovo"), m =>
+            {
+                Ecra.Clicar(m, "cmdGravar");
+                Ecra.Escrever(m, "txtDescricao", "Promoção de Natal");
+                Ecra.Clicar(m, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Escreva a mensagem", "Mensagem gravada com sucesso" }, e.Mensagens);
+            Assert.Equal("Promoção de Natal", Valor("SELECT Descricao FROM GestorMensagem"));
+        }
+
+        #endregion
+
+        #region Precos e promocoes
+
+        [Fact]
+        public void Precos_AlteraOPrecoDeVendaERecusaUmPrecoInvalido()
+        {
+            Preparar();
+            Ecra e = Abrir(() => new frmPrecos(), p =>
+            {
+                Ecra.Escrever(p, "txtProcurar", "CAN");
+                Ecra.Escrever(p, "txtPreco", "0");
+                Ecra.Clicar(p, "cmdGravar");
+                Ecra.Escrever(p, "txtPreco", "1500");
+                Ecra.Clicar(p, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Indique um preço válido", "Preço alterado com sucesso" }, e.Mensagens);
+            Assert.Equal(1500, new ProdutoUnidadeCentral(2).Get(0).Preco);
+        }
+
+        [Fact]
+        public void Promocoes_UmaPromocaoDeProdutoDaODescontoNoPontoDeVenda()
+        {
+            Preparar();
+            int linhas = -1;
+            Ecra e = Abrir(() => new frmProdutoPromocoes(), p =>
+            {
+                ((ComboBox)Ecra.Controlo(p, "cboTipo")).SelectedValue = 1;
+                Ecra.Escrever(p, "txtPercentual", "10");
+                Ecra.Clicar(p, "cmdGravar");
+                Ecra.Escrever(p, "txtDescricao", "CANETAS");
+                Ecra.Clicar(p, "cmdGravar");
+                linhas = Grelha(p).Rows.Count;
+            });
+            Assert.Equal(1, linhas);
+            Assert.Equal(new[] { "Indique a descrição da promoção", "Promoção gravada com sucesso" }, e.Mensagens);
+            Assert.Equal(10, DocumentoCentral.GetDesconto(new StockCentral(2).Get(1), 1));
+        }
+
+        #endregion
+
+        #region Caixa e financeiro
+
+        /// <summary>A till opened with a cash sale of 2000 in it.</summary>
+        static int AbrirCaixaComVenda()
+        {
+            Preparar();
+            Motor.CodigoTurnoAberto = TurnoVendedorCentral.AberturaCaixa().Codigo;
+            Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 2);
+            return Motor.CodigoTurnoAberto;
+        }
+
+        [Fact]
+        public void FechoCaixa_FechaOTurnoComOContadoEAQuebra()
+        {
+            int turno = AbrirCaixaComVenda();
+            Ecra e = Abrir(() => new frmFechoCaixa(turno, false), f =>
+            {
+                Ecra.Clicar(f, "cmdFechar");
+                Ecra.Escrever(f, "txtInformado", "1900");
+                Ecra.Clicar(f, "cmdFechar");
+            });
+            Assert.Equal(new[] { "Indique o valor contado em caixa", "Caixa fechado com sucesso" }, e.Mensagens);
+            Assert.Equal(0, Motor.CodigoTurnoAberto);
+            DataRow t = Motor.BuscarTabela_com_Criterio(TurnoVendedorCentral.Tabela, "Codigo = " + turno).Rows[0];
+            Assert.Equal(new object[] { "FECHADO", 2000.0, -100.0 }, new object[] { t["Estado"], t["Saldo"], t["Quebra"] });
+            Assert.False(TurnoVendedorCentral.FecharCaixa(turno, 0));
+        }
+
+        [Fact]
+        public void Caixas_ListaOsTurnosEMostraOsMovimentosDoTurno()
+        {
+            int turno = AbrirCaixaComVenda();
+            DataTable turnos = null, movimentos = null;
+            Abrir<frmCaixas>(() => Menu("Finanças", "cmdCaixa"), c =>
+            {
+                turnos = Grelha(c);
+                Ecra.Clicar(c, "cmdMovimentos");
+            }, f =>
+            {
+                if (!(f is frmMovimentoCaixa m)) return false;
+                movimentos = Grelha(m);
+                m.Close();
+                return true;
+            });
+            Assert.Equal(turno, Conversor.GetNumero(turnos.Rows[0]["Codigo"]));
+            Assert.Equal(2000, Conversor.GetDouble(movimentos.Rows.Cast<DataRow>().Single()["Valor"]));
+        }
+
+        /// <summary>The finance panel's lists over this month after a cash sale of 2000, a cash-out of 500, an unpaid invoice of 1000 and one of 1000 settled by card.</summary>
+        [Fact]
+        public void Financeiro_MovimentacoesFluxoResumosControloERelatorio()
+        {
+            AbrirCaixaComVenda();
+            DocumentoCentral s = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.DEBITO).Codigo, 2);
+            DocumentoCentral.FecharDocumento(s.Codigo, 500, "", "");
+            s.EfectuarPagamento(1, "", 500, 500, 0, 500, 1, "AOA");
+            Vender(Constante.TipoDocumentos.FACTURA, 2, 1);
+            ReciboCentral.Liquidar(2, new[] { Vender(Constante.TipoDocumentos.FACTURA, 2, 1).Codigo }, 2);
+            string[] cartoes = { "cmdMovimentacoes", "cmdMapaRetencoes", "cmdMapaSelo", "cmdResumoDiario", "cmdControloFinanceiro", "cmdBanco" };
+            string[] colunas = { "Valor", "Saldo", "Saldo", "Saldo", "Total", "Saldo" };
+            double[] totais = { 2500, 2500, 2500, 2500, 1000, 1000 };
+            for (int i = 0; i < cartoes.Length; i++)
+            {
+                DataTable t = null;
+                Abrir<Form>(() => Menu("Finanças", cartoes[i]), f => t = Grelha(f));
+                Assert.Equal(totais[i], t.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r[colunas[i]])));
+            }
+            DataTable relatorio = null;
+            Abrir(() => new frmRelatorioFinanceiro(), f => relatorio = Grelha(f));
+            Assert.Equal(1000, relatorio.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["PorPagar"])));
+        }
+
+        #endregion
+    }
+}
