@@ -499,5 +499,19 @@ namespace Tests
             Ecra.Escrever(p, "txtProcurar", "BRUNO");
             Assert.Empty(Cartoes.Controls);
         }
+
+        [Fact]
+        public void Inicio_ComOModuloHospitalar_MostraOPainelEAbreOAtendimento()
+        {
+            BaseDadosTeste.Criar();
+            Motor.Conexao.Executar("UPDATE Modulos SET status = CASE WHEN Descricao = @p0 THEN 1 ELSE 0 END", new object[] { Constante.Modulos.Hospitalar });
+            Program.Entrar("admin", "admin");
+            frmGerenciamento g = Mostrar(new frmGerenciamento());
+            Assert.IsType<PrincipalHospitalar>(Ecra.Controlo(g, "panelConteudo").Controls[0]);
+            bool Atendimento = false;
+            new Ecra { Responder = f => { if (!(f is frmAtendimentosHospitalar)) return false; Atendimento = true; f.Close(); return true; } }.Executar(() => Ecra.Clicar(g, "cmdPostoVenda"));
+            Assert.True(Atendimento);
+            g.Close();
+        }
     }
 }

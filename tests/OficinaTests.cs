@@ -147,25 +147,26 @@ namespace Tests
 
         #region Obras
 
-        /// <summary>A work order for the client's vehicle with the technician, taken in through the new-order form.</summary>
-        static Ecra NovaObra(bool ComViatura = true) => Abrir<frmContratoServico>(() => Formulario.ChamarFormularioCadastro(new frmContratoServico(true)), f =>
+        /// <summary>Fills the new-order form as a user would: saving first with nothing chosen, then the client's vehicle and the technician.</summary>
+        static void PreencherObra(Form f)
         {
             Ecra.Clicar(f, "cmdGravar");
             Escolher(f, "cboCliente", "ANA CLIENTE");
-            if (ComViatura) Escolher(f, "cboViatura", "LD-10-20-AA");
+            Escolher(f, "cboViatura", "LD-10-20-AA");
             Escolher(f, "cboTecnico", "RUI TECNICO");
             Ecra.Escrever(f, "txtObservacao", "Revisão geral");
             Ecra.Clicar(f, "cmdGravar");
-        });
+        }
+
+        static Ecra NovaObra() => Abrir<frmContratoServico>(() => Formulario.ChamarFormularioCadastro(new frmContratoServico(true)), PreencherObra);
 
         [Fact]
-        public void NovaObra_EntraComAViaturaEOTecnico_ListadaNasEntradasENaoNasSaidas()
+        public void OrdensServico_AObraFechadaEntraNasEntradasENaoNasSaidas()
         {
             Preparar();
             Oficina();
             Motor.Carrega.Alterou = false;
-            Ecra e = NovaObra();
-            Assert.Equal(new[] { "Escolha o cliente e a viatura", "Obra registada com sucesso" }, e.Mensagens);
+            NovaObra();
             Assert.True(Motor.Carrega.Alterou);
             DataRow o = Motor.Conexao.Select("SELECT o.*, d.Estado, d.NumDocumento, t.Descricao AS Tipo, ov.CodViatura, ot.CodTecnico FROM Obras o JOIN Documentos d ON d.Codigo = o.CodDocumento" +
                 " JOIN TipoDocumento t ON t.Codigo = d.CodTipoDocumento JOIN ObraViatura ov ON ov.CodObra = o.Codigo JOIN ObraTecnico ot ON ot.CodObra = o.Codigo").Rows[0];
@@ -176,33 +177,6 @@ namespace Tests
             Abrir<frmOrdemServicos>(() => Oficina("cmdSaida"), f => saidas = Grelha(f));
             Assert.Equal("LD-10-20-AA", entradas.Rows.Cast<DataRow>().Single()["Matricula"]);
             Assert.Equal(0, saidas.Rows.Count);
-        }
-
-        [Fact]
-        public void PedidoPecas_LancaAPecaNoPedidoDaObraSemMexerNoStock_RecusaQuantidadeZero()
-        {
-            Preparar();
-            Oficina();
-            NovaObra();
-            Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa) VALUES (2, 'FILTRO DE ÓLEO', 1, 1)");
-            Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (CodProduto, CodUnidade, Qtdade, Preco, PrecoVenda) VALUES (2, 1, 1, 5000, 5000)");
-            Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem, Qtdade) VALUES (2, 2, 1, 10)");
-            int obra = Conversor.GetNumero(Valor("SELECT MAX(Codigo) FROM Obras"));
-            DataTable linhas = null;
-            Ecra e = Abrir<VelteVex.Oficina.frmPecasGeral>(() => Formulario.ChamarFormularioCadastro(new VelteVex.Oficina.frmPecasGeral(obra)), f =>
-            {
-                Escolher(f, "cboPeca", "FILTRO DE ÓLEO");
-                Ecra.Escrever(f, "txtQtdade", "0");
-                Ecra.Clicar(f, "cmdAdicionar");
-                Ecra.Escrever(f, "txtQtdade", "2");
-                Ecra.Clicar(f, "cmdAdicionar");
-                linhas = Grelha(f);
-            });
-            Assert.Equal("Escolha a peça e indique a quantidade", e.Mensagens.Single());
-            Assert.Equal(10000, Conversor.GetDouble(linhas.Rows.Cast<DataRow>().Single()["Total"]));
-            Assert.Equal(Constante.TipoDocumentos.PEDIDO_PECA, Valor("SELECT t.Descricao FROM DocumentoObra o JOIN Documentos d ON d.Codigo = o.CodDocumento" +
-                " JOIN TipoDocumento t ON t.Codigo = d.CodTipoDocumento WHERE o.CodObra = " + obra));
-            Assert.Equal(10, new StockCentral(2).Get(0).Qtdade);
         }
 
         [Fact]
@@ -241,10 +215,11 @@ namespace Tests
         #region Porto
 
         [Fact]
-        public void PostoPortuario_FacturaSoFechaComONavio_RecusaNavioVazio()
+        public void PostoPortuario_AFacturaReciboSoFechaComONavio_RecusaNavioVazio()
         {
             BaseDadosTeste.Criar();
             Motor.Conexao.Executar("UPDATE ConfiguracaoVenda SET ImprimirPadrao = 1");
+            Motor.Conexao.Executar("UPDATE Modulos SET status = (Descricao = @p0)", new object[] { Constante.Modulos.Portuario });
             Program.Entrar("admin", "admin");
             Motor.CodigoTurnoAberto = 0;
             Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa, Servico) VALUES (2, 'PILOTAGEM', 1, 1, 1)");
@@ -252,9 +227,8 @@ namespace Tests
             Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem) VALUES (2, 2, 1)");
             int cliente = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('AGENTE MARITIMO', 1, 1)");
             Motor.Conexao.Executar("INSERT INTO Morada (CodEntidade, Descricao) VALUES (" + cliente + ", 'Porto de Luanda')");
-            TipoDocumentoCentral factura = TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.FACTURA);
             int navios = 0;
-            Ecra e = Abrir<frmPosPortuario>(() => Formulario.ChamarFormularioCadastro(new frmPosPortuario(0, factura)), f =>
+            Ecra e = Abrir<frmPosPortuario>(() => Menu("Início", "cmdPostoVenda"), f =>
             {
                 ((RadioButton)Ecra.Controlo(f, "rbLista")).Checked = true;
                 DataGridView g = (DataGridView)Ecra.Controlo(f, "GradeProdutos");
@@ -277,15 +251,73 @@ namespace Tests
                     Ecra.Escrever(f, "txtBandeira", "PANAMÁ");
                     Ecra.Clicar(f, "cmdGravar");
                 }
+                else if (f is frmReceberPagamentoForma) Ecra.Clicar(f, "cmdConfirmar");
                 else return false;
                 return true;
             });
             Assert.Equal(new[] { "Indique o navio" }, e.Mensagens);
             Assert.Equal(1, navios);
-            DocumentoCentral d = new DocumentoCentral(Valor("SELECT MAX(Codigo) FROM Documentos WHERE CodTipoDocumento = " + factura.Codigo)).Get(1);
-            Assert.Equal(new object[] { Constante.Estado.Fechado, cliente, 22800.0 }, new object[] { d.Estado, d.Entidade.Codigo, d.PorPagar });
+            DocumentoCentral d = new DocumentoCentral(Valor("SELECT MAX(Codigo) FROM Documentos")).Get(1);
+            Assert.Equal(new object[] { Constante.TipoDocumentos.Factura_Recibo, Constante.Estado.Fechado, cliente, 22800.0 },
+                new object[] { d.TipoDocumento.Descricao, d.Estado, d.Entidade.Codigo, Conversor.GetDouble(Valor("SELECT SUM(Valor) FROM Pagamentos WHERE CodDocumento = " + d.Codigo)) });
             DataRow n = SyneVo.Portuario.DocumentoPortuarioCentral.BuscarNavioDocumento(d.Codigo).Rows.Cast<DataRow>().Single();
             Assert.Equal("MSC AURORA PANAMÁ", n["Descricao"] + " " + n["Bandeira"]);
+        }
+
+        #endregion
+
+        #region Balcao da oficina
+
+        /// <summary>The workshop point of sale, opened from the workshop module's home panel; Outros answers the forms it opens.</summary>
+        static Ecra Balcao(Action<frmPOSOficina> Accao, Func<Form, bool> Outros)
+        {
+            Motor.Conexao.Executar("UPDATE Modulos SET status = (Descricao = @p0)", new object[] { Constante.Modulos.Oficinas });
+            Motor.Modulo = ModuloCentral.GetActivo();
+            return Abrir(() => Menu("Início", "cmdPostoVenda"), Accao, Outros);
+        }
+
+        static VelteVex.Controlos.Obra Cartao(Control Balcao) => Ecra.Controlo(Balcao, "PainelObras").Controls.OfType<VelteVex.Controlos.Obra>().Single();
+
+        [Fact]
+        public void BalcaoOficina_NovaObraVaiAoQuadroAbreNoCartaoEPedePecas()
+        {
+            Preparar();
+            Oficina();
+            Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa) VALUES (2, 'FILTRO DE ÓLEO', 1, 1)");
+            Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (CodProduto, CodUnidade, Qtdade, Preco, PrecoVenda) VALUES (2, 1, 1, 5000, 5000)");
+            Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem, Qtdade) VALUES (2, 2, 1, 10)");
+            string matricula = null, obra = null, tipo = null;
+            Ecra e = Balcao(p =>
+            {
+                Ecra.Clicar(p, "btn_obra");
+                matricula = Cartao(p).lblMatricula.Text;
+                Premir(Cartao(p));
+                Cartao(p).cmdPedidoPeca.PerformClick();
+                Ecra.Clicar(p, "guna2Button3");
+            }, f =>
+            {
+                if (f is frmContratoServico) PreencherObra(f);
+                else if (f is frmPosOficinaObra) obra = f.Text;
+                else if (f is VelteVex.Oficina.frmPecasGeral)
+                {
+                    Escolher(f, "cboPeca", "FILTRO DE ÓLEO");
+                    Ecra.Escrever(f, "txtQtdade", "0");
+                    Ecra.Clicar(f, "cmdAdicionar");
+                    Ecra.Escrever(f, "txtQtdade", "2");
+                    Ecra.Clicar(f, "cmdAdicionar");
+                }
+                else if (f is frmPosComercial) tipo = Ecra.Controlo(f, "lblTipoDocumento").Text;
+                else return false;
+                if (!f.IsDisposed) f.Close();
+                return true;
+            });
+            Assert.Equal(new[] { "Escolha o cliente e a viatura", "Obra registada com sucesso", "Escolha a peça e indique a quantidade" }, e.Mensagens);
+            Assert.Equal("LD-10-20-AA", matricula);
+            Assert.StartsWith("Obra OS ", obra);
+            Assert.Equal(Constante.TipoDocumentos.ORCAMENTO, tipo);
+            int pedido = ObraCentral.GetDocumento(Conversor.GetNumero(Valor("SELECT MAX(Codigo) FROM Obras")), TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.PEDIDO_PECA).Codigo);
+            Assert.Equal(10000, StockSaidaCentral.GetTotalByDocumento(pedido));
+            Assert.Equal(10, new StockCentral(2).Get(0).Qtdade);
         }
 
         #endregion

@@ -22,21 +22,33 @@ namespace Tests
 
         static object Valor(string Sql) => Motor.Conexao.Scalar(Sql);
 
-        /// <summary>Runs the action on the first T that opens while Abrir runs (messages are recorded and answered), then closes it.</summary>
+        /// <summary>
+        /// Runs the action on the first T that opens while Abrir runs (messages are recorded and answered), then
+        /// closes it; a check that failed inside is thrown afterwards.
+        /// </summary>
         static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
         {
             bool feito = false;
-            return new Ecra
+            Exception erro = null;
+            Ecra e = new Ecra
             {
                 Responder = f =>
                 {
                     if (Outros != null && Outros(f)) return true;
                     if (!(f is T t) || feito) return false;
                     feito = true;
-                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
+                    t.BeginInvoke(new Action(() =>
+                    {
+                        try { Accao(t); }
+                        catch (Exception x) { erro = x; }
+                        if (!t.IsDisposed) t.Close();
+                    }));
                     return true;
                 }
             }.Executar(Abrir);
+            Assert.True(feito, typeof(T).Name + " não abriu");
+            if (erro != null) throw erro;
+            return e;
         }
 
         /// <summary>Shows the main window, clicks a menu entry and then a button of the panel it shows.</summary>
@@ -48,6 +60,14 @@ namespace Tests
                 ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
                 Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
             }
+        }
+
+        /// <summary>Makes a module the active one and clicks a button of its home panel in the main window.</summary>
+        static void Inicio(string Modulo, string Botao)
+        {
+            Motor.Conexao.Executar("UPDATE Modulos SET status = IF(Descricao = @p0, 1, 0)", new object[] { Modulo });
+            Motor.Modulo = ModuloCentral.GetActivo();
+            Menu("Início", Botao);
         }
 
         static DataTable Grelha(Control f) => (DataTable)((DataGridView)Ecra.Controlo(f, "grdDados")).DataSource;
@@ -76,7 +96,7 @@ namespace Tests
         public void Credito_PedidoConcedidoEmPrestacoesEVencidaLiquidada_RecusaValorVazio()
         {
             Preparar();
-            Ecra e = Abrir<VelteVex.MicroCredito.frmPedidoCredito>(() => new VelteVex.MicroCredito.frmPedidoCredito().ShowDialog(), f =>
+            Ecra e = Abrir<VelteVex.MicroCredito.frmPedidoCredito>(() => Inicio(Constante.Modulos.Microcredito, "cmdNotaCredito"), f =>
             {
                 Escolher(f, "cboCliente", "CONSUMIDOR FINAL");
                 Ecra.Clicar(f, "cmdGravar");
@@ -86,7 +106,7 @@ namespace Tests
                 Ecra.Clicar(f, "cmdGravar");
             });
             Assert.Equal(new[] { "Indique o valor do crédito" }, e.Mensagens);
-            Abrir<VelteVex.MicroCredito.frmOperacao>(() => new VelteVex.MicroCredito.frmOperacao().ShowDialog(), f =>
+            Abrir<VelteVex.MicroCredito.frmOperacao>(() => Inicio(Constante.Modulos.Microcredito, "cmdPostoVenda"), f =>
             {
                 Ecra.Escrever(f, "txtTaxa", "10");
                 Ecra.Clicar(f, "cmdConceder");
@@ -95,7 +115,7 @@ namespace Tests
             Assert.Equal("APROVADO", Valor("SELECT Estado FROM PedidoCredito"));
             Assert.Equal(1100.0, Conversor.GetDouble(Valor("SELECT SUM(Valor) FROM ParcelasCredito")));
             Motor.Conexao.Executar("UPDATE ParcelasCredito SET DataVencimento = CURDATE() - INTERVAL 1 DAY WHERE Numero = 1");
-            Abrir<VelteVex.MicroCredito.frmOperacaoVencida>(() => new VelteVex.MicroCredito.frmOperacaoVencida().ShowDialog(), f =>
+            Abrir<VelteVex.MicroCredito.frmOperacaoVencida>(() => Inicio(Constante.Modulos.NedCredito, "cmdPromocoes"), f =>
             {
                 Assert.Equal("CONSUMIDOR FINAL", Grelha(f).Rows.Cast<DataRow>().Single()["Cliente"]);
                 Ecra.Clicar(f, "cmdLiquidar");
@@ -107,7 +127,7 @@ namespace Tests
         public void FormasDeReembolso_NovaFormaComOsSeusDias_RecusaDescricaoVazia()
         {
             Preparar();
-            Ecra e = Abrir<VelteVex.MicroCredito.frmFormaReembolso>(() => new VelteVex.MicroCredito.frmFormaReembolso().ShowDialog(), f =>
+            Ecra e = Abrir<VelteVex.MicroCredito.frmFormaReembolso>(() => Inicio(Constante.Modulos.Microcredito, "cmdPrecos"), f =>
             {
                 Ecra.Clicar(f, "cmdGravar");
                 Ecra.Escrever(f, "txtDescricao", "BIMESTRAL");
@@ -131,7 +151,7 @@ namespace Tests
                 Ecra.Clicar(f, "cmdGravar");
                 Assert.Equal("INTERNET", Grelha(f).Rows[0]["Tarifa"]);
             });
-            Ecra e = Abrir<VelteVex.Contrato.frmPagamentoContrato>(() => new VelteVex.Contrato.frmPagamentoContrato().ShowDialog(), f =>
+            Ecra e = Abrir<VelteVex.Contrato.frmPagamentoContrato>(() => Inicio(Constante.Modulos.Contrato, "cmdPostoVenda"), f =>
             {
                 Ecra.Clicar(f, "cmdPagar");
                 Ecra.Clicar(f, "cmdPagar");
@@ -232,7 +252,7 @@ namespace Tests
                 Ecra.Clicar(f, "cmdGravar");
                 Assert.Equal("CAMINHO", Grelha(f).Rows[0]["Editora"]);
             });
-            Ecra e = Abrir<frmPOSBibliotecas>(() => new frmPOSBibliotecas().ShowDialog(), f =>
+            Ecra e = Abrir<frmPOSBibliotecas>(() => Inicio(Constante.Modulos.Biblioteca, "cmdRecibo"), f =>
             {
                 foreach (string Leitor in new[] { "ANA", "RUI" })
                 {

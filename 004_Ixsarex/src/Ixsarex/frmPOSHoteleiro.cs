@@ -584,6 +584,8 @@ namespace Ixsarex
                     // Columns filled by the query may come back read-only, so they are unlocked
                     // before the placeholder columns are written.
                     c.ReadOnly = false;
+                    // Mended: the '' placeholders come back zero-length, so writing the times into them threw and the grid stayed empty.
+                    c.MaxLength = -1;
                 }
                 for (int i = 0; i < tabela.Rows.Count; i++)
                 {

@@ -44,7 +44,7 @@ namespace Ixsarex
             // txtDescricao
             // 
             this.txtDescricao.Name = "txtDescricao";
-            this.txtDescricao.Size = new System.Drawing.Size(220, 23);
+            this.txtDescricao.Size = new System.Drawing.Size(200, 23);
             this.txtDescricao.TabIndex = 0;
             // 
             // lblAutor
@@ -57,7 +57,7 @@ namespace Ixsarex
             // cboAutor
             // 
             this.cboAutor.Name = "cboAutor";
-            this.cboAutor.Size = new System.Drawing.Size(150, 23);
+            this.cboAutor.Size = new System.Drawing.Size(130, 23);
             this.cboAutor.TabIndex = 1;
             this.cboAutor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
@@ -71,7 +71,7 @@ namespace Ixsarex
             // cboEditora
             // 
             this.cboEditora.Name = "cboEditora";
-            this.cboEditora.Size = new System.Drawing.Size(150, 23);
+            this.cboEditora.Size = new System.Drawing.Size(130, 23);
             this.cboEditora.TabIndex = 2;
             this.cboEditora.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 

@@ -42,7 +42,7 @@ namespace Ixsarex
             // cboLivro
             // 
             this.cboLivro.Name = "cboLivro";
-            this.cboLivro.Size = new System.Drawing.Size(220, 23);
+            this.cboLivro.Size = new System.Drawing.Size(200, 23);
             this.cboLivro.TabIndex = 0;
             this.cboLivro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
@@ -56,7 +56,7 @@ namespace Ixsarex
             // txtNome
             // 
             this.txtNome.Name = "txtNome";
-            this.txtNome.Size = new System.Drawing.Size(180, 23);
+            this.txtNome.Size = new System.Drawing.Size(170, 23);
             this.txtNome.TabIndex = 1;
             // 
             // lblDias

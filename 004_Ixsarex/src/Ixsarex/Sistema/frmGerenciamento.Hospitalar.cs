@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using GarnoVex;
 
 namespace Ixsarex
 {
@@ -6,6 +7,7 @@ namespace Ixsarex
     {
         partial void MenuHospitalar()
         {
+            Modulo(Constante.Modulos.Hospitalar, () => new PrincipalHospitalar());
             Entrada("Gestão Hospitalar", () => new Hospitalar());
             Entrada("Pacientes", () => Painel(new frmPacientes()));
             Entrada("Agenda de Consultas", () => Painel(new frmAgendaConsulta()));

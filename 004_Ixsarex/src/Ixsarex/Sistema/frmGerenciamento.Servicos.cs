@@ -6,6 +6,11 @@ namespace Ixsarex
     {
         partial void MenuServicos()
         {
+            Modulo(Constante.Modulos.Microcredito, () => new PrincipalCredito());
+            Modulo(Constante.Modulos.NedCredito, () => new PrincipalCredito());
+            Modulo(Constante.Modulos.Contrato, () => new PrincipalContrato());
+            Modulo(Constante.Modulos.Biblioteca, () => new PrincipalBiblioteca());
+            Modulo(Constante.Modulos.Graficas, () => new PrincipalGrafica());
             Entrada("Finanças (Crédito)", () => new FinanceiroCredito());
             Entrada("Gestão de Contratos", () => new GestaoContrato());
             Entrada("Modelos de Contrato", () => new Contratos());
