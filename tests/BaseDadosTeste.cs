@@ -18,6 +18,10 @@ namespace Tests
 
         public static void Criar()
         {
+            // The last test's screens are finalized now, while nothing draws: Mono's GDI+ may not be
+            // freed from the finalizer thread while the test thread draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Definicoes.SGBD = Constante.SGBD.MySQL;
             Definicoes.Servidor = "127.0.0.1";
             Definicoes.Porta = 3306;

@@ -8,7 +8,8 @@ namespace Tests
     /// <summary>
     /// Runs a screen action while a timer answers the modal dialogs it opens, as a user would:
     /// messages are read (Mensagens) and closed, yes/no questions get Sim (or Não), and any other
-    /// dialog goes to the given responder, which fills it and clicks its button.
+    /// dialog goes to the given responder, which fills it and clicks its button. A dialog still
+    /// open after a minute is closed and named in Mensagens, so the test fails, not hangs.
     /// </summary>
     public class Ecra
     {
@@ -18,13 +19,18 @@ namespace Tests
 
         public Ecra Executar(Action acao)
         {
-            HashSet<Form> tratados = new HashSet<Form>();
+            Dictionary<Form, DateTime> tratados = new Dictionary<Form, DateTime>();
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !tratados.Contains(f)).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    tratados.Add(f);
+                    if (tratados.ContainsKey(f))
+                    {
+                        if (DateTime.Now - tratados[f] > TimeSpan.FromSeconds(60)) { Mensagens.Add("Sem resposta: " + f.Text); f.Close(); }
+                        continue;
+                    }
+                    tratados[f] = DateTime.Now;
                     // Answered from the message loop, not inside this tick, so that a dialog the
                     // answer opens is answered in turn.
                     f.BeginInvoke((Action)(() =>

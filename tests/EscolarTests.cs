@@ -18,12 +18,14 @@ namespace Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
         }
 
-        /// <summary>A fresh database with the school module active, and the administrator's session.</summary>
+        /// <summary>A fresh database with the school module active, the administrator's session, and this machine on the first invoice model.</summary>
         static void Entrar()
         {
             BaseDadosTeste.Criar();
             Motor.Conexao.Executar("UPDATE Modulos SET status = IF(Descricao = @p0, 1, 0)", new object[] { Constante.Modulos.Escolar });
             Program.Entrar("admin", "admin");
+            Motor.ConfiguracaoMaquina.Modelo.Codigo = 1;
+            Motor.ConfiguracaoMaquina.TicketPequena = 0;
             Motor.CodigoTurnoAberto = 0;
         }
 
@@ -331,6 +333,18 @@ namespace Tests
             Assert.Equal(1, Escalar("SELECT COUNT(*) FROM StockSaida WHERE CodDocumento = " + paga.Rows[0]["Codigo"]));
             Assert.Equal(11, PropinasCentral.BuscarPropinaPorPagar(Matricula).Rows.Count);
             Assert.Equal(5000.0, Conversor.GetDouble(Motor.Conexao.Scalar("SELECT SUM(Valor) FROM Pagamentos")));
+
+            // The student's documents, from the enrolment's card.
+            string Documentos = null;
+            new Ecra
+            {
+                Responder = Passos<frmDocumentosIndividuais>(f =>
+                {
+                    Documentos = string.Join(",", ((DataGridView)Ecra.Controlo(f, "grdDados")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Documento"].Value));
+                    f.Close();
+                })
+            }.Executar(() => Ecra.Clicar(Cartao(Mostrar(new frmMatricula()), "ANA SILVA"), "cmdDocumentos"));
+            Assert.Equal(new DocumentoCentral(paga.Rows[0]["Codigo"]).Get(0).NumDocumento, Documentos);
         }
 
         [Fact]

@@ -167,13 +167,18 @@ namespace Tests
             Preparar(Constante.Modulos.Hoteleiro);
             int Suite = Artigo("DIÁRIA SUITE", 25000, 1);
             Motor.Conexao.Executar("DELETE FROM Stock WHERE CodProduto = " + Suite);
-            Ecra e = Abrir(() => new frmTarifas(), f =>
+            Ecra e;
+            using (frmGerenciamento g = new frmGerenciamento())
             {
-                Ecra.Clicar(f, "cmdNovaTarifa");
-                Ecra.Clicar(f, "cmdArtigo");
-                Ecra.Clicar(f, "cmdArtigo");
-                Assert.Equal("ÉPOCA BAIXA - DIÁRIA SUITE", Grelha(f).Rows.Cast<DataRow>().Last()["Descricao"]);
-            }, Texto<frmAdd>("época baixa"), Escolher<frmBuscarProdutos>("DIÁRIA SUITE"));
+                Control p = Menu(g, "Gestão Hoteleira");
+                e = Abrir<frmTarifas>(() => Ecra.Clicar(p, "cmdHoteleiro"), f =>
+                {
+                    Ecra.Clicar(f, "cmdNovaTarifa");
+                    Ecra.Clicar(f, "cmdArtigo");
+                    Ecra.Clicar(f, "cmdArtigo");
+                    Assert.Equal("ÉPOCA BAIXA - DIÁRIA SUITE", Grelha(f).Rows.Cast<DataRow>().Last()["Descricao"]);
+                }, Texto<frmAdd>("época baixa"), Escolher<frmBuscarProdutos>("DIÁRIA SUITE"));
+            }
             Assert.Equal("O artigo já faz parte da tarifa", e.Mensagens.Single());
             Assert.True(StockCentral.GetByProdutoArmazem(Suite, 1) > 0);
         }

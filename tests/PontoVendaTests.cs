@@ -15,11 +15,16 @@ namespace Tests
     {
         #region Preparacao
 
-        /// <summary>A fresh database, the administrator's session, and a client, JOÃO.</summary>
+        /// <summary>
+        /// A fresh database, the administrator's session, this machine on
+        /// the first invoice model, and a client, JOÃO.
+        /// </summary>
         static void Preparar()
         {
             BaseDadosTeste.Criar();
             Program.Entrar("admin", "admin");
+            Motor.ConfiguracaoMaquina.Modelo.Codigo = 1;
+            Motor.ConfiguracaoMaquina.TicketPequena = 0;
             Motor.CodigoTurnoAberto = 0;
             Cliente("JOÃO");
         }
@@ -83,7 +88,7 @@ namespace Tests
                         case frmImpressora i: Ecra.Clicar(i, "cmdImprimir"); return true;
                         case frmObservacao o when o.Text == "Adicionar Morada": Ecra.Escrever(o, "txtDescricao", "LUANDA"); Ecra.Clicar(o, "cmdOk"); return true;
                     }
-                    if (f.Name == "ReportDataWindow") { f.Close(); return true; }
+                    if (f.Name == "ReportDataWindow" || f is frmEmitirRelatorio || f is frmVerRelatorio) { f.Close(); return true; }
                     return false;
                 }
             }.Executar(Accao);

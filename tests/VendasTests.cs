@@ -182,14 +182,16 @@ namespace Tests
             Assert.Equal("CLIENTES", c.TipoEntidade.Descricao);
         }
 
-        /// <summary>The client card as the clients window shows it: totals, a new address, documents, current account, history and the open invoices to settle.</summary>
+        /// <summary>The client card as the clients window shows it: totals, a new address, documents, current account, history, the open invoices to settle, and linking a customer card.</summary>
         [Fact]
-        public void CartaoCliente_TotaisMoradaDocumentosContaCorrenteEHistorico()
+        public void CartaoCliente_TotaisMoradaDocumentosContaCorrenteHistoricoECartao()
         {
             Preparar();
             int c = new EntidadeCentral { Nome = "ANA", status = 1, TipoEntidade = { Codigo = 1 } }.Inserir();
             Vender(Constante.TipoDocumentos.FACTURA, c, 3);
             Vender(Constante.TipoDocumentos.Factura_Recibo, c, 1);
+            Motor.Conexao.Executar("INSERT INTO CartaoCliente (Descricao, Saldo) VALUES ('0001', 500)");
+            string cartaoVinculado = null;
             DataTable documentos = null, conta = null, historico = null, recibo = null;
             string total = null, porPagar = null, pago = null;
             Ecra e = Abrir<frmClientes>(() => Menu("Clientes"), l =>
@@ -199,7 +201,7 @@ namespace Tests
                 total = Ecra.Controlo(cartao, "lblTotal").Text;
                 porPagar = Ecra.Controlo(cartao, "lblPorPagar").Text;
                 pago = Ecra.Controlo(cartao, "lblPago").Text;
-                foreach (string b in new[] { "guna2ImageButton1", "cmdDocumentos", "cmdContaCorrente", "cmdHistorico", "CmdPagamneto" }) Ecra.Clicar(cartao, b);
+                foreach (string b in new[] { "guna2ImageButton1", "cmdDocumentos", "cmdContaCorrente", "cmdHistorico", "CmdPagamneto", "cmdCartao" }) Ecra.Clicar(cartao, b);
             }, f =>
             {
                 if (f is frmObservacao o) { Ecra.Escrever(o, "txtDescricao", "Rua 1"); Ecra.Clicar(o, "cmdOk"); return true; }
@@ -207,15 +209,28 @@ namespace Tests
                 if (f is frmContaCorrente cc) { conta = Grelha(cc); cc.Close(); return true; }
                 if (f is frmClienteHistorico h) { historico = Grelha(h); h.Close(); return true; }
                 if (f is frmReciboIndividual r) { recibo = Grelha(r); r.Close(); return true; }
+                if (f is frmBuscarEntidades b) { Ecra.Clicar(b, "cmdEscolher"); return true; }
+                if (f is VelteVex.Entidades.frmEntidadeCartao ec) { cartaoVinculado = Ecra.Controlo(ec, "lblCartao").Text; ec.Close(); return true; }
                 return false;
             });
             Assert.Equal(new[] { "4000", "3000", "1000" }, new[] { total, porPagar, pago }.Select(v => Conversor.GetNumero(v).ToString()));
-            Assert.Equal(new[] { "Morada adicionada com sucesso" }, e.Mensagens);
+            Assert.Equal(new[] { "Morada adicionada com sucesso", "Não existe nenhum cartão vinculado a esse cliente. Deseja adicionar ? " }, e.Mensagens);
+            Assert.Equal("Cartão: 0001", cartaoVinculado);
             Assert.Equal("Rua 1", MoradaCentral.BuscarMorada(c).Rows[0]["Descricao"]);
             Assert.Equal(2, documentos.Rows.Count);
             Assert.Equal(3000, conta.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Saldo"])));
             Assert.Equal(4, historico.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Qtdade"])));
             Assert.Equal(3000, Conversor.GetDouble(recibo.Rows.Cast<DataRow>().Single()["PorPagar"]));
+        }
+
+        [Fact]
+        public void CartaoCliente_ReciboNaoContaComoOutroDocumento()
+        {
+            Preparar();
+            int c = new EntidadeCentral { Nome = "ANA", status = 1, TipoEntidade = { Codigo = 1 } }.Inserir();
+            ReciboCentral.Liquidar(c, new[] { Vender(Constante.TipoDocumentos.FACTURA, c, 3).Codigo }, 1);
+            Assert.Equal(1, DocumentoCentral.GetNumeroDocumentos(c));
+            Assert.Equal(3000, DocumentoCentral.GetTotalDocumentoEntidade(c));
         }
 
         [Fact]

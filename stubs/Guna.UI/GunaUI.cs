@@ -69,6 +69,13 @@ namespace Guna.UI.WinForms
         public Color GradientColor2 { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public int Radius { get; set; }
+
+        /// <summary>The first colour is painted plain, so that the light text the program puts on it can be read.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (GradientColor1.A > 0) using (SolidBrush b = new SolidBrush(GradientColor1)) e.Graphics.FillRectangle(b, ClientRectangle);
+        }
     }
 
     public class GunaSeparator : Control

@@ -82,6 +82,13 @@ namespace Guna.UI2.WinForms
         public int BorderThickness { get; set; }
         public Color FillColor { get; set; }
         public ShadowDecoration ShadowDecoration { get; } = new ShadowDecoration();
+
+        /// <summary>The fill colour is painted, so that the light text the program puts on it can be read.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (FillColor.A > 0) using (SolidBrush b = new SolidBrush(FillColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+        }
     }
 
     public class Guna2GradientPanel : Guna2Panel

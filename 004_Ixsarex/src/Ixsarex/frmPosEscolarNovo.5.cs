@@ -329,15 +329,15 @@ namespace Ixsarex
             }
         }
 
+        // LerCompleto was defined in no piece: the full read of a line the commercial point of sale uses here.
+        const int LerCompleto = 4;
+
         /// <summary>
         /// Cancels the current document. For each line it returns stock where applicable, deletes
         /// the sale line and debit-note rows, and then marks the document cancelled. The steps are
         /// not wrapped in a transaction, and exceptions are swallowed, so a failure partway leaves
         /// some lines already reverted.
         /// </summary>
-        // LerCompleto was defined in no piece: the full read of a line the commercial point of sale uses here.
-        const int LerCompleto = 4;
-
         private void button1_Click(object sender, EventArgs e)
         {
             try

@@ -103,6 +103,7 @@ namespace SyneVo
             Empresa = empresa.Rows.Count > 0 ? new EmpresaCentral(empresa.Rows[0][Constante.Campo.Codigo]).Get() : new EmpresaCentral();
             Modulo = ModuloCentral.GetActivo();
             ConfiguracaoPostoVenda.Get();
+            ConfiguracaoFinanceira.Get(1);
         }
 
         #endregion

@@ -32,7 +32,7 @@ namespace Ixsarex
             this.cmdQtdade.BackColor = System.Drawing.Color.FromArgb(0, 74, 247);
             this.cmdQtdade.ForeColor = System.Drawing.Color.White;
             this.cmdQtdade.Name = "cmdQtdade";
-            this.cmdQtdade.Size = new System.Drawing.Size(111, 20);
+            this.cmdQtdade.Size = new System.Drawing.Size(111, 26);
             this.cmdQtdade.TabStop = false;
             this.cmdQtdade.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -62,7 +62,7 @@ namespace Ixsarex
             this.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Margin = new System.Windows.Forms.Padding(1);
             this.Name = "Produto";
-            this.Size = new System.Drawing.Size(111, 90);
+            this.Size = new System.Drawing.Size(111, 96);
             this.ResumeLayout(false);
         }
 

@@ -124,6 +124,7 @@ namespace Ixsarex
             this.MinimizeBox = false;
             this.Name = "frmBaixa";
             this.Text = "Baixa de stock";
+            this.Load += new System.EventHandler(this.frmBaixa_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grade)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -18,7 +18,6 @@ namespace Ixsarex
         {
             InitializeComponent();
             foreach (DataRow r in dtArmazem.Rows) cboArmazem.Items.Add(r[ArmazemCentral.Campos.Descricao].ToString());
-            if (cboArmazem.Items.Count > 0) cboArmazem.SelectedIndex = 0;
         }
 
         #region Metodos
@@ -68,6 +67,11 @@ namespace Ixsarex
         }
 
         #endregion
+
+        private void frmBaixa_Load(object sender, EventArgs e)
+        {
+            if (cboArmazem.Items.Count > 0) cboArmazem.SelectedIndex = 0;
+        }
 
         private void cboArmazem_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -14,9 +14,13 @@ namespace Ixsarex
             this.Tipo = Tipo;
         }
 
-        /// <summary>TipoEntidades codes follow the enum: code = member + 1.</summary>
+        /// <summary>TipoEntidades codes follow the enum: code = member + 1. CARTAO lists the customer cards.</summary>
         protected override DataTable Dados()
         {
+            if (Tipo == Constante.TipoEntidade.CARTAO)
+            {
+                return Motor.Conexao.Select("SELECT Codigo, Descricao, Saldo FROM " + CartaoClienteCentral.Tabela + " ORDER BY Descricao");
+            }
             return Motor.Conexao.Select("SELECT Codigo, Nome, Contribuinte FROM " + EntidadeCentral.Tabela + " WHERE " + EntidadeCentral.Campos.CodTipoEntidade + " = @p0 AND status = 1 ORDER BY Nome",
                 new object[] { (int)Tipo + 1 });
         }

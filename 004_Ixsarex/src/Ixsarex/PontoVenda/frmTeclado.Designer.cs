@@ -94,7 +94,7 @@ namespace Ixsarex
 
         private System.Windows.Forms.Label lblTitulo;
         private System.Windows.Forms.Label lblProduto;
-        protected System.Windows.Forms.TextBox txtValor;
+        private System.Windows.Forms.TextBox txtValor;
         private System.Windows.Forms.FlowLayoutPanel pnlTeclas;
         private System.Windows.Forms.Button cmdOk;
         private System.Windows.Forms.Button cmdCancelar;

@@ -13,10 +13,6 @@ namespace Ixsarex
         partial void MenuEscolar()
         {
             Modulo(Constante.Modulos.Escolar, () => new PrincipalEscolar());
-            if (Motor.Modulo != Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Constante.Modulos.Escolar))
-            {
-                return;
-            }
             Entrada("Matrículas", () => new frmMatricula());
             Button cmdProvas = new Button { Name = "cmdProvas", Text = "Provas", Width = pnlMenu.Width - 8, Height = 40 };
             cmdProvas.Click += (s, e) => Formulario.ChamarFormularioCadastro(new frmAddProva(CriterioAvaliacaoCentral.GetActual()), this);

@@ -23,13 +23,18 @@ namespace Ixsarex
 
         public static void Processar()
         {
-            Mostrar(new frmProcessamento(), () => Motor.Carregando);
+            Mostrar(() => new frmProcessamento(), () => Motor.Carregando);
         }
 
-        protected static void Mostrar(Form formulario, Func<bool> enquanto)
+        /// <summary>
+        /// Under Mono, windows and GDI+ are not safe on a second thread beside the program's own:
+        /// there the notice is not shown and the thread ends at once.
+        /// </summary>
+        protected static void Mostrar(Func<Form> Criar, Func<bool> enquanto)
         {
             Motor.thread = Thread.CurrentThread;
-            using (formulario)
+            if (Type.GetType("Mono.Runtime") != null) return;
+            using (Form formulario = Criar())
             {
                 formulario.Show();
                 while (enquanto())
@@ -46,7 +51,7 @@ namespace Ixsarex
     {
         public static new void Processar()
         {
-            Mostrar(new frmProcessamentoStart(), () => Motor.CarregaBarra);
+            Mostrar(() => new frmProcessamentoStart(), () => Motor.CarregaBarra);
         }
     }
 }

@@ -404,10 +404,12 @@ namespace SyneVo
 
         public static double GetTotalRetencao(int CodDocumento) => SomaLinhas(CodDocumento, StockSaidaCentral.Campos.Retencao);
 
+        /// <summary>Over the entity's closed documents; receipts and credit notes settle others, so they are left out.</summary>
         private static object SomaEntidade(string Expressao, int CodEntidade)
         {
-            return Conexao.Scalar("SELECT " + Expressao + " FROM " + Tabela + " WHERE " + Campos.CodEntidade + " = @p0 AND " + Campos.Estado + " = @p1",
-                new object[] { CodEntidade, Constante.Estado.Fechado });
+            return Conexao.Scalar("SELECT " + Expressao + " FROM " + Tabela + " WHERE " + Campos.CodEntidade + " = @p0 AND " + Campos.Estado + " = @p1 AND " + Campos.CodTipoDocumento +
+                " NOT IN (SELECT " + TipoDocumentoCentral.Campos.Codigo + " FROM " + TipoDocumentoCentral.Tabela + " WHERE " + TipoDocumentoCentral.Campos.Descricao + " IN (@p2, @p3))",
+                new object[] { CodEntidade, Constante.Estado.Fechado, Constante.TipoDocumentos.RECIBO, Constante.TipoDocumentos.NOTA_DE_CREDITO });
         }
 
         public static int GetNumeroDocumentos(int CodEntidade) => Conversor.GetNumero(SomaEntidade("COUNT(*)", CodEntidade));
