@@ -18,8 +18,8 @@ namespace Tests
 
         public static void Criar()
         {
-            // The last test's screens are finalized now, while nothing draws: Mono's GDI+ may not be
-            // freed from the finalizer thread while the test thread draws.
+            // The last test's screens are finalized now, while nothing draws: Mono's GDI+ must not free
+            // fonts from the finalizer thread while the test thread draws (see test.sh).
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Definicoes.SGBD = Constante.SGBD.MySQL;
