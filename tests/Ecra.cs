@@ -50,6 +50,48 @@ namespace Tests
             return this;
         }
 
+        /// <summary>
+        /// Runs the action on the first T that opens while Abrir runs (messages are recorded and answered,
+        /// report previews closed, other dialogs go to Outros), then closes it; a check that failed inside,
+        /// or a T that never opened, fails afterwards.
+        /// </summary>
+        public static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
+        {
+            bool feito = false;
+            Exception erro = null;
+            Ecra e = new Ecra
+            {
+                Responder = f =>
+                {
+                    if (Outros != null && Outros(f)) return true;
+                    if (f is Ixsarex.frmEmitirRelatorio) { f.Close(); return true; }
+                    if (!(f is T t) || feito) return false;
+                    feito = true;
+                    t.BeginInvoke(new Action(() =>
+                    {
+                        try { Accao(t); }
+                        catch (Exception x) { erro = x; }
+                        if (!t.IsDisposed) t.Close();
+                    }));
+                    return true;
+                }
+            }.Executar(Abrir);
+            if (!feito) throw new Exception(typeof(T).Name + " não abriu");
+            if (erro != null) throw erro;
+            return e;
+        }
+
+        /// <summary>Shows the main window, clicks a menu entry and then, when given, a button of the panel it shows.</summary>
+        public static void Menu(string Entrada, string Botao = null)
+        {
+            using (Ixsarex.frmGerenciamento m = new Ixsarex.frmGerenciamento())
+            {
+                m.Show();
+                ((Button)Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
+                if (Botao != null) Clicar(Controlo(m, "panelConteudo").Controls[0], Botao);
+            }
+        }
+
         public static Control Controlo(Control raiz, string nome) => raiz.Controls.Find(nome, true).First();
 
         public static void Clicar(Control raiz, string nome) => ((Button)Controlo(raiz, nome)).PerformClick();

@@ -7,6 +7,7 @@ using GarnoVex;
 using Ixsarex;
 using SyneVo;
 using Xunit;
+using static Tests.Ecra;
 
 namespace Tests
 {
@@ -36,35 +37,6 @@ namespace Tests
             Cliente = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('ANA CLIENTE', 1, 1)");
             Viatura = Inserir("INSERT INTO Viaturas (Matricula, CodModelo, CodEntidade) VALUES ('LD-10-20-AA', " + Modelo + ", " + Cliente + ")");
             Tecnico = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('RUI TECNICO', 1, 6)");
-        }
-
-        /// <summary>Runs the action on the first T that opens while Abrir runs; messages are recorded and answered, report previews closed.</summary>
-        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
-        {
-            bool feito = false;
-            return new Ecra
-            {
-                Responder = f =>
-                {
-                    if (f is frmEmitirRelatorio) { f.Close(); return true; }
-                    if (Outros != null && Outros(f)) return true;
-                    if (!(f is T t) || feito) return false;
-                    feito = true;
-                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
-                    return true;
-                }
-            }.Executar(Abrir);
-        }
-
-        /// <summary>Shows the main window, clicks a menu entry and then a button of the panel it shows.</summary>
-        static void Menu(string Entrada, string Botao)
-        {
-            using (frmGerenciamento m = new frmGerenciamento())
-            {
-                m.Show();
-                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
-                Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
-            }
         }
 
         static void Oficina(string Botao) => Menu("Gestão da Oficina", Botao);

@@ -6,6 +6,7 @@ using GarnoVex;
 using Ixsarex;
 using SyneVo;
 using Xunit;
+using static Tests.Ecra;
 
 namespace Tests
 {
@@ -21,46 +22,6 @@ namespace Tests
         }
 
         static object Valor(string Sql) => Motor.Conexao.Scalar(Sql);
-
-        /// <summary>
-        /// Runs the action on the first T that opens while Abrir runs (messages are recorded and answered), then
-        /// closes it; a check that failed inside is thrown afterwards.
-        /// </summary>
-        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
-        {
-            bool feito = false;
-            Exception erro = null;
-            Ecra e = new Ecra
-            {
-                Responder = f =>
-                {
-                    if (Outros != null && Outros(f)) return true;
-                    if (!(f is T t) || feito) return false;
-                    feito = true;
-                    t.BeginInvoke(new Action(() =>
-                    {
-                        try { Accao(t); }
-                        catch (Exception x) { erro = x; }
-                        if (!t.IsDisposed) t.Close();
-                    }));
-                    return true;
-                }
-            }.Executar(Abrir);
-            Assert.True(feito, typeof(T).Name + " não abriu");
-            if (erro != null) throw erro;
-            return e;
-        }
-
-        /// <summary>Shows the main window, clicks a menu entry and then a button of the panel it shows.</summary>
-        static void Menu(string Entrada, string Botao)
-        {
-            using (frmGerenciamento m = new frmGerenciamento())
-            {
-                m.Show();
-                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
-                Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
-            }
-        }
 
         /// <summary>Makes a module the active one and clicks a button of its home panel in the main window.</summary>
         static void Inicio(string Modulo, string Botao)

@@ -6,6 +6,7 @@ using GarnoVex;
 using Ixsarex;
 using SyneVo;
 using Xunit;
+using static Tests.Ecra;
 
 namespace Tests
 {
@@ -40,42 +41,9 @@ namespace Tests
             return new DocumentoCentral(d.Codigo).Get(1);
         }
 
-        /// <summary>
-        /// Opens the form as the program does and runs the action on it once it shows (posted to
-        /// its own message loop, so the dialogs the action opens are answered too): messages are
-        /// recorded and answered, the print preview a document opens is closed, and any other
-        /// dialog goes to Outros.
-        /// </summary>
+        /// <summary>Opens the form as the program does and runs the action on it once it shows (Ecra.Abrir).</summary>
         static Ecra Abrir<T>(Func<T> Criar, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form =>
-            Abrir(() => Formulario.ChamarFormularioCadastro(Criar()), Accao, Outros);
-
-        static Ecra Abrir<T>(Action Abrir, Action<T> Accao, Func<Form, bool> Outros = null) where T : Form
-        {
-            bool feito = false;
-            return new Ecra
-            {
-                Responder = f =>
-                {
-                    if (f is frmEmitirRelatorio) { f.Close(); return true; }
-                    if (Outros != null && Outros(f)) return true;
-                    if (!(f is T t) || feito) return false;
-                    feito = true;
-                    t.BeginInvoke(new Action(() => { Accao(t); if (!t.IsDisposed) t.Close(); }));
-                    return true;
-                }
-            }.Executar(Abrir);
-        }
-
-        /// <summary>Clicks an entry of the main window's menu and then, when given, a button of the panel it shows.</summary>
-        static void Menu(string Entrada, string Botao = null)
-        {
-            using (frmGerenciamento m = new frmGerenciamento())
-            {
-                m.Show();
-                ((Button)Ecra.Controlo(m, "pnlMenu").Controls.Cast<Control>().First(c => c.Text == Entrada)).PerformClick();
-                if (Botao != null) Ecra.Clicar(Ecra.Controlo(m, "panelConteudo").Controls[0], Botao);
-            }
-        }
+            Ecra.Abrir(() => Formulario.ChamarFormularioCadastro(Criar()), Accao, Outros);
 
         static DataTable Grelha(Control f, string Nome = "grdDados") => (DataTable)((DataGridView)Ecra.Controlo(f, Nome)).DataSource;
 
@@ -194,7 +162,7 @@ namespace Tests
             string cartaoVinculado = null;
             DataTable documentos = null, conta = null, historico = null, recibo = null;
             string total = null, porPagar = null, pago = null;
-            Ecra e = Abrir<frmClientes>(() => Menu("Clientes"), l =>
+            Ecra e = Ecra.Abrir<frmClientes>(() => Menu("Clientes"), l =>
             {
                 Ecra.Escrever(l, "txtProcurar", "ANA");
                 ListaClientes cartao = (ListaClientes)Ecra.Controlo(l, "pnlClientes").Controls[0];
@@ -237,7 +205,7 @@ namespace Tests
         public void GestorClientes_NovaMensagemRecusaAVazia()
         {
             Preparar();
-            Ecra e = Abrir<frmGestorMensagemDados>(() => Menu("Gestor de Clientes", "cmdNovo"), m =>
+            Ecra e = Ecra.Abrir<frmGestorMensagemDados>(() => Menu("Gestor de Clientes", "cmdNovo"), m =>
             {
                 Ecra.Clicar(m, "cmdGravar");
                 Ecra.Escrever(m, "txtDescricao", "Promoção de Natal");
@@ -321,7 +289,7 @@ namespace Tests
         {
             int turno = AbrirCaixaComVenda();
             DataTable turnos = null, movimentos = null;
-            Abrir<frmCaixas>(() => Menu("Finanças", "cmdCaixa"), c =>
+            Ecra.Abrir<frmCaixas>(() => Menu("Finanças", "cmdCaixa"), c =>
             {
                 turnos = Grelha(c);
                 Ecra.Clicar(c, "cmdMovimentos");
@@ -352,7 +320,7 @@ namespace Tests
             for (int i = 0; i < cartoes.Length; i++)
             {
                 DataTable t = null;
-                Abrir<Form>(() => Menu("Finanças", cartoes[i]), f => t = Grelha(f));
+                Ecra.Abrir<Form>(() => Menu("Finanças", cartoes[i]), f => t = Grelha(f));
                 Assert.Equal(totais[i], t.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r[colunas[i]])));
             }
             DataTable relatorio = null;
