@@ -259,6 +259,23 @@ namespace Tests
         }
 
         [Fact]
+        public void Preco_AlteradoNosPrecosEOQueOPontoDeVendaCobra()
+        {
+            Preparar();
+            Artigo("CANETA", 100, 10);
+            Ecra.Abrir<frmPrecos>(() => Formulario.ChamarFormularioCadastro(new frmPrecos()), f =>
+            {
+                Ecra.Escrever(f, "txtProcurar", "CANETA");
+                Ecra.Escrever(f, "txtPreco", "150");
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            frmPosComercial p = Pos();
+            Usar(() => Tocar(Tile(p, "CANETA").lblDescricao));
+            Assert.Equal(150.0, Valor("SELECT Preco FROM StockSaida"));
+            p.Close();
+        }
+
+        [Fact]
         public void Eliminar_TiraALinhaEDevolveOStock()
         {
             Preparar();

@@ -5,7 +5,7 @@ using SyneVo;
 
 namespace Ixsarex
 {
-    /// <summary>Changes the sale price of a product's unit; the points of sale sell at ProdutoUnidade.Preco.</summary>
+    /// <summary>Changes the sale price of a product's unit, written as the point of sale's "Alterar Preço" writes it: Preco and PrecoVenda.</summary>
     public partial class frmPrecos : frmListagem
     {
         public frmPrecos()
@@ -46,7 +46,7 @@ namespace Ixsarex
                 Formulario.MensagemNormal("Preços", "Indique um preço válido");
                 return;
             }
-            new ProdutoUnidadeCentral(CodigoSeleccionado) { Preco = Preco }.Actualizar();
+            new ProdutoUnidadeCentral(CodigoSeleccionado) { Preco = Preco, PrecoVenda = Preco }.Actualizar();
             Actualizar();
             Formulario.MensagemNormal("Preços", "Preço alterado com sucesso");
         }
