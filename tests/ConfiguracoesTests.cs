@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,6 +49,25 @@ namespace Tests
             int Caixa = Motor.GetCodigoPelaDescricao(PerfilCentral.Tabela, "CAIXA");
             Assert.True(AcessoCentral.TemAcesso(Caixa, Acessos.POSTOVENDA, Acessos.Descontos));
             Assert.False(AcessoCentral.TemAcesso(Caixa, Acessos.POSTOVENDA, Acessos.Eliminar));
+        }
+
+        [Fact]
+        public void Utilizadores_NovoEntraComOPerfilEscolhido()
+        {
+            Preparar();
+            int Caixa = new PerfilCentral { Descricao = "CAIXA" }.Inserir();
+            Ecra e = Abrir(() => new frmUtilizadores(), f =>
+            {
+                Ecra.Clicar(f, "cmdGravar");
+                Ecra.Escrever(f, "txtNome", "MARIA");
+                Ecra.Escrever(f, "txtUtilizador", "maria");
+                Ecra.Escrever(f, "txtSenha", "123");
+                ((ComboBox)Ecra.Controlo(f, "cboPerfil")).SelectedValue = Caixa;
+                Ecra.Clicar(f, "cmdGravar");
+            });
+            Assert.Equal(new[] { "Informe o nome do utilizador", "Utilizador gravado com sucesso" }, e.Mensagens);
+            Assert.True(((KeyValuePair<bool, string>)Program.Entrar("maria", "123")).Key);
+            Assert.Equal(("MARIA", Caixa), (Motor.UtilizadorNome, Motor.UtizadorCodPerfil));
         }
 
         [Fact]

@@ -19,7 +19,8 @@ namespace SyneVo
         public string Senha { get; set; } = "";
         public int CodPerfil { get; set; }
         public int CodEntidade { get; set; }
-        public int status { get; set; }
+        /// <summary>1 active, 0 inactive; -1 (unset) is left out of what is written.</summary>
+        public int status { get; set; } = -1;
 
         #endregion
 
@@ -62,8 +63,8 @@ namespace SyneVo
         }
 
         /// <summary>
-        /// Fields and values are paired by position; an empty text or a code of zero is left out,
-        /// so an update touches only what was set.
+        /// Fields and values are paired by position; an empty text, a code of zero or an unset status
+        /// is left out, so an update touches only what was set.
         /// </summary>
         private List<String> GetCampos()
         {
@@ -73,7 +74,7 @@ namespace SyneVo
             if (!string.IsNullOrEmpty(Senha)) Campos.Add(UsuarioCentral.Campos.Senha);
             if (CodPerfil > 0) Campos.Add(UsuarioCentral.Campos.CodPerfil);
             if (CodEntidade > 0) Campos.Add(UsuarioCentral.Campos.CodEntidade);
-            if (status > 0) Campos.Add(UsuarioCentral.Campos.status);
+            if (status >= 0) Campos.Add(UsuarioCentral.Campos.status);
             return Campos;
         }
 
@@ -85,7 +86,7 @@ namespace SyneVo
             if (!string.IsNullOrEmpty(Senha)) Campos.Add(Resumo(Senha));
             if (CodPerfil > 0) Campos.Add(CodPerfil);
             if (CodEntidade > 0) Campos.Add(CodEntidade);
-            if (status > 0) Campos.Add(status);
+            if (status >= 0) Campos.Add(status);
             return Campos;
         }
 
