@@ -335,6 +335,35 @@ namespace Tests
         }
 
         [Fact]
+        public void RelatorioFinanceiro_ImprimeAsLinhasQueMostra()
+        {
+            Vender(Constante.TipoDocumentos.Factura_Recibo, (Artigo("ARROZ", 800), 1, 1000));
+            DataTable linhas = null;
+            (string Relatorio, DataGridView[] Grelhas) visto = (null, null);
+            Form c = Mostrar(new RelatoriosEstatisticas());
+            new Ecra
+            {
+                Responder = f =>
+                {
+                    if (f is frmRelatorioFinanceiro r) return Depois(r, () =>
+                    {
+                        linhas = (DataTable)((DataGridView)Ecra.Controlo(r, "grdDados")).DataSource;
+                        Ecra.Clicar(r, "cmdImprimir");
+                        r.Close();
+                    });
+                    if (!(f is frmEmitirRelatorio)) return false;
+                    visto = Relatorio(f);
+                    f.Close();
+                    return true;
+                }
+            }.Executar(() => Ecra.Clicar(c, "cmdFinanceiro"));
+            c.Close();
+
+            Assert.Equal(1, linhas.Rows.Count);
+            Assert.Contains(visto.Grelhas, g => g.DataSource == linhas && g.Rows.Count == 1);
+        }
+
+        [Fact]
         public void Relatorios_SemDadosRecusamImprimir()
         {
             Ecra ecra = new Ecra

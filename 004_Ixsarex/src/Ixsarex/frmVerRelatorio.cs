@@ -5,7 +5,8 @@ namespace Ixsarex
 {
     /// <summary>
     /// The preview of a document: its A4 report, or with A4 false its ticket, with the document's
-    /// header, lines, tax summary and payments.
+    /// header, lines, tax summary and payments; a receipt's lines are the invoices it settles, and a
+    /// credit note also carries the invoice it cancels.
     /// </summary>
     public class frmVerRelatorio : frmEmitirRelatorio
     {
@@ -15,6 +16,14 @@ namespace Ixsarex
             dtProdutos = ProdutoCentral.MostraProdutoDocumento(Documento.Codigo);
             dtResumoImposto = Motor.ResumodeImposto(Documento.Codigo);
             dtPagamento = FinanceiroCentral.BuscarFormaPagamentoDocumento(Documento.Codigo);
+            if (Documento.TipoDocumento.Descricao.Trim() == Constante.TipoDocumentos.RECIBO)
+            {
+                dtProdutos = ReciboCentral.BuscarFacturasLiquidadas(Documento.Codigo);
+            }
+            if (Documento.TipoDocumento.Descricao.Trim() == Constante.TipoDocumentos.NOTA_DE_CREDITO)
+            {
+                dtNotaCredito = DocumentoNotaCreditoCentral.BuscarFacturaOrigem(Documento.Codigo);
+            }
         }
 
         static string NomeRelatorio(DocumentoCentral Documento, bool A4)

@@ -17,6 +17,8 @@ namespace Ixsarex
         protected string NomeRelatorio;
         /// <summary>The column whose sum the total shows.</summary>
         protected string ColunaTotal;
+        /// <summary>Whether the report reads the rows from DtDados alone; the other reports read them from DtProdutos.</summary>
+        protected bool RelatorioDocumentos;
 
         #endregion
 
@@ -100,7 +102,8 @@ namespace Ixsarex
             Criterio.Columns.Add("Inicio", typeof(DateTime));
             Criterio.Columns.Add("Fim", typeof(DateTime));
             Criterio.Rows.Add(dtInicio.Value.Date, dtFim.Value.Date);
-            new frmEmitirRelatorio(NomeRelatorio) { dtDados = grdDados.DataSource as DataTable, dtCriterio = Criterio, Titulo = Text }.ShowDialog();
+            DataTable Dados = grdDados.DataSource as DataTable;
+            new frmEmitirRelatorio(NomeRelatorio) { dtDados = Dados, dtProdutos = RelatorioDocumentos ? null : Dados, dtCriterio = Criterio, Titulo = Text }.ShowDialog();
         }
 
         private void cmdFechar_Click(object sender, EventArgs e)

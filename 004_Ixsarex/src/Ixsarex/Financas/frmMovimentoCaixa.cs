@@ -16,6 +16,7 @@ namespace Ixsarex
             Iniciar("Movimentos do Caixa", false);
             ColunaTotal = "Valor";
             NomeRelatorio = "MovimentoCaixa";
+            RelatorioDocumentos = true;
         }
 
         protected override DataTable Carregar(DateTime Inicio, DateTime Fim)

@@ -22,6 +22,7 @@ namespace Ixsarex
             dtInicio.Value = new DateTime(DateTime.Today.Year, 1, 1);
             ColunaTotal = "Saldo";
             NomeRelatorio = Constante.Relatorio.ContaCorrente;
+            RelatorioDocumentos = true;
         }
 
         protected override DataTable Carregar(DateTime Inicio, DateTime Fim)

@@ -28,6 +28,13 @@ namespace SyneVo
 
         #region Metodos
 
+        /// <summary>The invoice the credit note cancels: Codigo, Documento, Data, Total, Observacao (the reason).</summary>
+        public static DataTable BuscarFacturaOrigem(int CodNotaCredito)
+        {
+            return Conexao.Select("SELECT d.Codigo, d.NumDocumento AS Documento, d.Data, d.Total, n." + Campos.Observacao + " FROM " + Tabela + " n JOIN " + DocumentoCentral.Tabela +
+                " d ON d.Codigo = n." + Campos.CodDocumento + " WHERE n." + Campos.CodNotaCredito + " = @p0", new object[] { CodNotaCredito });
+        }
+
         /// <summary>
         /// The closed invoices (FACTURA, FACTURA RECIBO) without a credit note yet whose number or
         /// client contains the text: Codigo, Documento, Cliente, Data, Total.

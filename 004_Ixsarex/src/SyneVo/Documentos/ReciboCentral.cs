@@ -24,6 +24,13 @@ namespace SyneVo
 
         #region Metodos
 
+        /// <summary>The invoices the receipt settles: Codigo, Documento, Data, Total, Valor (the amount settled).</summary>
+        public static DataTable BuscarFacturasLiquidadas(int CodRecibo)
+        {
+            return Conexao.Select("SELECT d.Codigo, d.NumDocumento AS Documento, d.Data, d.Total, r." + Campos.Valor + " FROM " + Tabela + " r JOIN " + DocumentoCentral.Tabela +
+                " d ON d.Codigo = r." + Campos.CodDocumento + " WHERE r." + Campos.CodRecibo + " = @p0 ORDER BY d.Codigo", new object[] { CodRecibo });
+        }
+
         /// <summary>The entity's closed documents left to pay, oldest first: Codigo, Documento, Data, Total, PorPagar.</summary>
         public static DataTable BuscarFacturasPorLiquidar(int CodEntidade)
         {
