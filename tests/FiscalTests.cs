@@ -164,6 +164,29 @@ namespace Tests
             File.Delete(ficheiro);
         }
         [Fact]
+        public void Saft_FacturaEntraNasFacturasDeVenda()
+        {
+            Preparar();
+            DocumentoCentral d = Vender(Constante.TipoDocumentos.FACTURA, 2, 500, 1);
+            string ficheiro = null;
+            Saft(s =>
+            {
+                DateTimePicker fim = (DateTimePicker)Ecra.Controlo(s, "dtFim");
+                fim.Value = fim.MaxDate;
+                ficheiro = Path.Combine("Saft", Motor.Empresa.NomeComercial + "_" + Ecra.Controlo(s, "cboMes").Text + "_" + DateTime.Today.Year + "_1_" + fim.Value.Day + ".xml");
+                Ecra.Clicar(s, "cmdCriar");
+            }, new List<string>());
+            XmlDocument x = new XmlDocument();
+            x.Load(ficheiro);
+            File.Delete(ficheiro);
+            XmlNamespaceManager ns = new XmlNamespaceManager(x.NameTable);
+            ns.AddNamespace("s", x.DocumentElement.NamespaceURI);
+            Assert.Equal(d.NumDocumento, x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceNo", ns).InnerText);
+            Assert.Equal("FT", x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceType", ns).InnerText);
+            Assert.Equal("500.00", x.SelectSingleNode("//s:SalesInvoices/s:TotalCredit", ns).InnerText);
+        }
+
+        [Fact]
         public void Saft_SemMesEscolhidoNaoGera()
         {
             Preparar();
