@@ -276,6 +276,25 @@ namespace Tests
         }
 
         [Fact]
+        public void Agt_ListaAsFacturasRegistadas()
+        {
+            Preparar();
+            ServidorAGT agt = Agt();
+            DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 1000, 2);
+            Enviar(() => new frmRegistarFaturas(), "cmdGravar");
+            List<string> linhas = null;
+            Ecra.Abrir<frmComunicacaoAGT>(() => Formulario.ChamarFormularioCadastro(new frmComunicacaoAGT()), f =>
+            {
+                Ecra.Clicar(f, "cmdListar");
+                DataGridView g = (DataGridView)Ecra.Controlo(f, "gradeFacturas");
+                Esperar(() => g.Rows.Count > 0);
+                linhas = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["documentNo"].Value.ToString()).ToList();
+            });
+            agt.Parar();
+            Assert.Equal(new[] { a.NumDocumento }, linhas);
+        }
+
+        [Fact]
         public void Agt_RecusaOPedidoEMostraOsErros()
         {
             Preparar();

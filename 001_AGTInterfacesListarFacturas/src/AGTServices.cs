@@ -38,6 +38,8 @@ namespace AGT.Services
 
         public Task<string> ObterEstadoFactura(AGT.Interfaces.ObterEstadoFactura.ObterEstadoFactura pedido) => Enviar("obterEstado", pedido);
 
+        public Task<string> ListarFacturas(AGT.Interfaces.ListarFacturas.ListarFacturas pedido) => Enviar("listarFacturas", pedido);
+
         async Task<string> Enviar(string operacao, object pedido)
         {
             StringContent corpo = new StringContent(JsonConvert.SerializeObject(pedido), Encoding.UTF8, "application/json");

@@ -10,5 +10,6 @@ namespace AGT.Interfaces.ListarFacturas
         /// </summary>
         public int documentResultCount { get; set; }
         public List<DocumentResultList> documentResultList { get; set; }
+        public List<ErrorEntry> errorList { get; set; }
     }
 }

@@ -235,12 +235,13 @@ namespace AGT.Servidor
             return r.ToString(Formatting.None);
         }
 
-        /// <summary>The valid documents of the tax number dated in the span (queryStartDate to queryEndDate).</summary>
+        /// <summary>The valid documents of the tax number dated in the span (queryStartDate to queryEndDate); its errors are {errorCode, errorDescription}.</summary>
         string Listar(JObject p)
         {
             List<JObject> e = ValidarPedido(p);
             if (!Data(p["queryStartDate"], "yyyy-MM-dd") || !Data(p["queryEndDate"], "yyyy-MM-dd")) e.Add(Erro("E60", "queryStartDate e queryEndDate devem ser datas"));
-            if (e.Count > 0) return Resposta(null, e);
+            if (e.Count > 0)
+                return new JObject { ["errorList"] = new JArray(e.Select(x => new JObject { ["errorCode"] = x["idError"], ["errorDescription"] = x["descriptionError"] })) }.ToString(Formatting.None);
             var docs = Documentos.Where(d => d.Nif == (string)p["taxRegistrationNumber"] && d.Estado == "V" &&
                 string.CompareOrdinal(d.Data, (string)p["queryStartDate"]) >= 0 && string.CompareOrdinal(d.Data, (string)p["queryEndDate"]) <= 0).ToList();
             return new JObject
