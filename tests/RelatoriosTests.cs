@@ -296,6 +296,19 @@ namespace Tests
         }
 
         [Fact]
+        public void RelatorioRevendedor_VendaLevaAPercentagemDaEntradaSemAsNotasDeCredito()
+        {
+            StockCentral arroz = Artigo("ARROZ", 800, Revendedor: 1);
+            // The reseller's share as the purchase screen stores it on the stock entry.
+            Motor.Conexao.Executar("UPDATE StockEntrada SET Revendedor = 10 WHERE CodStock = @p0", new object[] { arroz.Codigo });
+            Vender(Constante.TipoDocumentos.Factura_Recibo, (arroz, 3, 1000));
+            DocumentoNotaCreditoCentral.Emitir(Vender(Constante.TipoDocumentos.FACTURA, (arroz, 2, 1000)).Codigo, "DEVOLUÇÃO");
+            string total = null;
+            Ecra.Abrir<frmRelatorioRevendedor>(() => new frmRelatorioRevendedor().ShowDialog(), f => total = Texto(f, "lblTotal"));
+            Assert.Equal(Dinheiro(300), total);
+        }
+
+        [Fact]
         public void ProformaA4_SomaAsRetencoesDeTodasAsLinhas()
         {
             DocumentoCentral proforma = Vender(Constante.TipoDocumentos.PROFORMA, (Artigo("MONTAGEM", 0, Servico: 1), 1, 1000), (Artigo("REVISAO", 0, Servico: 1), 1, 2000));

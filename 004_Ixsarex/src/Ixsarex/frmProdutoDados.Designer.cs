@@ -31,6 +31,7 @@ namespace Ixsarex
             this.txtCusto = new System.Windows.Forms.TextBox();
             this.chkServico = new System.Windows.Forms.CheckBox();
             this.chkLote = new System.Windows.Forms.CheckBox();
+            this.chkRevendedor = new System.Windows.Forms.CheckBox();
             this.cmdGravar = new System.Windows.Forms.Button();
             this.cmdCancelar = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -143,12 +144,20 @@ namespace Ixsarex
             this.chkLote.TabIndex = 7;
             this.chkLote.Text = "Controlar por lote";
             // 
+            // chkRevendedor
+            // 
+            this.chkRevendedor.Location = new System.Drawing.Point(110, 232);
+            this.chkRevendedor.Name = "chkRevendedor";
+            this.chkRevendedor.Size = new System.Drawing.Size(200, 20);
+            this.chkRevendedor.TabIndex = 8;
+            this.chkRevendedor.Text = "Artigo de revendedor";
+            // 
             // cmdGravar
             // 
             this.cmdGravar.Location = new System.Drawing.Point(261, 284);
             this.cmdGravar.Name = "cmdGravar";
             this.cmdGravar.Size = new System.Drawing.Size(88, 30);
-            this.cmdGravar.TabIndex = 8;
+            this.cmdGravar.TabIndex = 9;
             this.cmdGravar.Text = "Gravar";
             this.cmdGravar.Click += new System.EventHandler(this.cmdGravar_Click);
             // 
@@ -157,7 +166,7 @@ namespace Ixsarex
             this.cmdCancelar.Location = new System.Drawing.Point(357, 284);
             this.cmdCancelar.Name = "cmdCancelar";
             this.cmdCancelar.Size = new System.Drawing.Size(88, 30);
-            this.cmdCancelar.TabIndex = 9;
+            this.cmdCancelar.TabIndex = 10;
             this.cmdCancelar.Text = "Cancelar";
             this.cmdCancelar.Click += new System.EventHandler(this.cmdCancelar_Click);
             // 
@@ -178,6 +187,7 @@ namespace Ixsarex
             this.Controls.Add(this.txtCusto);
             this.Controls.Add(this.chkServico);
             this.Controls.Add(this.chkLote);
+            this.Controls.Add(this.chkRevendedor);
             this.Controls.Add(this.cmdGravar);
             this.Controls.Add(this.cmdCancelar);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -206,6 +216,7 @@ namespace Ixsarex
         private System.Windows.Forms.TextBox txtCusto;
         private System.Windows.Forms.CheckBox chkServico;
         private System.Windows.Forms.CheckBox chkLote;
+        private System.Windows.Forms.CheckBox chkRevendedor;
         private System.Windows.Forms.Button cmdGravar;
         private System.Windows.Forms.Button cmdCancelar;
     }

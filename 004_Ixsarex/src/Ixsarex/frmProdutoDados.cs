@@ -7,9 +7,10 @@ using SyneVo;
 namespace Ixsarex
 {
     /// <summary>
-    /// Edits an article (0: a new one): its base unit with the sale price and cost, and its stock in
-    /// the default warehouse. Saving sets Motor.Carrega.Alterou and leaves the stock code in
-    /// Motor.Carrega.Codigo. Opened from a purchase (Compra) it makes goods only.
+    /// Edits an article (0: a new one): its base unit with the sale price and cost, whether it is a
+    /// reseller's article, and its stock in the default warehouse. Saving sets
+    /// Motor.Carrega.Alterou and leaves the stock code in Motor.Carrega.Codigo. Opened from a
+    /// purchase (Compra) it makes goods only.
     /// </summary>
     public partial class frmProdutoDados : Form
     {
@@ -33,6 +34,7 @@ namespace Ixsarex
                 txtBarra.Text = Produto.Barra;
                 chkServico.Checked = Produto.Servico > 0;
                 chkLote.Checked = Produto.Lote > 0;
+                chkRevendedor.Checked = Conversor.GetNumero(r[Constante.Campo.Revendedor]) > 0;
                 txtPreco.Text = Unidade.PrecoVenda.ToString("N2");
                 txtCusto.Text = Unidade.Custo.ToString("N2");
             }
@@ -65,8 +67,8 @@ namespace Ixsarex
             {
                 return;
             }
-            Motor.Conexao.Update(ProdutoCentral.Tabela, new[] { Constante.Campo.CodFamilia, Constante.Campo.CodTaxa },
-                new object[] { Conversor.GetNumero(cboFamilia.SelectedValue), Conversor.GetNumero(cboTaxa.SelectedValue) }, Produto.Codigo);
+            Motor.Conexao.Update(ProdutoCentral.Tabela, new[] { Constante.Campo.CodFamilia, Constante.Campo.CodTaxa, Constante.Campo.Revendedor },
+                new object[] { Conversor.GetNumero(cboFamilia.SelectedValue), Conversor.GetNumero(cboTaxa.SelectedValue), chkRevendedor.Checked ? 1 : 0 }, Produto.Codigo);
 
             Unidade.Produto.Codigo = Produto.Codigo;
             Unidade.Unidade.Codigo = 1;

@@ -515,9 +515,11 @@ namespace SyneVo
         /// <summary>
         /// Writes one line of this document from the stock: the oldest entry that still has
         /// quantity (or the oldest one), the product's tax rate or exemption, the cost, the total
-        /// after the discount (percent) and, for a service of a client who withholds, the
-        /// withholding. Unless the document moves no stock (Isento) or the product is a service or
-        /// a kit, the quantity leaves the entry and the stock. Returns the line's code, or 0.
+        /// after the discount (percent), for a service of a client who withholds the
+        /// withholding, the reseller's percent of the entry, and the whole quantity as still open
+        /// to a credit note (QtdadeNotaCredito). Unless the document moves no stock (Isento) or
+        /// the product is a service or a kit, the quantity leaves the entry and the stock. Returns
+        /// the line's code, or 0.
         /// </summary>
         private int Lancar(StockCentral Stock, string Observacao, ProdutoUnidadeCentral Unidade, double Qtdade, double Desconto, bool Isento, bool Retencao,
             double Preco, int CodPlanoConta, double Percentual, int Servico)
@@ -567,6 +569,8 @@ namespace SyneVo
                 Saida.Percentual = Percentual;
                 Saida.Servico = Servico;
                 Saida.CodPlanoConta = CodPlanoConta;
+                Saida.Revendedor = new StockEntradaCentral(CodEntrada).Get(0).Revendedor;
+                Saida.QtdadeNotaCredito = Qtdade;
                 int CodSaida = Saida.Inserir();
 
                 if (CodSaida > 0 && !Isento && Servico == 0 && Stock.Produto.Kit == 0 && CodEntrada > 0)

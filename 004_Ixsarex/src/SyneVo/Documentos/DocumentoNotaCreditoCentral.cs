@@ -44,7 +44,8 @@ namespace SyneVo
         /// Issues a credit note on the whole invoice: a NOTA DE CREDITO of the same client with the
         /// invoice's lines and total, the reason as its observation, the stock of its goods back in
         /// their entries, the amount already paid given back in cash, and the invoice marked
-        /// Retificado with nothing left to pay. Returns the note's code, or 0.
+        /// Retificado with nothing left to pay and no quantity of its lines left open to a credit
+        /// note. Returns the note's code, or 0.
         /// </summary>
         public static int Emitir(int CodDocumento, string Motivo)
         {
@@ -81,6 +82,8 @@ namespace SyneVo
             }
             Conexao.Executar("UPDATE " + DocumentoCentral.Tabela + " SET " + Constante.Campo.Retificado + " = 1, " + DocumentoCentral.Campos.PorPagar + " = 0 WHERE " +
                 DocumentoCentral.Campos.Codigo + " = @p0", new object[] { CodDocumento });
+            Conexao.Executar("UPDATE " + StockSaidaCentral.Tabela + " SET " + StockSaidaCentral.Campos.QtdadeNotaCredito + " = 0 WHERE " + StockSaidaCentral.Campos.CodDocumento + " = @p0",
+                new object[] { CodDocumento });
             return Nota.Codigo;
         }
 
