@@ -164,6 +164,29 @@ namespace Tests
             File.Delete(ficheiro);
         }
         [Fact]
+        public void Saft_FacturaEntraNasFacturasDeVenda()
+        {
+            Preparar();
+            DocumentoCentral d = Vender(Constante.TipoDocumentos.FACTURA, 2, 500, 1);
+            string ficheiro = null;
+            Saft(s =>
+            {
+                DateTimePicker fim = (DateTimePicker)Ecra.Controlo(s, "dtFim");
+                fim.Value = fim.MaxDate;
+                ficheiro = Path.Combine("Saft", Motor.Empresa.NomeComercial + "_" + Ecra.Controlo(s, "cboMes").Text + "_" + DateTime.Today.Year + "_1_" + fim.Value.Day + ".xml");
+                Ecra.Clicar(s, "cmdCriar");
+            }, new List<string>());
+            XmlDocument x = new XmlDocument();
+            x.Load(ficheiro);
+            File.Delete(ficheiro);
+            XmlNamespaceManager ns = new XmlNamespaceManager(x.NameTable);
+            ns.AddNamespace("s", x.DocumentElement.NamespaceURI);
+            Assert.Equal(d.NumDocumento, x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceNo", ns).InnerText);
+            Assert.Equal("FT", x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceType", ns).InnerText);
+            Assert.Equal("500.00", x.SelectSingleNode("//s:SalesInvoices/s:TotalCredit", ns).InnerText);
+        }
+
+        [Fact]
         public void Saft_SemMesEscolhidoNaoGera()
         {
             Preparar();
@@ -250,6 +273,25 @@ namespace Tests
             Assert.Equal("V", d.Estado);
             Assert.Equal(a.NumDocumento, (string)d.Conteudo["lines"][0]["referenceInfo"]["reference"]);
             Assert.Equal("DEVOLUÇÃO", (string)d.Conteudo["lines"][0]["referenceInfo"]["reason"]);
+        }
+
+        [Fact]
+        public void Agt_ListaAsFacturasRegistadas()
+        {
+            Preparar();
+            ServidorAGT agt = Agt();
+            DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 1000, 2);
+            Enviar(() => new frmRegistarFaturas(), "cmdGravar");
+            List<string> linhas = null;
+            Ecra.Abrir<frmComunicacaoAGT>(() => Formulario.ChamarFormularioCadastro(new frmComunicacaoAGT()), f =>
+            {
+                Ecra.Clicar(f, "cmdListar");
+                DataGridView g = (DataGridView)Ecra.Controlo(f, "gradeFacturas");
+                Esperar(() => g.Rows.Count > 0);
+                linhas = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["documentNo"].Value.ToString()).ToList();
+            });
+            agt.Parar();
+            Assert.Equal(new[] { a.NumDocumento }, linhas);
         }
 
         [Fact]
