@@ -81,7 +81,6 @@ namespace Ixsarex
 
         private void CmdMeuPerfil_Click( object sender, EventArgs e )
         {
-            // Mended: was !SemContrato, which offered a new contract to those who have one.
             if( FuncionarioCentral.SemContrato( Codigo ) )
             {
                 if( Formulario.MensagemSimOuNao( "Funcionário", "Este funcionário não tem Contrato. Deseja adicionar um agora?" ) )

@@ -306,7 +306,7 @@ namespace Ixsarex
                             {
                                 ReservaQuartoCentral Reserva = new ReservaQuartoCentral(tabela.Rows[i][0]).Get(Fonte.Todas);
 
-                                checkin(Reserva.Tarifa.Codigo, Reserva.Documento.Entidade.Codigo, Reserva.Documento.Entidade.Nome, Reserva.Quarto, Reserva.Entrada);
+                                checkin(Reserva.Tarifa.Codigo, Reserva.Documento.Entidade.Codigo, Reserva.Documento.Entidade.Nome, Reserva.Quarto, Reserva.Entrada, Reserva.Saida);
 
                                 Reserva.Estado.Codigo = Motor.BuscarCodigoPelaDescricao(EstadoReservaCentral.Tabela, Constante.Reserva.Checkin);
                                 Reserva.Actualizar();
@@ -337,7 +337,7 @@ namespace Ixsarex
 
         }
 
-        private void checkin(int codTarifa, int CodEntidade, string NomeEntidade, QuartoCentral Quarto, DateTime Data)
+        private void checkin(int codTarifa, int CodEntidade, string NomeEntidade, QuartoCentral Quarto, DateTime Data, DateTime Saida)
         {
             try
             {
@@ -390,6 +390,7 @@ namespace Ixsarex
                 // posted to the invoice.
                 if (Documento.LancarQuarto(Quarto, tarifa, Data, false, ProdUnidade))
                 {
+                    AtendimentoQuartoCentral.DefinirSaida(Quarto.Codigo, Documento.Codigo, Saida.Date + Motor.GetHoraCheckout());
                     // One unit is charged at the unit price of the product's unit 1.
                     Documento.LancarSaidaStockHotel(Stock,
                                  ProdUnidade, 1, 0, true, false, ProdUnidade.Preco, false, "", 0, Stock.Produto.Servico);

@@ -274,11 +274,12 @@ namespace SyneVo
             }
         }
 
-        /// <summary>The code of the last document of the type the user of this session left open, or 0.</summary>
+        /// <summary>The code of the last document of the type the user of this session left open, or 0. A room bill (one with a stay in AtendimentoQuarto) is left to its room.</summary>
         public static int DocumentoAberto(int CodTipoDocumento)
         {
             return Conversor.GetNumero(Conexao.Scalar("SELECT " + Campos.Codigo + " FROM " + Tabela + " WHERE " + Campos.CodTipoDocumento + " = @p0 AND " + Campos.CodUsuario +
-                " = @p1 AND " + Campos.Estado + " = @p2 ORDER BY " + Campos.Codigo + " DESC LIMIT 1", new object[] { CodTipoDocumento, UtilizadorCodigo, Constante.Estado.Aberto }));
+                " = @p1 AND " + Campos.Estado + " = @p2 AND " + Campos.Codigo + " NOT IN (SELECT " + AtendimentoQuartoCentral.Campos.CodDocumento + " FROM " + AtendimentoQuartoCentral.Tabela +
+                ") ORDER BY " + Campos.Codigo + " DESC LIMIT 1", new object[] { CodTipoDocumento, UtilizadorCodigo, Constante.Estado.Aberto }));
         }
 
         /// <summary>

@@ -31,16 +31,22 @@ namespace SyneVo
             ComAluno
         }
 
-        /// <summary>The class of the enrolment, with the count of students enrolled in it.</summary>
+        /// <summary>The class of the enrolment, with its course, grade and school year and the count of students enrolled in it.</summary>
         public class TurmaCentral
         {
             public int Codigo { get; set; }
             public int Inscritos { get; set; }
+            public int CodCurso { get; set; }
+            public int CodClasse { get; set; }
+            public int CodAnoLectivo { get; set; }
 
             public static class Campos
             {
                 public static string Codigo = Constante.Campo.Codigo;
                 public static string Inscritos = Constante.Campo.Inscritos;
+                public static string CodCurso = Constante.Campo.CodCurso;
+                public static string CodClasse = Constante.Campo.CodClasse;
+                public static string CodAnoLectivo = Constante.Campo.CodAnoLectivo;
             }
 
             public static string Tabela = Constante.Tabela.Turmas;
@@ -62,6 +68,9 @@ namespace SyneVo
                     }
 
                     Inscritos = Conversor.GetNumero(Tabela.Rows[0][Campos.Inscritos]);
+                    CodCurso = Conversor.GetNumero(Tabela.Rows[0][Campos.CodCurso]);
+                    CodClasse = Conversor.GetNumero(Tabela.Rows[0][Campos.CodClasse]);
+                    CodAnoLectivo = Conversor.GetNumero(Tabela.Rows[0][Campos.CodAnoLectivo]);
                     return this;
                 }
                 catch (Exception)
@@ -95,6 +104,9 @@ namespace SyneVo
             public static string Codigo = Constante.Campo.Codigo;
             public static string CodAluno = Constante.Campo.CodAluno;
             public static string CodTurma = Constante.Campo.CodTurma;
+            public static string CodCurso = Constante.Campo.CodCurso;
+            public static string CodClasse = Constante.Campo.CodClasse;
+            public static string CodAnoLectivo = Constante.Campo.CodAnoLectivo;
             public static string status = Constante.Campo.status;
         }
 
@@ -117,12 +129,15 @@ namespace SyneVo
 
         #region Metodos
 
-        /// <summary>Student and class are left out when they have no code; status is always written, since 0 cancels the enrolment.</summary>
+        /// <summary>Student and class are left out when they have no code, and so are the class's course, grade and year; status is always written, since 0 cancels the enrolment.</summary>
         private List<String> GetCampos()
         {
             List<String> Campos = new List<string>();
             if (Aluno.Codigo > 0) Campos.Add(MatriculasCentral.Campos.CodAluno);
             if (Turma.Codigo > 0) Campos.Add(MatriculasCentral.Campos.CodTurma);
+            if (Turma.CodCurso > 0) Campos.Add(MatriculasCentral.Campos.CodCurso);
+            if (Turma.CodClasse > 0) Campos.Add(MatriculasCentral.Campos.CodClasse);
+            if (Turma.CodAnoLectivo > 0) Campos.Add(MatriculasCentral.Campos.CodAnoLectivo);
             Campos.Add(MatriculasCentral.Campos.status);
             return Campos;
         }
@@ -132,6 +147,9 @@ namespace SyneVo
             List<Object> Campos = new List<object>();
             if (Aluno.Codigo > 0) Campos.Add(Aluno.Codigo);
             if (Turma.Codigo > 0) Campos.Add(Turma.Codigo);
+            if (Turma.CodCurso > 0) Campos.Add(Turma.CodCurso);
+            if (Turma.CodClasse > 0) Campos.Add(Turma.CodClasse);
+            if (Turma.CodAnoLectivo > 0) Campos.Add(Turma.CodAnoLectivo);
             Campos.Add(status);
             return Campos;
         }

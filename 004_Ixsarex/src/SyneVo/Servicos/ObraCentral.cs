@@ -42,15 +42,10 @@ namespace SyneVo
 
         #region Metodos
 
-        /// <summary>The laundry work orders of a document, with their state, document number and customer.</summary>
+        /// <summary>The service lines of a laundry order's document, as the intake sheet and the label print them.</summary>
         public static DataTable GetDadosObraLavandaria(int CodDocumento)
         {
-            string sql = "SELECT obras.Codigo, obras.DataInicio, obras.DataTermino, obras.Observacao, estadoobra.Descricao AS Estado, documentos.Numdocumento, entidades.Nome " +
-                "FROM obras LEFT JOIN estadoobra ON estadoobra.Codigo = obras.CodEstado " +
-                "LEFT JOIN documentos ON documentos.Codigo = obras.CodDocumento " +
-                "LEFT JOIN entidades ON entidades.Codigo = documentos.CodEntidade " +
-                "WHERE obras.CodDocumento = @p0 ORDER BY obras.Codigo";
-            return Conexao.Select(sql, new object[] { CodDocumento });
+            return ProdutoCentral.MostraProdutoDocumento(CodDocumento);
         }
 
         /// <summary>The items (accessories) taken in with the laundry work orders of a document.</summary>

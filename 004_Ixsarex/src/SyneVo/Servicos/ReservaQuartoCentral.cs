@@ -18,6 +18,8 @@ namespace SyneVo
         public EstadoReservaCentral Estado = new EstadoReservaCentral();
         /// <summary>The first day of the stay.</summary>
         public DateTime Entrada { get; set; } = DateTime.MinValue;
+        /// <summary>The day the stay ends.</summary>
+        public DateTime Saida { get; set; } = DateTime.MinValue;
 
         #endregion
 
@@ -31,6 +33,7 @@ namespace SyneVo
             public static string CodTarifaProduto = Constante.Campo.CodTarifaProduto;
             public static string CodEstado = Constante.Campo.CodEstado;
             public static string DataInicio = Constante.Campo.DataInicio;
+            public static string DataTermino = Constante.Campo.DataTermino;
         }
 
         public static string Tabela = Constante.Tabela.ReservaQuarto;
@@ -120,6 +123,7 @@ namespace SyneVo
                 Tarifa.Codigo = Conversor.GetNumero(r[Campos.CodTarifaProduto]);
                 Estado.Codigo = Conversor.GetNumero(r[Campos.CodEstado]);
                 Entrada = Conversor.GetDateTime(r[Campos.DataInicio]);
+                Saida = Conversor.GetDateTime(r[Campos.DataTermino]);
 
                 DocumentoCentral documento = Documento.Get(1);
                 if (documento.Codigo > 0)
