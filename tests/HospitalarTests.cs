@@ -153,7 +153,9 @@ namespace Tests
         public void Medico_ODoutorEUmFuncionario_ERecusaSemFuncionario()
         {
             Preparar();
-            Funcionario("MARTA SILVA");
+            frmFuncionarioDados fd = Mostrar(new frmFuncionarioDados(0));
+            Ecra.Escrever(fd, "txtNome", "MARTA SILVA");
+            new Ecra().Executar(() => Ecra.Clicar(fd, "cmdGravar"));
             frmMedico m = Mostrar(new frmMedico());
             Assert.Equal("Selecione o funcionário", new Ecra().Executar(() => Ecra.Clicar(m, "cmdSalvar")).Mensagens.Single());
             new Ecra
@@ -367,6 +369,7 @@ namespace Tests
             DataTable d = SyneVo.Entidades.TecnicoLaboratorioCentral.BuscarTecnicos();
             Assert.Equal("PEDRO LAB", d.Rows.Cast<DataRow>().Single()["Nome"]);
             Assert.Equal(55, Conversor.GetNumero(d.Rows[0]["Numero"]));
+            Assert.Equal("SINGULAR", Motor.Conexao.Scalar("SELECT t.Descricao FROM Entidades e JOIN TipoEntidades t ON t.Codigo = e.CodTipoEntidade WHERE e.Nome = 'PEDRO LAB'"));
         }
 
         [Fact]

@@ -70,7 +70,7 @@ INSERT INTO TipoEntidades (Codigo, Descricao) VALUES
 (7, 'ESTUDANTES'), (8, 'PROFESSORES'), (9, 'ESTUDANTES_SEM_MATRICULA'), (10, 'PROFESSOR_LIVRE'), (11, 'MATRICULADOS'),
 (12, 'CLIENTES_COM_CONTRATO'), (13, 'ENCARREGADO'), (14, 'CARTAO'), (15, 'POR_CONFIRMAR'), (16, 'ANO_LETIVO'),
 (17, 'PEDIDO'), (18, 'ENTIDADE_EMPREGADORA'), (19, 'PACIENTE'), (20, 'PACIENTE_INTERNAMENTO'), (21, 'MEDICO'),
-(22, 'AUTORES'), (23, 'EDITORAS'), (24, 'LEITORES');
+(22, 'AUTORES'), (23, 'EDITORAS'), (24, 'LEITORES'), (25, 'SINGULAR');
 
 -- Codes 1 to 3 are the generic entities the points of sale treat apart (no address asked);
 -- every new sale starts on 2, "CONSUMIDOR FINAL".
