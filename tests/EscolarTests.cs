@@ -128,6 +128,7 @@ namespace Tests
             Assert.Equal("MATRÍCULA", propinas.Rows[0]["DescricaoPropina"]);
             Assert.Equal(5000 + 11 * 10000, propinas.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["TotalPropina"])));
             Assert.Equal(1, Escalar("SELECT Inscritos FROM Turmas WHERE Descricao = 'TURMA A'"));
+            Assert.Equal(1, Escalar("SELECT COUNT(*) FROM Matricula m JOIN Turmas t ON t.Codigo = m.CodTurma WHERE m.CodCurso = t.CodCurso AND m.CodClasse = t.CodClasse AND m.CodAnoLectivo = t.CodAnoLectivo"));
             Assert.Equal(1, Escalar("SELECT COUNT(*) FROM EncarregadoAlunos l JOIN Encarregados g ON g.Codigo = l.CodEncarregado JOIN Entidades e ON e.Codigo = g.CodEntidade" +
                 " WHERE e.Nome = 'PEDRO SILVA' AND l.CodAluno = " + new MatriculasCentral(m.Codigo).Get(Consultar.codigo).Aluno.Codigo));
         }

@@ -303,6 +303,7 @@ namespace Tests
             Assert.Equal(Constante.EstadoQuarto.OCUPADO, Estado(q));
             Assert.Equal(Constante.Reserva.Checkin, Valor("SELECT e.Descricao FROM ReservaQuarto r JOIN EstadoReserva e ON e.Codigo = r.CodEstado"));
             Assert.Equal(10000, DocumentoCentral.GetTotalIliquido(Documento(q)));
+            Assert.Equal(DateTime.Today.AddDays(2) + Motor.GetHoraCheckout(), AtendimentoQuartoCentral.GetSaida(q, Documento(q)));
         }
 
         [Fact]
@@ -358,6 +359,7 @@ namespace Tests
             Artigo("LAVAGEM CAMISA", 300, 1);
             int cartoes = -1, emCurso = -1, fim = -1;
             string nome = null;
+            DataTable Ficha = null;
             Ecra e;
             using (frmGerenciamento g = new frmGerenciamento())
             {
@@ -371,6 +373,7 @@ namespace Tests
                     VelteVex.Controlos.ObraLavandaria c = (VelteVex.Controlos.ObraLavandaria)Quadro.Controls[0];
                     nome = c.lblnome.Text;
                     c.cmdImprimir.PerformClick();
+                    c.cmdPedidoPeca.PerformClick();
                     Tocar(c);
                     emCurso = Quadro.Controls.Count;
                     Tocar(((VelteVex.Controlos.ObraLavandaria)Quadro.Controls[0]).lb_nome);
@@ -388,12 +391,13 @@ namespace Tests
                     ComboBox Estado = (ComboBox)Ecra.Controlo(o, "cboEstado");
                     Estado.Text = Estado.Text == Constante.EstadoObra.Entrada ? Constante.EstadoObra.EmCurso : Constante.EstadoObra.Terminada;
                     Ecra.Clicar(o, "cmdEstado");
-                }));
+                }), f => f is frmEmitirRelatorio r ? () => Ficha = r.dtProdutos : (Action)null);
             }
             Assert.Equal(new[] { 1, 1, 0 }, new[] { cartoes, emCurso, fim });
             Assert.Equal("JOAO HOSPEDE", nome);
             Assert.Equal(new[] { "Seleccione o cliente", "Obra registada com sucesso", "Estado da obra alterado para EM CURSO", "Estado da obra alterado para TERMINADA" }, e.Mensagens);
             Assert.Equal(900 * 1.14, Conversor.GetDouble(Valor("SELECT d.Total FROM Obras o JOIN Documentos d ON d.Codigo = o.CodDocumento")), 2);
+            Assert.Equal(new object[] { "LAVAGEM CAMISA", 3.0 }, new object[] { Ficha.Rows[0]["Descricao"], Conversor.GetDouble(Ficha.Rows[0]["Qtdade"]) });
         }
 
         [Fact]
@@ -409,6 +413,16 @@ namespace Tests
             }, Quando<frmSaidaDados>(s => saida = true), Quando<frmPosComercial>(p => tipo = Ecra.Controlo(p, "lblTipoDocumento").Text));
             Assert.True(saida);
             Assert.Equal(Constante.TipoDocumentos.ORCAMENTO, tipo);
+        }
+
+        [Fact]
+        public void Restaurante_NaoAbreAContaDeUmQuartoOcupado()
+        {
+            Preparar(Constante.Modulos.Restauracao);
+            Checkin(Quarto("QUARTO 101"), 1);
+            int linhas = -1;
+            Abrir(() => new frmPosRestauranteTouch(), f => linhas = Grelha(f, "gradePedido").Rows.Count);
+            Assert.Equal(0, linhas);
         }
 
         [Fact]
