@@ -17,6 +17,13 @@ namespace Ixsarex
             InitializeComponent();
         }
 
+        /// <summary>The third row of tiles (reports, extra) lies below the panel's 600 pixels, so the tiles scroll; set once shown, as Mono only then measures them.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            flowLayoutPanel2.AutoScroll = true;
+        }
+
         private void cmdServicos_Click(object sender, EventArgs e)
         {
             Formulario.ChamarFormularioCadastro(new frmPacientes(), this);
