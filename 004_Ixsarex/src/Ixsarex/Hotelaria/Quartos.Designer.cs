@@ -115,6 +115,7 @@ namespace Ixsarex
             this.Size = new System.Drawing.Size(180, 130);
             this.pnlEstado.ResumeLayout(false);
             this.pnlMudar.ResumeLayout(false);
+            this.pnlMudar.PerformLayout();
             this.ResumeLayout(false);
         }
 
