@@ -111,6 +111,7 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel9);
             this.flowLayoutPanel2.Controls.Add(this.gunaGradient2Panel9);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(172, 13);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";

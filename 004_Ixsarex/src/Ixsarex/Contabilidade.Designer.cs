@@ -134,6 +134,7 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel7);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel9);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel10);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(65, 5);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";

@@ -252,6 +252,7 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel4);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel5);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(223, 7);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";

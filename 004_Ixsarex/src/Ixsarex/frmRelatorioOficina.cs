@@ -269,6 +269,7 @@ namespace Ixsarex
             flowLayoutPanel2.Controls.Add(gunaElipsePanel2);
             flowLayoutPanel2.Controls.Add(gunaElipsePanel3);
             flowLayoutPanel2.Controls.Add(gunaElipsePanel9);
+            flowLayoutPanel2.AutoScroll = true;
             flowLayoutPanel2.Dock = DockStyle.Fill;
             flowLayoutPanel2.Location = new Point(68, 44);
             flowLayoutPanel2.Name = "flowLayoutPanel2";

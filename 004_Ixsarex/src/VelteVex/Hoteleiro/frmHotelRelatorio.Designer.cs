@@ -172,6 +172,7 @@ namespace VelteVex.Hoteleiro
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel4);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel2);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel8);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(171, 24);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
