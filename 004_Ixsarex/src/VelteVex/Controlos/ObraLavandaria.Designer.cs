@@ -38,6 +38,7 @@ namespace VelteVex.Controlos
             this.PanelCor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PanelCor.Name = "PanelCor";
             this.PanelCor.Padding = new System.Windows.Forms.Padding(3);
+            this.PanelCor.Size = new System.Drawing.Size(220, 130);
             // 
             // lblData
             // 
@@ -86,6 +87,7 @@ namespace VelteVex.Controlos
             this.Size = new System.Drawing.Size(220, 130);
             this.PanelCor.ResumeLayout(false);
             this.pnlBotoes.ResumeLayout(false);
+            this.pnlBotoes.PerformLayout();
             this.ResumeLayout(false);
         }
 
