@@ -86,6 +86,7 @@ namespace Ixsarex
             // Permissions are read on Load, so they reflect the user's rights when the control is
             // first shown; later changes need a reload.
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         private void gunaAdvenceButton1_Click(object sender, EventArgs e)

@@ -9,6 +9,7 @@ namespace Ixsarex
         public Contabilidade()
         {
             InitializeComponent();
+            Load += (s, e) => flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>

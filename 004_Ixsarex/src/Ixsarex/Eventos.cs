@@ -65,6 +65,7 @@ namespace Ixsarex
             // Permissions are read when the control loads, so each button's state reflects access
             // at that moment.
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
         private void CarregarPermissoes()
         {

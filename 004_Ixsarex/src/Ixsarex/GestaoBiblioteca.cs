@@ -127,6 +127,7 @@ namespace Ixsarex
         private void GestaoContrato_Load(object sender, EventArgs e)
         {
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>

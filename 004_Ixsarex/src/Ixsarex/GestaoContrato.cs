@@ -61,6 +61,7 @@ namespace Ixsarex
         private void GestaoContrato_Load(object sender, EventArgs e)
         {
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>

@@ -108,6 +108,7 @@ namespace Ixsarex
             // Runs on Load, after InitializeComponent has created the buttons, so the permission
             // state is set before the panel is first shown.
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>

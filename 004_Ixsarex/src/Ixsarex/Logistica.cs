@@ -90,6 +90,7 @@ namespace Ixsarex
         private void Compras_Load(object sender, EventArgs e)
         {
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>
