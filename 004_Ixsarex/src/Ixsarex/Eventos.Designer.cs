@@ -742,7 +742,6 @@ namespace Ixsarex
             this.gunaGradient2Panel6.Controls.Add(this.gunaSeparator6);
             this.gunaGradient2Panel6.Controls.Add(this.gunaLabel23);
             this.gunaGradient2Panel6.Controls.Add(this.gunaLabel24);
-            this.gunaGradient2Panel6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gunaGradient2Panel6.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(74)))), ((int)(((byte)(247)))));
             this.gunaGradient2Panel6.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(208)))), ((int)(((byte)(255)))));
             this.gunaGradient2Panel6.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
