@@ -104,6 +104,7 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel5);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
             this.flowLayoutPanel2.Controls.Add(this.gunaGradient2Panel6);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(102, 7);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
@@ -741,7 +742,6 @@ namespace Ixsarex
             this.gunaGradient2Panel6.Controls.Add(this.gunaSeparator6);
             this.gunaGradient2Panel6.Controls.Add(this.gunaLabel23);
             this.gunaGradient2Panel6.Controls.Add(this.gunaLabel24);
-            this.gunaGradient2Panel6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gunaGradient2Panel6.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(74)))), ((int)(((byte)(247)))));
             this.gunaGradient2Panel6.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(208)))), ((int)(((byte)(255)))));
             this.gunaGradient2Panel6.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;

@@ -127,6 +127,7 @@ namespace Ixsarex
         private void GestaoContrato_Load(object sender, EventArgs e)
         {
             CarregarPermissoes();
+            flowLayoutPanel2.PerformLayout();
         }
 
         /// <summary>
@@ -252,6 +253,7 @@ namespace Ixsarex
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel4);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel5);
             this.flowLayoutPanel2.Controls.Add(this.gunaElipsePanel6);
+            this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(223, 7);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
