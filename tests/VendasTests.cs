@@ -110,6 +110,30 @@ namespace Tests
         }
 
         [Fact]
+        public void Recibo_LiquidaParteDaFacturaENaoOfereceACompraPorPagar()
+        {
+            Preparar();
+            DocumentoCentral compra = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.COMPRA).Codigo, 3);
+            DocumentoCentral.FecharDocumento(compra.Codigo, 1000, "", "");
+            new DocumentoCentral(compra.Codigo) { PorPagar = 1000 }.Actualizar();
+            Assert.False(DocumentoCentral.TemFacturas());
+            DocumentoCentral f = Vender(Constante.TipoDocumentos.FACTURA, 2, 1);
+            int clientes = 0;
+            Ecra e = Abrir(() => new frmRecibo(), r =>
+            {
+                clientes = Grelha(r, "grdEntidades").Rows.Count;
+                ((DataGridView)Ecra.Controlo(r, "grdDados")).SelectAll();
+                Ecra.Escrever(r, "txtValor", "400");
+                Ecra.Clicar(r, "cmdLiquidar");
+            });
+            Assert.Equal(1, clientes);
+            Assert.StartsWith("Deseja liquidar 1 factura(s) no valor de 400", e.Mensagens.First());
+            Assert.Equal(600, new DocumentoCentral(f.Codigo).Get(0).PorPagar);
+            Assert.True(DocumentoCentral.TemFacturas());
+            Assert.Equal(400, FormaPagamentoCentral.BuscarSaldoNumerario());
+        }
+
+        [Fact]
         public void Recibo_SoLiquidaOQueOClienteDeveEAUmFornecedorPaga()
         {
             Preparar();

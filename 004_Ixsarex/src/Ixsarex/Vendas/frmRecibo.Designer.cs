@@ -12,6 +12,8 @@ namespace Ixsarex
             this.pnlPagamento = new System.Windows.Forms.FlowLayoutPanel();
             this.lblForma = new System.Windows.Forms.Label();
             this.cboFormaPagamento = new System.Windows.Forms.ComboBox();
+            this.lblValor = new System.Windows.Forms.Label();
+            this.txtValor = new System.Windows.Forms.TextBox();
             this.cmdLiquidar = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.grdEntidades)).BeginInit();
             this.pnlEntidades.SuspendLayout();
@@ -50,6 +52,8 @@ namespace Ixsarex
             // 
             this.pnlPagamento.Controls.Add(this.lblForma);
             this.pnlPagamento.Controls.Add(this.cboFormaPagamento);
+            this.pnlPagamento.Controls.Add(this.lblValor);
+            this.pnlPagamento.Controls.Add(this.txtValor);
             this.pnlPagamento.Controls.Add(this.cmdLiquidar);
             this.pnlPagamento.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlPagamento.Name = "pnlPagamento";
@@ -67,6 +71,18 @@ namespace Ixsarex
             this.cboFormaPagamento.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboFormaPagamento.Name = "cboFormaPagamento";
             this.cboFormaPagamento.Size = new System.Drawing.Size(200, 23);
+            // 
+            // lblValor
+            // 
+            this.lblValor.Name = "lblValor";
+            this.lblValor.Size = new System.Drawing.Size(110, 28);
+            this.lblValor.Text = "Valor a liquidar";
+            this.lblValor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtValor
+            // 
+            this.txtValor.Name = "txtValor";
+            this.txtValor.Size = new System.Drawing.Size(120, 23);
             // 
             // cmdLiquidar
             // 
@@ -97,6 +113,8 @@ namespace Ixsarex
         private System.Windows.Forms.FlowLayoutPanel pnlPagamento;
         private System.Windows.Forms.Label lblForma;
         private System.Windows.Forms.ComboBox cboFormaPagamento;
+        private System.Windows.Forms.Label lblValor;
+        private System.Windows.Forms.TextBox txtValor;
         private System.Windows.Forms.Button cmdLiquidar;
     }
 }

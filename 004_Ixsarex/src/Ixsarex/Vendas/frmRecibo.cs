@@ -8,8 +8,8 @@ using SyneVo;
 namespace Ixsarex
 {
     /// <summary>
-    /// Settles a client's open invoices with one receipt: the clients who owe, the invoices of the
-    /// one chosen, and the payment form; the receipt is then shown for printing.
+    /// Settles a client's open invoices, in whole or in part, with one receipt: the clients who owe,
+    /// the invoices of the one chosen, the value and the payment form; the receipt is then shown for printing.
     /// </summary>
     public partial class frmRecibo : frmListagem
     {
@@ -71,16 +71,20 @@ namespace Ixsarex
                 Formulario.MensagemNormal("Recibo", "Seleccione as facturas a liquidar");
                 return;
             }
+            // A value typed above 0 and below the total settles only that part; otherwise the whole total.
+            double Valor = Conversor.GetDouble(txtValor.Text);
+            if (Valor > 0 && Valor < Total) Total = Valor;
             if (!Formulario.MensagemSimOuNao("Recibo", "Deseja liquidar " + Facturas.Count + " factura(s) no valor de " + Total.ToString("N2") + "?"))
             {
                 return;
             }
-            int Codigo = ReciboCentral.Liquidar(CodEntidade, Facturas, Conversor.GetNumero(cboFormaPagamento.SelectedValue));
+            int Codigo = ReciboCentral.Liquidar(CodEntidade, Facturas, Conversor.GetNumero(cboFormaPagamento.SelectedValue), Total);
             if (Codigo <= 0)
             {
                 Formulario.MensagemNormal("Recibo", "Não foi possível emitir o recibo");
                 return;
             }
+            txtValor.Text = "";
             Actualizar();
             CarregarEntidades();
             Formulario.MensagemNormal("Recibo", "Recibo emitido com sucesso");

@@ -351,12 +351,16 @@ namespace SyneVo
             return Conexao.Executar("UPDATE " + Tabela + " SET " + Campos.Referencia + " = @p0 WHERE " + Campos.Codigo + " = @p1", new object[] { Referencia ?? "", CodDocumento }) > 0;
         }
 
-        /// <summary>Whether any closed document still has an amount to pay (so receipts can be issued).</summary>
+        /// <summary>Whether any closed sales document a receipt settles still has an amount to pay (so receipts can be issued).</summary>
         public static bool TemFacturas()
         {
-            return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.Estado + " = @p0 AND " + Campos.PorPagar + " > 0",
-                new object[] { Constante.Estado.Fechado })) > 0;
+            return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.Estado + " = @p0 AND " + Campos.PorPagar + " > 0 AND " + TipoPorLiquidar(Campos.CodTipoDocumento),
+                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito })) > 0;
         }
+
+        /// <summary>The condition that the type column is one of the sales documents a receipt settles, named by the parameters @p1 to @p3.</summary>
+        private static string TipoPorLiquidar(string Coluna) => Coluna + " IN (SELECT " + TipoDocumentoCentral.Campos.Codigo + " FROM " + TipoDocumentoCentral.Tabela + " WHERE " +
+            TipoDocumentoCentral.Campos.Descricao + " IN (@p1, @p2, @p3))";
 
         /// <summary>
         /// The documents issued (numbered), latest first, whose number or customer name contains
@@ -416,19 +420,22 @@ namespace SyneVo
 
         public static double GetTotalDocumentoEntidade(int CodEntidade) => Conversor.GetDouble(SomaEntidade("SUM(" + Campos.Total + ")", CodEntidade));
 
-        public static double GetTotalPorPagarEntidade(int CodEntidade) => Conversor.GetDouble(SomaEntidade("SUM(" + Campos.PorPagar + ")", CodEntidade));
+        /// <summary>What the entity has left to pay on its closed sales documents that a receipt settles.</summary>
+        public static double GetTotalPorPagarEntidade(int CodEntidade) => Conversor.GetDouble(Conexao.Scalar("SELECT SUM(" + Campos.PorPagar + ") FROM " + Tabela + " WHERE " +
+            Campos.Estado + " = @p0 AND " + TipoPorLiquidar(Campos.CodTipoDocumento) + " AND " + Campos.CodEntidade + " = @p4",
+            new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, CodEntidade }));
 
         /// <summary>
-        /// The entities, whose field Campo contains Procura, that have closed documents left to pay:
-        /// codigo, Nome, Total (left to pay) and Pagamentos (the number of those documents).
+        /// The entities, whose field Campo contains Procura, that have closed sales documents a
+        /// receipt settles left to pay: codigo, Nome, Total (left to pay) and Pagamentos (the number of those documents).
         /// </summary>
         public static DataTable GetTotalPorPagarEntidade(string Procura, string Campo)
         {
             return Conexao.Select("SELECT e." + EntidadeCentral.Campos.Codigo + " AS codigo, e." + EntidadeCentral.Campos.Nome + " AS Nome, SUM(d." + Campos.PorPagar +
                 ") AS Total, COUNT(d." + Campos.Codigo + ") AS Pagamentos FROM " + Tabela + " d JOIN " + EntidadeCentral.Tabela + " e ON e." + EntidadeCentral.Campos.Codigo +
-                " = d." + Campos.CodEntidade + " WHERE d." + Campos.Estado + " = @p0 AND d." + Campos.PorPagar + " > 0 AND e." + Campo + " LIKE @p1 GROUP BY e." +
-                EntidadeCentral.Campos.Codigo + ", e." + EntidadeCentral.Campos.Nome + " ORDER BY e." + EntidadeCentral.Campos.Nome,
-                new object[] { Constante.Estado.Fechado, "%" + Procura + "%" });
+                " = d." + Campos.CodEntidade + " WHERE d." + Campos.Estado + " = @p0 AND d." + Campos.PorPagar + " > 0 AND " + TipoPorLiquidar("d." + Campos.CodTipoDocumento) +
+                " AND e." + Campo + " LIKE @p4 GROUP BY e." + EntidadeCentral.Campos.Codigo + ", e." + EntidadeCentral.Campos.Nome + " ORDER BY e." + EntidadeCentral.Campos.Nome,
+                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, "%" + Procura + "%" });
         }
 
         #endregion

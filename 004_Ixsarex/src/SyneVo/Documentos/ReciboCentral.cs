@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using GarnoVex;
@@ -32,14 +33,16 @@ namespace SyneVo
         }
 
         /// <summary>
-        /// Settles the whole amount left on each of the entity's documents given: one RECIBO of the
-        /// sum (for a supplier, a PAGAMENTO AO FORNECEDOR, money going out), paid by the payment
-        /// form (through its bank account when it has one), linked to each document, which is left
-        /// with nothing to pay. Returns the receipt's code, or 0 when nothing was left to pay.
+        /// Settles the whole amount left on each of the entity's documents given or, with a Valor
+        /// above 0 and below that sum, only Valor, oldest document first, the rest staying in
+        /// PorPagar: one RECIBO of the amount settled (for a supplier, a PAGAMENTO AO FORNECEDOR,
+        /// money going out), paid by the payment form (through its bank account when it has one),
+        /// linked to each document with what it settles there. Returns the receipt's code, or 0
+        /// when nothing was left to pay.
         /// </summary>
-        public static int Liquidar(int CodEntidade, IList<int> Documentos, int CodFormaPagamento)
+        public static int Liquidar(int CodEntidade, IList<int> Documentos, int CodFormaPagamento, double Valor = 0)
         {
-            Dictionary<int, double> Valores = new Dictionary<int, double>();
+            SortedDictionary<int, double> Valores = new SortedDictionary<int, double>();
             foreach (int Cod in Documentos)
             {
                 DocumentoCentral Factura = new DocumentoCentral(Cod).Get(0);
@@ -55,6 +58,16 @@ namespace SyneVo
             {
                 return 0;
             }
+            if (Valor > 0 && Valor < Total)
+            {
+                double Resto = Total = Valor;
+                foreach (int Cod in new List<int>(Valores.Keys))
+                {
+                    Valores[Cod] = Math.Min(Valores[Cod], Resto);
+                    Resto -= Valores[Cod];
+                    if (Valores[Cod] <= 0) Valores.Remove(Cod);
+                }
+            }
 
             bool Fornecedor = new EntidadeCentral(CodEntidade).Get(1).TipoEntidade.Descricao == Constante.TipoEntidade.FORNECEDORES.ToString();
             DocumentoCentral Recibo = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Fornecedor ? Constante.TipoDocumentos.PAGAMENTO_FORNECEDOR : Constante.TipoDocumentos.RECIBO).Codigo, CodEntidade);
@@ -66,7 +79,8 @@ namespace SyneVo
             foreach (KeyValuePair<int, double> v in Valores)
             {
                 Conexao.Insert(Tabela, new List<string> { Campos.CodRecibo, Campos.CodDocumento, Campos.Valor }, new List<object> { Recibo.Codigo, v.Key, v.Value });
-                Conexao.Executar("UPDATE " + DocumentoCentral.Tabela + " SET " + DocumentoCentral.Campos.PorPagar + " = 0 WHERE " + DocumentoCentral.Campos.Codigo + " = @p0", new object[] { v.Key });
+                Conexao.Executar("UPDATE " + DocumentoCentral.Tabela + " SET " + DocumentoCentral.Campos.PorPagar + " = " + DocumentoCentral.Campos.PorPagar + " - @p0 WHERE " + DocumentoCentral.Campos.Codigo + " = @p1",
+                    new object[] { v.Value, v.Key });
             }
 
             DocumentoCentral.FecharDocumento(Recibo.Codigo, Total, "", "");
