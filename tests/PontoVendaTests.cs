@@ -384,7 +384,7 @@ namespace Tests
         #region Finalizar
 
         [Fact]
-        public void Finalizar_F11_DuasFormasDePagamento_GravaDocumentoPagamentosEImprime()
+        public void Finalizar_F11_DuasFormasDePagamento_TrocoNoNumerario_GravaDocumentoPagamentosEImprime()
         {
             Preparar();
             int s = Artigo("CANETA", 100, 10);
@@ -399,14 +399,15 @@ namespace Tests
                 Ecra.Escrever(r, "txtValor", "200");
                 Ecra.Clicar(r, "cmdAdicionar");
                 ((ComboBox)Ecra.Controlo(r, "cboForma")).SelectedIndex = 1;
+                Ecra.Escrever(r, "txtValor", "200");
                 Ecra.Clicar(r, "cmdConfirmar");
                 return true;
             });
             DataTable d = Motor.Conexao.Select("SELECT NumDocumento, Estado, Total, Morada, Via FROM Documentos");
             Assert.Equal(new object[] { "FR " + DateTime.Today.Year + "/1", "FECHADO", 342.0, "LUANDA", 1 }, d.Rows[0].ItemArray);
-            DataTable pg = Motor.Conexao.Select("SELECT CodFormaPagamento, Valor FROM Pagamentos ORDER BY Codigo");
-            Assert.Equal(new object[] { 1, 200.0 }, pg.Rows[0].ItemArray);
-            Assert.Equal(new object[] { 2, 142.0 }, pg.Rows[1].ItemArray);
+            DataTable pg = Motor.Conexao.Select("SELECT CodFormaPagamento, Valor, Troco FROM Pagamentos ORDER BY CodFormaPagamento");
+            Assert.Equal(new object[] { 1, 142.0, 58.0 }, pg.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 2, 200.0, 0.0 }, pg.Rows[1].ItemArray);
             Assert.Equal(7, Stock(s));
             Assert.Equal("RelFacturaReciboA4QR", relatorio);
             Assert.Equal(0, Linhas(p).Rows.Count);

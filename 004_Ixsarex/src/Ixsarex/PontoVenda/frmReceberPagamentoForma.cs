@@ -92,7 +92,8 @@ namespace Ixsarex
                 return;
             }
             double Falta = Total;
-            foreach (DataGridViewRow r in gradePagamentos.Rows)
+            // The cash lines come last, so the change of a mixed payment is booked on cash.
+            foreach (DataGridViewRow r in gradePagamentos.Rows.Cast<DataGridViewRow>().OrderBy(l => Conversor.GetNumero(l.Cells["CodForma"].Value) == FormaPagamentoCentral.Numerario))
             {
                 int CodForma = Conversor.GetNumero(r.Cells["CodForma"].Value);
                 double Recebido = Conversor.GetDouble(r.Cells["Valor"].Value), Valor = Math.Min(Recebido, Falta);
