@@ -106,6 +106,7 @@ namespace Ixsarex
             // 
             // lblTotal
             // 
+            this.lblTotal.AutoSize = true;
             this.lblTotal.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(300, 28);
