@@ -174,7 +174,7 @@ namespace Tests
             Assert.Equal("CLIENTES", c.TipoEntidade.Descricao);
         }
 
-        /// <summary>The client card as the clients window shows it: totals, a new address, documents, current account, history, the open invoices to settle, and linking a customer card.</summary>
+        /// <summary>The client card as the clients window shows it: totals, two new addresses, documents, current account, history, the open invoices to settle, and linking a customer card.</summary>
         [Fact]
         public void CartaoCliente_TotaisMoradaDocumentosContaCorrenteHistoricoECartao()
         {
@@ -186,6 +186,7 @@ namespace Tests
             string cartaoVinculado = null;
             DataTable documentos = null, conta = null, historico = null, recibo = null;
             string total = null, porPagar = null, pago = null;
+            int moradas = 0;
             Ecra e = Ecra.Abrir<frmClientes>(() => Menu("Clientes"), l =>
             {
                 Ecra.Escrever(l, "txtProcurar", "ANA");
@@ -193,10 +194,10 @@ namespace Tests
                 total = Ecra.Controlo(cartao, "lblTotal").Text;
                 porPagar = Ecra.Controlo(cartao, "lblPorPagar").Text;
                 pago = Ecra.Controlo(cartao, "lblPago").Text;
-                foreach (string b in new[] { "guna2ImageButton1", "cmdDocumentos", "cmdContaCorrente", "cmdHistorico", "CmdPagamneto", "cmdCartao" }) Ecra.Clicar(cartao, b);
+                foreach (string b in new[] { "guna2ImageButton1", "guna2ImageButton1", "cmdDocumentos", "cmdContaCorrente", "cmdHistorico", "CmdPagamneto", "cmdCartao" }) Ecra.Clicar(cartao, b);
             }, f =>
             {
-                if (f is frmObservacao o) { Ecra.Escrever(o, "txtDescricao", "Rua 1"); Ecra.Clicar(o, "cmdOk"); return true; }
+                if (f is frmObservacao o) { Ecra.Escrever(o, "txtDescricao", "Rua " + ++moradas); Ecra.Clicar(o, "cmdOk"); return true; }
                 if (f is frmDocumentosIndividuais d) { documentos = Grelha(d); d.Close(); return true; }
                 if (f is frmContaCorrente cc) { conta = Grelha(cc); cc.Close(); return true; }
                 if (f is frmClienteHistorico h) { historico = Grelha(h); h.Close(); return true; }
@@ -206,9 +207,9 @@ namespace Tests
                 return false;
             });
             Assert.Equal(new[] { "4000", "3000", "1000" }, new[] { total, porPagar, pago }.Select(v => Conversor.GetNumero(v).ToString()));
-            Assert.Equal(new[] { "Morada adicionada com sucesso", "Não existe nenhum cartão vinculado a esse cliente. Deseja adicionar ? " }, e.Mensagens);
+            Assert.Equal(new[] { "Morada adicionada com sucesso", "Morada adicionada com sucesso", "Não existe nenhum cartão vinculado a esse cliente. Deseja adicionar ? " }, e.Mensagens);
             Assert.Equal("Cartão: 0001", cartaoVinculado);
-            Assert.Equal("Rua 1", MoradaCentral.BuscarMorada(c).Rows[0]["Descricao"]);
+            Assert.Equal(new object[] { "Rua 1", "Rua 2" }, MoradaCentral.BuscarMorada(c).Rows.Cast<DataRow>().Select(r => r["Descricao"]));
             Assert.Equal(2, documentos.Rows.Count);
             Assert.Equal(3000, conta.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Saldo"])));
             Assert.Equal(4, historico.Rows.Cast<DataRow>().Sum(r => Conversor.GetDouble(r["Qtdade"])));

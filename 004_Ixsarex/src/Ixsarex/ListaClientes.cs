@@ -134,19 +134,8 @@ namespace Ixsarex
 
                 if (string.IsNullOrEmpty(SyneVo.Motor.Carrega.Descricao) == false)
                 {
-                    DataTable Dt = SyneVo.MoradaCentral.BuscarMorada(this.Codigo);
-                    // This local shadows the Codigo field. It stays 0 when the customer has no
-                    // address yet; otherwise the first row's first column is passed on.
-                    int Codigo = 0;
-
-                    if (Dt.Rows.Count > 0)
-                    {
-                        Codigo = GarnoVex.Conversor.GetNumero(Dt.Rows[0][0]);
-                    }
-
                     SyneVo.MoradaCentral Morada = new SyneVo.MoradaCentral()
                     {
-                        Codigo = Codigo,
                         Descricao = SyneVo.Motor.Carrega.Descricao,
                         Entidade = { Codigo = this.Codigo }
                     };

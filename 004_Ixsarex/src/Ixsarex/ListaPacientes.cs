@@ -128,15 +128,7 @@ namespace Ixsarex
                 Formulario.ChamarFormularioCadastro(new frmObservacao("Adicionar Morada"), this);
                 if(!string.IsNullOrEmpty( SyneVo.Motor.Carrega.Descricao ) )
                 {
-                    System.Data.DataTable Dt = SyneVo.MoradaCentral.BuscarMorada(Codigo);
-                    // Stays 0 when the patient has no address yet. Otherwise it takes the first
-                    // column of the first row.
-                    int Codigo1 = 0;
-                    if(Dt.Rows.Count > 0 )
-                    {
-                        Codigo1 = Conversor.GetNumero( Dt.Rows[0][0]);
-                    }
-                    SyneVo.MoradaCentral morada = new SyneVo.MoradaCentral() {Codigo = Codigo1,Descricao= SyneVo.Motor.Carrega.Descricao, Entidade = { Codigo = Codigo } };
+                    SyneVo.MoradaCentral morada = new SyneVo.MoradaCentral() {Descricao= SyneVo.Motor.Carrega.Descricao, Entidade = { Codigo = Codigo } };
                  if( morada.Inserir())
                     {
                         Formulario.MensagemNormal("Morada", "Morada adicionada com sucesso");
