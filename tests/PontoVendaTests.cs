@@ -458,7 +458,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Proforma_EmitidaEDepoisLancadaNumaFacturaRecibo()
+        public void Proforma_EmitidaEDepoisLancadaNumaFacturaReciboEAVendaSeguinteTiraStock()
         {
             Preparar();
             int s = Artigo("CANETA", 100, 10);
@@ -476,6 +476,9 @@ namespace Tests
             Assert.Equal(1, Conversor.GetNumero(Valor("SELECT Facturado FROM Documentos WHERE NumDocumento LIKE 'PP%'")));
             Assert.Equal("FECHADO", Valor("SELECT Estado FROM Documentos WHERE NumDocumento LIKE 'FR%'"));
             Assert.Equal(9, Stock(s));
+            Usar(() => Tocar(Tile(p, "CANETA").lblDescricao));
+            Usar(() => Ecra.Clicar(p, "cmdFinalizar"));
+            Assert.Equal(8, Stock(s));
             p.Close();
         }
 

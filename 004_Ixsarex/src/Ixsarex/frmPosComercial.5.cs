@@ -309,6 +309,7 @@ namespace Ixsarex
                 if (NumeroProformaOrcamento > 0)
                 {
                     this.TipoDocumento = Motor.Carrega.TipoDocumento;
+                    StockIsento = TipoDocumento.Stock == "ISENTO";
                     this.lblTipoDocumento.Text = TipoDocumento.Descricao;
                     LancarProformaOrcamento();
                 }
