@@ -85,6 +85,23 @@ namespace Tests
         }
 
         [Fact]
+        public void Reembolso_ReciboLiquidaOCreditoConcedido_RecusaSemCreditoPorPagar()
+        {
+            Preparar();
+            Ecra vazio = new Ecra().Executar(() => Inicio(Constante.Modulos.Microcredito, "cmdRecibo"));
+            Assert.Equal(new[] { "Não existe factura por liquidar" }, vazio.Mensagens);
+            CreditoCentral.Conceder(CreditoCentral.Pedir(2, 1000, 2, 1), 10);
+            Ecra e = Abrir<frmRecibo>(() => Inicio(Constante.Modulos.Microcredito, "cmdRecibo"), f =>
+            {
+                ((DataGridView)Ecra.Controlo(f, "grdDados")).SelectAll();
+                Ecra.Clicar(f, "cmdLiquidar");
+            });
+            Assert.Equal("Recibo emitido com sucesso", e.Mensagens.Last());
+            Assert.Equal(1100.0, Valor("SELECT Total FROM Documentos WHERE NumDocumento LIKE 'RC%'"));
+            Assert.False(DocumentoCentral.TemFacturas());
+        }
+
+        [Fact]
         public void FormasDeReembolso_NovaFormaComOsSeusDias_RecusaDescricaoVazia()
         {
             Preparar();

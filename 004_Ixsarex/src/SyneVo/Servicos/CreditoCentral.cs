@@ -35,12 +35,13 @@ namespace SyneVo
         }
 
         /// <summary>
-        /// Grants a pending request at a rate (%): the operation, and Numero equal instalments of the value plus
-        /// interest, one every Dias of its repayment form from today. Returns the operation's code, or 0.
+        /// Grants a pending request at a rate (%): the operation, Numero equal instalments of the value plus
+        /// interest, one every Dias of its repayment form from today, and a closed MICROCRÉDITO document of
+        /// the client that owes that sum, for receipts (Reembolso) to settle. Returns the operation's code, or 0.
         /// </summary>
         public static int Conceder(int CodPedido, double Taxa)
         {
-            DataTable t = Conexao.Select("SELECT p.Valor, p.Numero, f.Dias FROM " + Tabela + " p LEFT JOIN " + TabelaFormaReembolso +
+            DataTable t = Conexao.Select("SELECT p.CodEntidade, p.Valor, p.Numero, f.Dias FROM " + Tabela + " p LEFT JOIN " + TabelaFormaReembolso +
                 " f ON f.Codigo = p.CodFormaReembolso WHERE p.Codigo = @p0 AND p.Estado = @p1", new object[] { CodPedido, Pendente });
             if (t.Rows.Count == 0) return 0;
             double Valor = Conversor.GetDouble(t.Rows[0]["Valor"]), Juros = Math.Round(Valor * Taxa / 100, 2);
@@ -54,6 +55,9 @@ namespace SyneVo
                     new object[] { Codigo, i, Hoje.AddDays((Dias > 0 ? Dias : 30) * i), i < N ? Parcela : Math.Round(Valor + Juros - Parcela * (N - 1), 2) });
             }
             Conexao.Executar("UPDATE " + Tabela + " SET Estado = @p0 WHERE Codigo = @p1", new object[] { Aprovado, CodPedido });
+            DocumentoCentral Documento = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.Microcredito).Codigo, Conversor.GetNumero(t.Rows[0]["CodEntidade"]));
+            DocumentoCentral.FecharDocumento(Documento.Codigo, Valor + Juros, "", "");
+            new DocumentoCentral(Documento.Codigo) { PorPagar = Valor + Juros }.Actualizar();
             return Codigo;
         }
 
