@@ -38,7 +38,6 @@ namespace Ixsarex
             {
                 // CodigoAgenda must be set before the control loads, since loading reads the slot
                 // by that code.
-                // Mended: ConstantesM.TipoLista (Dois, Tres) is defined nowhere; Get takes the load depth as a number.
                 Agenda = new AgendaHorarioCentral(CodigoAgenda).Get(2);
                 lblHora.Text = Agenda.Data.ToShortTimeString();
                 AgendaHorarioPaciente = new AgendasHorarioPacienteCentral().GetByCodAgendaHorario(3, Agenda.Codigo);
@@ -145,7 +144,6 @@ namespace Ixsarex
                 // Cleared before the search form opens, so closing it without a choice leaves null
                 // and ends the booking.
                 Motor.Carrega.Codigo = null;
-                // Mended: the enum's member is PACIENTE.
                 Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(Constante.TipoEntidade.PACIENTE), this);
                 if (Motor.Carrega.Codigo == null)
                 {

@@ -91,7 +91,6 @@ namespace Ixsarex
         /// </summary>
         private void cmdPrecos_Click(object sender, EventArgs e)
         {
-            // Slip mended: a bare Relatorio named the Relatorio control here, not the report names of Constante.Relatorio.
             Formulario.ChamarFormularioCadastro(new frmCriterioRelatorio(GarnoVex.Constante.Relatorio.ListaReservas, true, false, true, false,false,true));
         }
     }

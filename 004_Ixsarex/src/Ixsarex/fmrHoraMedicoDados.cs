@@ -29,7 +29,6 @@ namespace Ixsarex
         {
             // VALIDACAO: INFORME A ENTRAdA
             //============================
-            // Mended: an empty box's Text still holds the mask's ":", so the test left it out.
             if (string.IsNullOrEmpty(this.dtEntrada.Text.Replace(":", "").Trim()))
             {
                 Formulario.MensagemNormal("Salvar", "Informe a entrada");
@@ -41,7 +40,6 @@ namespace Ixsarex
 
             // VALIDACAO: INFORME A SAIDA
             //===========================
-            // Mended: an empty box's Text still holds the mask's ":", so the test left it out.
             if (string.IsNullOrEmpty(this.dtSaida.Text.Replace(":", "").Trim()))
             {
                 Formulario.MensagemNormal("Salvar", "Informe a saida");

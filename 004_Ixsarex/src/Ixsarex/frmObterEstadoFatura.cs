@@ -160,7 +160,6 @@ namespace Ixsarex
                             iva += _iva;
 
                             valor += precoVenda;
-                            // Slip mended: the withholding was overwritten by each line; it adds up.
                             irt += frmRegistarFaturas.RetornarDuasCasasDecimais(Convert.ToDecimal((stockSaidaCentral.Total) * retencao / 100));
 
                             // Determinar o tipo de operação de imposto (IVA ou Isenção)
@@ -422,7 +421,6 @@ namespace Ixsarex
                                 {
                                     documentNo = newDocumentNo,
                                     taxRegistrationNumber = Motor.Empresa.Nif,
-                                    // Slip mended: the receipt signed today's date but sent its own (documentDate below), so the JWS did not match.
                                     documentDate = Motor.GetDataFEMysql(documentoCentral.Data),
                                     documentType = documentoCentral.TipoDocumento.Abreviatura,
                                     customerCountry = "AO",

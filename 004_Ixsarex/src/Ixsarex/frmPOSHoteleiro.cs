@@ -189,7 +189,6 @@ namespace Ixsarex
                     {
                         try
                         {
-                            // Mended: RemoveAt(i) took the row index for the control's; on later pages the extra card stayed.
                             PainelProdutos.Controls.Remove(emp[i]);
                         }
                         catch (Exception)
@@ -205,7 +204,6 @@ namespace Ixsarex
                     nCont = nCont + 1;
                     PosicaoProdutos = i + 1;
                     this.lblProdutos.Text = string.Format("{0} à {1} / {2} ", (Inicio + 1), PosicaoProdutos, dtQuarto.Rows.Count) + "Quartos";
-                    // Mended: Next stayed on whenever i < 49, whatever the number of rooms, leading to an empty page.
                     if (i < dtQuarto.Rows.Count - 1)
                     {
                         this.cmdArtigoProximo.Enabled = true;
@@ -481,7 +479,6 @@ namespace Ixsarex
             // Closing needs an open turn, and 0 means none is open.
             if (Motor.CodigoTurnoAberto == 0)
             {
-                // Mended: a plain notice was asked as a yes/no question.
                 Formulario.MensagemNormal("Fecho de Caixa", "O seu caixa não encontra-se aberto");
                 return;
             }
@@ -585,7 +582,6 @@ namespace Ixsarex
                     // Columns filled by the query may come back read-only, so they are unlocked
                     // before the placeholder columns are written.
                     c.ReadOnly = false;
-                    // Mended: the '' placeholders come back zero-length, so writing the times into them threw and the grid stayed empty.
                     c.MaxLength = -1;
                 }
                 for (int i = 0; i < tabela.Rows.Count; i++)

@@ -52,7 +52,6 @@ namespace Ixsarex
                     int Codigo = dr[Constante.Campo.Codigo].GetNumero();
 
                     CImgObra = new VelteVex.Controlos.ObraLavandaria();
-                    // Mended: the card's own click reads the order's code from ToString, which was never given it.
                     CImgObra.Codigo = Codigo;
                     CImgObra.lblData.Text = dr[Constante.Campo.DataInicio].GetDate().ToShortDateString();
                     CImgObra.lb_nome.Text = dr["Numdocumento"].GetString();
@@ -164,7 +163,6 @@ namespace Ixsarex
         {
             if (Motor.CodigoTurnoAberto==0)
             {
-                // Mended: a plain notice was asked as a yes/no question.
                 Formulario.MensagemNormal("Fecho de Caixa", "O seu caixa não encontra-se aberto");
                 return;
 
@@ -174,7 +172,6 @@ namespace Ixsarex
 
         private void cmdSaidaCaixa_Click(object sender, EventArgs e)
         {
-            // Mended: frmSaidaDados has only (CodDocumento, SaidaCaixa); a cash outflow, as on the other points of sale.
             Formulario.ChamarFormularioCadastro(new frmSaidaDados(0, true), this);
         }
 

@@ -15,7 +15,6 @@ namespace Ixsarex
 
         private void InitializeComponent()
         {
-            // Slip mended: the resources are this form's own (frmPOSOficina.resx), not frmPOSGrafica's.
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPOSOficina));
             this.guna2Panel1 = new Guna.UI2.WinForms.Guna2Panel();
             this.cmdFechar = new Guna.UI2.WinForms.Guna2Button();

@@ -45,7 +45,6 @@ namespace Ixsarex
                 {
                     int Codigo = r[GarnoVex.Constante.Campo.Codigo].GetNumero();
                     uc = new VelteVex.Controlos.Obra();
-                    // Slip mended: the card's own click reads the job's code from ToString, which was never given it.
                     uc.Codigo = Codigo;
                     uc.lblData.Text = r[GarnoVex.Constante.Campo.DataInicio].GetDate().ToShortDateString();
                     uc.lblMatricula.Text = r[GarnoVex.Constante.Campo.Matricula].GetString();
@@ -59,7 +58,6 @@ namespace Ixsarex
                     uc.cmdPedidoPeca.Click += (sender2, e2) => { subClickPedido(sender2, e2, Codigo); };                   
                     try
                     {
-                        // Slip mended: ImageFromBytes is Conversor's static method, not an extension.
                         uc.pb_carro.Image = Conversor.ImageFromBytes(r["Foto"]);
                     }
                     catch (Exception)
@@ -135,7 +133,6 @@ namespace Ixsarex
         {
             if (Motor.CodigoTurnoAberto == 0)
             {
-                // Slip mended: a plain notice was asked as a yes/no question.
                 Formulario.MensagemNormal("Fecho de Caixa", "O seu caixa não encontra-se aberto");
                 return;
             }
@@ -174,7 +171,6 @@ namespace Ixsarex
         }
         private void guna2Button1_Click_1(object sender, EventArgs e)
         {
-            // Slip mended: Relatorio alone names the Relatorio control; the report name is Constante's.
             var frm = new frmEmitirRelatorio(Constante.Relatorio.FolhaChecagem, false); 
             frm.dtProdutos = Motor.BuscarTabela(AcessorioCentral.Tabela);
             frm.ShowDialog();

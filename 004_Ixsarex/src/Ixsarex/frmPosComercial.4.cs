@@ -453,7 +453,6 @@ namespace Ixsarex
                     unidade.PrecoVenda = aumento;
                     unidade.Preco = aumento;
                     unidade.Actualizar();
-                    // Mended: the promotion was looked up with the new price (Numerario) as the quantity.
                     Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade, saida.Qtdade, DocumentoCentral.GetDesconto(saida.Entrada.Stock, saida.Qtdade), StockIsento, TemRetencao(), aumento, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico);
                     LerVenda();
                 }

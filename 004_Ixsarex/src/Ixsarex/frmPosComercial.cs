@@ -493,8 +493,6 @@ namespace Ixsarex
                 Obs = "Documento emitido com base no documento nº " + DocumentoLancar.NumDocumento + " (" + DocumentoLancar.TipoDocumento.Descricao + ")";
 
                 String Sql = "select Stock.Codigo, Produtos.Descricao from Resultados join QuestionarioProduto on QuestionarioProduto.Codigo=Resultados.CodQuestionarioProduto";
-                // Mended: row and column were swapped (Rows[0][SelectedIndex]); the warehouse code is
-                // the first column of the selected warehouse's row, as everywhere else.
                 Sql += " join Produtos on Produtos.Codigo = QuestionarioProduto.CodProduto join Stock on Produtos.Codigo=Stock.CodProduto where CodConsulta=" + consultaCentral.Codigo.ToString() + " and Stock.CodArmazem=" + Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]).ToString();
                 DataTable dtP = Motor.Conexao.Select(Sql);
                 for (int i = 0; i < dtP.Rows.Count; i++)

@@ -185,7 +185,6 @@ namespace Ixsarex
         {
             // Cleared so that a cancelled search leaves it empty and nothing changes.
             Motor.Carrega.Codigo = null;
-            // Slip mended: the enum names the clients CLIENTES (there is no CLIENTE).
             Formulario.ChamarFormularioCadastro(new frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.CLIENTES), this);
             if (!string.IsNullOrEmpty(Motor.Carrega.Codigo))
             {

@@ -206,7 +206,6 @@ namespace Ixsarex
 
                                     // Withholding is 6.5% of the line's Total, rounded to cents,
                                     // so 1000 gives 65.00.
-                                    // Slip mended: it was overwritten by each line (only the last one was sent); it adds up.
                                     taxaWithHolding += RetornarDuasCasasDecimais(Convert.ToDecimal(Registro.Total * porcentagem / 100));
 
                                     // Determinar o tipo de imposto

@@ -107,12 +107,10 @@ namespace Ixsarex
                 // 2 gives "01/2/2024" and "29/2/2024".
                 string TerminoStr = calendar.GetDaysInMonth(Ano, Mes) + "/" + Mes.ToString() + "/" + Ano.ToString();
 
-                // Slip mended: the "dd/M/yyyy" texts were read month-first under other cultures; the dates come from the numbers.
                 Inicio = new DateTime(Ano, Mes, 1);
                 Termino = new DateTime(Ano, Mes, calendar.GetDaysInMonth(Ano, Mes));
                 // The pickers are limited to the chosen month, so the export range cannot leave
                 // it.
-                // Slip mended: the old limits are opened first, else moving to another month set a minimum above the maximum (or the reverse) and threw.
                 dtInicio.MinDate = dtFim.MinDate = DateTimePicker.MinimumDateTime; dtInicio.MaxDate = dtFim.MaxDate = DateTimePicker.MaximumDateTime;
                 dtInicio.MinDate = Inicio;
                 dtInicio.MaxDate = Termino;
@@ -173,7 +171,6 @@ namespace Ixsarex
         // Metodo para gerar o Ficheiro do Saft //
         private void GerarSaft()
         {
-            // Slip mended: the placeholder "Selecione o Mês" is never empty text, so the guard tests the index.
             if (cboMes.SelectedIndex <= 0)
             {
                 Formulario.MensagemNormal("Comunicação com AGT", "Selecione o Mes.");
@@ -239,7 +236,6 @@ namespace Ixsarex
                 CompanyAddress.AppendChild(CreateElement(doc, "Country", "AO"));
 
                 Header.AppendChild(CompanyAddress);
-                // Slip mended: the fiscal year is the exported one (cboAno), not the current year.
                 Header.AppendChild(CreateElement(doc, "FiscalYear", cboAno.Text));
                 Header.AppendChild(CreateElement(doc, "StartDate", Conversor.FormatoData(dtInicio.Value)));
                 Header.AppendChild(CreateElement(doc, "EndDate", Conversor.FormatoData(dtFim.Value)));
@@ -798,7 +794,6 @@ namespace Ixsarex
                 // instead. The replace only matches while the root is saved as a bare
                 // "<AuditFile>", so the root must not get any attribute in the DOM.
                 var value = File.ReadAllText(xmlPath).Replace("<AuditFile>",
-                    // Slip mended: the namespace had spaces ("urn: OECD:StandardAuditFile - Tax:...").
                     "<AuditFile xmlns=\"urn:OECD:StandardAuditFile-Tax:AO_1.01_01\">");
 
                 // File.WriteAllText with no encoding writes UTF-8 without a byte order mark, which

@@ -327,12 +327,10 @@ namespace VelteVex.Hospitalar
             {
                 // Cleared first, so a search closed without a choice leaves the form untouched.
                 SyneVo.Motor.Carrega.Codigo = null;
-                // Mended: the enum's member is FUNCIONARIOS.
                 VelteVex.ChamarFormularioCadastro(new Ixsarex.frmBuscarEntidades(GarnoVex.Constante.TipoEntidade.FUNCIONARIOS));
 
                 if (!string.IsNullOrEmpty(SyneVo.Motor.Carrega.Codigo))
                 {
-                    // Mended: the search hands back the entity's code, not the employee's.
                     medico.Funcionario = new SyneVo.FuncionarioCentral(SyneVo.FuncionarioCentral.GetCodigoPorEntidade(SyneVo.Motor.Carrega.Codigo)).Get(1);
                     txtDescricao.Text = medico.Funcionario.Entidade.Nome;
                     PicLogotipo.Image = medico.Funcionario.Entidade.Foto;

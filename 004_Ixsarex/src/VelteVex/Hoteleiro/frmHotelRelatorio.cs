@@ -5,7 +5,6 @@ using GarnoVex;
 using Ixsarex;
 using System;
 using System.Windows.Forms;
-// Mended: GarnoVex and Ixsarex both hold a Formulario; the dialogs are Ixsarex's.
 using Formulario = Ixsarex.Formulario;
 
 namespace VelteVex.Hoteleiro
