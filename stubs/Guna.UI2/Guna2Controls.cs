@@ -132,6 +132,14 @@ namespace Guna.UI2.WinForms
         /// <summary>Rows take the height their text needs (the designers' fixed heights clip larger fonts under Mono).</summary>
         public Guna2DataGridView() { AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells; }
 
+        /// <summary>Under Mono a cell draws no text whose line is taller than the cell, and bound rows are not auto-sized:
+        /// new rows are made tall enough for the font of the cell style.</summary>
+        protected override void OnDefaultCellStyleChanged(System.EventArgs e)
+        {
+            base.OnDefaultCellStyleChanged(e);
+            RowTemplate.MinimumHeight = (DefaultCellStyle.Font ?? Font).Height + 6;
+        }
+
         public Enums.DataGridViewPresetThemes Theme { get; set; }
         public DataGridViewThemeStyle ThemeStyle { get; } = new DataGridViewThemeStyle();
     }
