@@ -315,7 +315,7 @@ namespace Ixsarex
             this.lblTotalLucroBruto.AutoSize = true;
             this.lblTotalLucroBruto.BackColor = System.Drawing.Color.Transparent;
             this.lblTotalLucroBruto.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lblTotalLucroBruto.ForeColor = System.Drawing.Color.Transparent;
+            this.lblTotalLucroBruto.ForeColor = System.Drawing.Color.White;
             this.lblTotalLucroBruto.Location = new System.Drawing.Point(19, 70);
             this.lblTotalLucroBruto.Name = "lblTotalLucroBruto";
             this.lblTotalLucroBruto.Size = new System.Drawing.Size(66, 21);
@@ -327,7 +327,7 @@ namespace Ixsarex
             this.label4.AutoSize = true;
             this.label4.BackColor = System.Drawing.Color.Transparent;
             this.label4.Font = new System.Drawing.Font("Century Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label4.ForeColor = System.Drawing.Color.Transparent;
+            this.label4.ForeColor = System.Drawing.Color.White;
             this.label4.Location = new System.Drawing.Point(11, 14);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(110, 23);
@@ -356,7 +356,7 @@ namespace Ixsarex
             this.lblLucroLiquido.AutoSize = true;
             this.lblLucroLiquido.BackColor = System.Drawing.Color.Transparent;
             this.lblLucroLiquido.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lblLucroLiquido.ForeColor = System.Drawing.Color.Transparent;
+            this.lblLucroLiquido.ForeColor = System.Drawing.Color.White;
             this.lblLucroLiquido.Location = new System.Drawing.Point(19, 70);
             this.lblLucroLiquido.Name = "lblLucroLiquido";
             this.lblLucroLiquido.Size = new System.Drawing.Size(94, 21);
@@ -368,7 +368,7 @@ namespace Ixsarex
             this.label3.AutoSize = true;
             this.label3.BackColor = System.Drawing.Color.Transparent;
             this.label3.Font = new System.Drawing.Font("Century Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label3.ForeColor = System.Drawing.Color.Transparent;
+            this.label3.ForeColor = System.Drawing.Color.White;
             this.label3.Location = new System.Drawing.Point(11, 14);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(131, 23);
@@ -397,7 +397,7 @@ namespace Ixsarex
             this.lblMargemLucroLiquido.AutoSize = true;
             this.lblMargemLucroLiquido.BackColor = System.Drawing.Color.Transparent;
             this.lblMargemLucroLiquido.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lblMargemLucroLiquido.ForeColor = System.Drawing.Color.Transparent;
+            this.lblMargemLucroLiquido.ForeColor = System.Drawing.Color.White;
             this.lblMargemLucroLiquido.Location = new System.Drawing.Point(19, 70);
             this.lblMargemLucroLiquido.Name = "lblMargemLucroLiquido";
             this.lblMargemLucroLiquido.Size = new System.Drawing.Size(94, 21);
@@ -409,7 +409,7 @@ namespace Ixsarex
             this.label2.AutoSize = true;
             this.label2.BackColor = System.Drawing.Color.Transparent;
             this.label2.Font = new System.Drawing.Font("Century Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label2.ForeColor = System.Drawing.Color.Transparent;
+            this.label2.ForeColor = System.Drawing.Color.White;
             this.label2.Location = new System.Drawing.Point(11, 14);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(245, 23);
