@@ -83,7 +83,9 @@ namespace Bunifu.UI.WinForms.BunifuButton
         public Color IdleBorderColor { get; set; }
         public int IdleBorderRadius { get; set; }
         public int IdleBorderThickness { get; set; }
-        public Color IdleFillColor { get; set; }
+        private Color idleFillColor;
+        /// <summary>An opaque fill colour is painted as the button's face, so that the light caption on it can be read.</summary>
+        public Color IdleFillColor { get { return idleFillColor; } set { idleFillColor = value; if (value.A == 255) BackColor = value; } }
         public Image IdleIconLeftImage { get; set; }
         public Image IdleIconRightImage { get; set; }
         public StateProperties onHoverState { get; set; }

@@ -10,7 +10,9 @@ namespace Guna.UI2.WinForms
         public int BorderRadius { get; set; }
         public Color BorderColor { get; set; }
         public int BorderThickness { get; set; }
-        public Color FillColor { get; set; }
+        private Color fillColor;
+        /// <summary>An opaque fill colour is painted as the button's face, so that the light caption on it can be read.</summary>
+        public Color FillColor { get { return fillColor; } set { fillColor = value; if (value.A == 255) BackColor = value; } }
         public Size ImageSize { get; set; }
         public bool UseTransparentBackground { get; set; }
         public new HorizontalAlignment TextAlign
