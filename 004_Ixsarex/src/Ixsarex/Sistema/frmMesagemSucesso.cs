@@ -29,7 +29,8 @@ namespace Ixsarex
         private void tmrFechar_Tick(object sender, EventArgs e)
         {
             tmrFechar.Stop();
-            Close();
+            // Mono ignores Close while another form is modal (the notices are shown from dialogs); Dispose removes it all the same.
+            Dispose();
         }
     }
 }
