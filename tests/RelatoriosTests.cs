@@ -225,6 +225,20 @@ namespace Tests
         }
 
         [Fact]
+        public void VerRelatorio_MostraOPagamentoAoFornecedorNoRecibo()
+        {
+            DocumentoCentral compra = DocumentoCentral.Criar(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.COMPRA).Codigo, 3);
+            DocumentoCentral.FecharDocumento(compra.Codigo, 1000, "", "");
+            new DocumentoCentral(compra.Codigo) { PorPagar = 1000 }.Actualizar();
+            DocumentoCentral pagamento = new DocumentoCentral(ReciboCentral.Liquidar(3, new[] { compra.Codigo }, 1)).Get(1);
+            string visto = null;
+            new Ecra { Responder = f => { if (!(f is frmVerRelatorio)) return false; visto = Relatorio(f).Relatorio; f.Close(); return true; } }
+                .Executar(() => new frmVerRelatorio(pagamento, true).ShowDialog());
+
+            Assert.Equal("VelteVex.Relatorios.RelRecibo.rdlc", visto);
+        }
+
+        [Fact]
         public void RelatorioVenda_ListaOPeriodoEImprimePorArtigo()
         {
             StockCentral arroz = Artigo("ARROZ", 800);

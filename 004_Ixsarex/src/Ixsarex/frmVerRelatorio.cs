@@ -28,6 +28,11 @@ namespace Ixsarex
             {
                 return "FaturaTicket";
             }
+            // A supplier payment is the receipt of what the company pays, previewed on the receipt's report.
+            if (Tipo == Constante.TipoDocumentos.PAGAMENTO_FORNECEDOR.Trim())
+            {
+                return Constante.TipoDocumentos.RECIBO;
+            }
             return Documento.TipoDocumento.Descricao;
         }
     }
