@@ -10,7 +10,9 @@ namespace Guna.UI2.WinForms
         public int BorderRadius { get; set; }
         public Color BorderColor { get; set; }
         public int BorderThickness { get; set; }
-        public Color FillColor { get; set; }
+        private Color fillColor;
+        /// <summary>An opaque fill colour is painted as the button's face, so that the light caption on it can be read.</summary>
+        public Color FillColor { get { return fillColor; } set { fillColor = value; if (value.A == 255) BackColor = value; } }
         public Size ImageSize { get; set; }
         public bool UseTransparentBackground { get; set; }
         public new HorizontalAlignment TextAlign
@@ -131,6 +133,14 @@ namespace Guna.UI2.WinForms
     {
         /// <summary>Rows take the height their text needs (the designers' fixed heights clip larger fonts under Mono).</summary>
         public Guna2DataGridView() { AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells; }
+
+        /// <summary>Under Mono a cell draws no text whose line is taller than the cell, and bound rows are not auto-sized:
+        /// new rows are made tall enough for the font of the cell style.</summary>
+        protected override void OnDefaultCellStyleChanged(System.EventArgs e)
+        {
+            base.OnDefaultCellStyleChanged(e);
+            RowTemplate.MinimumHeight = (DefaultCellStyle.Font ?? Font).Height + 6;
+        }
 
         public Enums.DataGridViewPresetThemes Theme { get; set; }
         public DataGridViewThemeStyle ThemeStyle { get; } = new DataGridViewThemeStyle();
