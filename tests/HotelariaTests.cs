@@ -356,6 +356,7 @@ namespace Tests
         public void Lavandaria_ANovaObraSegueNoQuadroAteTerminar_ERecusaSemCliente()
         {
             Preparar(Constante.Modulos.Lavandaria);
+            Motor.Carrega.ImprimirVisualizar = false;
             Artigo("LAVAGEM CAMISA", 300, 1);
             int cartoes = -1, emCurso = -1, fim = -1;
             string nome = null;
