@@ -5,7 +5,7 @@ namespace Ixsarex
 {
     /// <summary>
     /// The preview of a document: its A4 report, or with A4 false its ticket, with the document's
-    /// header, lines, tax summary and payments; a receipt's lines are the invoices it settles, and a
+    /// header, lines, tax summary and payments; a receipt's (or supplier payment's) lines are the invoices it settles, and a
     /// credit note also carries the invoice it cancels.
     /// </summary>
     public class frmVerRelatorio : frmEmitirRelatorio
@@ -16,7 +16,7 @@ namespace Ixsarex
             dtProdutos = ProdutoCentral.MostraProdutoDocumento(Documento.Codigo);
             dtResumoImposto = Motor.ResumodeImposto(Documento.Codigo);
             dtPagamento = FinanceiroCentral.BuscarFormaPagamentoDocumento(Documento.Codigo);
-            if (Documento.TipoDocumento.Descricao.Trim() == Constante.TipoDocumentos.RECIBO)
+            if (NomeRelatorio(Documento, true).Trim() == Constante.TipoDocumentos.RECIBO)
             {
                 dtProdutos = ReciboCentral.BuscarFacturasLiquidadas(Documento.Codigo);
             }
