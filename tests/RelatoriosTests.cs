@@ -231,11 +231,12 @@ namespace Tests
             DocumentoCentral.FecharDocumento(compra.Codigo, 1000, "", "");
             new DocumentoCentral(compra.Codigo) { PorPagar = 1000 }.Actualizar();
             DocumentoCentral pagamento = new DocumentoCentral(ReciboCentral.Liquidar(3, new[] { compra.Codigo }, 1)).Get(1);
-            string visto = null;
-            new Ecra { Responder = f => { if (!(f is frmVerRelatorio)) return false; visto = Relatorio(f).Relatorio; f.Close(); return true; } }
+            (string Relatorio, DataGridView[] Grelhas) visto = (null, null);
+            new Ecra { Responder = f => { if (!(f is frmVerRelatorio)) return false; visto = Relatorio(f); f.Close(); return true; } }
                 .Executar(() => new frmVerRelatorio(pagamento, true).ShowDialog());
 
-            Assert.Equal("VelteVex.Relatorios.RelRecibo.rdlc", visto);
+            Assert.Equal("VelteVex.Relatorios.RelRecibo.rdlc", visto.Relatorio);
+            Assert.Contains(visto.Grelhas, g => g.Rows.Count == 1 && g.Columns.Contains("Valor") && Conversor.GetNumero(g.Rows[0].Cells["Codigo"].Value) == compra.Codigo);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace Ixsarex
             dtProdutos = ProdutoCentral.MostraProdutoDocumento(Documento.Codigo);
             dtResumoImposto = Motor.ResumodeImposto(Documento.Codigo);
             dtPagamento = FinanceiroCentral.BuscarFormaPagamentoDocumento(Documento.Codigo);
-            if (Documento.TipoDocumento.Descricao.Trim() == Constante.TipoDocumentos.RECIBO)
+            if (NomeRelatorio(Documento, A4) == Constante.TipoDocumentos.RECIBO)
             {
                 dtProdutos = ReciboCentral.BuscarFacturasLiquidadas(Documento.Codigo);
             }
