@@ -145,6 +145,16 @@ namespace Tests
             Preparar();
             DocumentoCentral d = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 1000, 2);
             List<string> n = new List<string>();
+            XmlDocument x = GerarSaft(n, out XmlNamespaceManager ns);
+            Assert.Contains("Ficheiro exportado com sucesso!", n);
+            Assert.Equal(Motor.Empresa.Nif, x.SelectSingleNode("//s:Header/s:TaxRegistrationNumber", ns).InnerText);
+            Assert.Equal(d.NumDocumento, x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceNo", ns).InnerText);
+            Assert.Equal("2280.00", x.SelectSingleNode("//s:Invoice/s:DocumentTotals/s:GrossTotal", ns).InnerText);
+        }
+
+        /// <summary>Exports the whole current month on the SAF-T screen and reads the file back (then deletes it).</summary>
+        static XmlDocument GerarSaft(List<string> n, out XmlNamespaceManager ns)
+        {
             string ficheiro = null;
             Saft(s =>
             {
@@ -153,34 +163,20 @@ namespace Tests
                 ficheiro = Path.Combine("Saft", Motor.Empresa.NomeComercial + "_" + Ecra.Controlo(s, "cboMes").Text + "_" + DateTime.Today.Year + "_1_" + fim.Value.Day + ".xml");
                 Ecra.Clicar(s, "cmdCriar");
             }, n);
-            Assert.Contains("Ficheiro exportado com sucesso!", n);
             XmlDocument x = new XmlDocument();
             x.Load(ficheiro);
-            XmlNamespaceManager ns = new XmlNamespaceManager(x.NameTable);
-            ns.AddNamespace("s", x.DocumentElement.NamespaceURI);
-            Assert.Equal(Motor.Empresa.Nif, x.SelectSingleNode("//s:Header/s:TaxRegistrationNumber", ns).InnerText);
-            Assert.Equal(d.NumDocumento, x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceNo", ns).InnerText);
-            Assert.Equal("2280.00", x.SelectSingleNode("//s:Invoice/s:DocumentTotals/s:GrossTotal", ns).InnerText);
             File.Delete(ficheiro);
+            ns = new XmlNamespaceManager(x.NameTable);
+            ns.AddNamespace("s", x.DocumentElement.NamespaceURI);
+            return x;
         }
+
         [Fact]
         public void Saft_FacturaEntraNasFacturasDeVenda()
         {
             Preparar();
             DocumentoCentral d = Vender(Constante.TipoDocumentos.FACTURA, 2, 500, 1);
-            string ficheiro = null;
-            Saft(s =>
-            {
-                DateTimePicker fim = (DateTimePicker)Ecra.Controlo(s, "dtFim");
-                fim.Value = fim.MaxDate;
-                ficheiro = Path.Combine("Saft", Motor.Empresa.NomeComercial + "_" + Ecra.Controlo(s, "cboMes").Text + "_" + DateTime.Today.Year + "_1_" + fim.Value.Day + ".xml");
-                Ecra.Clicar(s, "cmdCriar");
-            }, new List<string>());
-            XmlDocument x = new XmlDocument();
-            x.Load(ficheiro);
-            File.Delete(ficheiro);
-            XmlNamespaceManager ns = new XmlNamespaceManager(x.NameTable);
-            ns.AddNamespace("s", x.DocumentElement.NamespaceURI);
+            XmlDocument x = GerarSaft(new List<string>(), out XmlNamespaceManager ns);
             Assert.Equal(d.NumDocumento, x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceNo", ns).InnerText);
             Assert.Equal("FT", x.SelectSingleNode("//s:SalesInvoices/s:Invoice/s:InvoiceType", ns).InnerText);
             Assert.Equal("500.00", x.SelectSingleNode("//s:SalesInvoices/s:TotalCredit", ns).InnerText);
