@@ -483,23 +483,24 @@ namespace Tests
         }
 
         [Fact]
-        public void Pagamentos_MostraOsPacientesComValoresPorPagar_EAbreORecibo()
+        public void Pagamentos_AMarcacaoCobraOProcedimento_EOReciboDoPacienteLiquida()
         {
             Preparar();
-            int Ana = Paciente("ANA PAULA");
+            int Ana = Consulta().Documento.Entidade.Codigo;
             Paciente("BRUNO COSTA");
-            Motor.Conexao.Executar("INSERT INTO Documentos (CodTipoDocumento, CodEntidade, Nome, Total, PorPagar, Estado) VALUES (1, @p0, 'ANA PAULA', 12000, 5000, @p1)",
-                new object[] { Ana, Constante.Estado.Fechado });
             VelteVex.Hospitalar.frmPosConsulta p = Mostrar(new VelteVex.Hospitalar.frmPosConsulta());
             FlowLayoutPanel Cartoes = (FlowLayoutPanel)Ecra.Controlo(p, "PainelProdutos");
             VelteVex.Controlos.PagamentoConsulta Cartao = (VelteVex.Controlos.PagamentoConsulta)Cartoes.Controls.Cast<Control>().Single();
             Assert.Equal("ANA PAULA", Cartao.lblNome.Text);
-            Assert.Equal("Total: " + 5000.ToString("N2"), Cartao.lblTotal.Text);
+            Assert.Equal("Total: " + 10000.ToString("N2"), Cartao.lblTotal.Text);
 
-            bool Recibo = false;
-            new Ecra { Responder = f => { if (!(f is frmReciboIndividual)) return false; Recibo = true; f.Close(); return true; } }.Executar(() => Cartao.cmdlancar.PerformClick());
-            Assert.True(Recibo);
-            Ecra.Escrever(p, "txtProcurar", "BRUNO");
+            Ecra e = Ecra.Abrir<frmReciboIndividual>(() => Cartao.cmdlancar.PerformClick(), r =>
+            {
+                ((DataGridView)Ecra.Controlo(r, "grdDados")).SelectAll();
+                Ecra.Clicar(r, "cmdLiquidar");
+            });
+            Assert.Equal("Recibo emitido com sucesso", e.Mensagens.Last());
+            Assert.Equal(0.0, DocumentoCentral.GetTotalPorPagarEntidade(Ana));
             Assert.Empty(Cartoes.Controls);
         }
 

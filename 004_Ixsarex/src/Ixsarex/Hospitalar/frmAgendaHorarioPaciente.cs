@@ -21,7 +21,7 @@ namespace Ixsarex
             this.CodPaciente = CodPaciente;
             lblPaciente.Text = new EntidadeCentral(CodPaciente).Get(0).Nome;
             lblData.Text = Agenda.Data.ToString("dd/MM/yyyy HH:mm");
-            dtProcedimentos = Motor.Conexao.Select(@"select ProcedimentoConvenio.Codigo, Procedimentos.Descricao, Convenio.Descricao as Convenio
+            dtProcedimentos = Motor.Conexao.Select(@"select ProcedimentoConvenio.Codigo, Procedimentos.Descricao, Convenio.Descricao as Convenio, ProcedimentoConvenio.Preco
                                                      from ProcedimentoConvenio
                                                      join Procedimentos on Procedimentos.Codigo = ProcedimentoConvenio.CodProcedimento
                                                      join Convenio on Convenio.Codigo = ProcedimentoConvenio.CodConvenio
@@ -57,7 +57,7 @@ namespace Ixsarex
                 return;
             }
 
-            // The booking document (MARCAÇÃO DE CONSULTA) carries the patient and the user who booked.
+            // The booking document (MARCAÇÃO DE CONSULTA) carries the patient, the user who booked and the price.
             DocumentoCentral Documento = DocumentoCentral.Criar(Motor.GetCodigoPelaDescricao(TipoDocumentoCentral.Tabela, Constante.TipoDocumentos.MarcacaoConsula), CodPaciente);
             AgendasHorarioPacienteCentral Marcacao = new AgendasHorarioPacienteCentral
             {
@@ -74,6 +74,10 @@ namespace Ixsarex
                 return;
             }
 
+            // The booking is charged at the procedure's price under its agreement; the patient pays it by receipt (Pagamentos).
+            double Preco = Conversor.GetDouble(dtProcedimentos.Rows[cboProcedimento.SelectedIndex]["Preco"]);
+            DocumentoCentral.FecharDocumento(Documento.Codigo, Preco, "", "");
+            new DocumentoCentral(Documento.Codigo) { PorPagar = Preco }.Actualizar();
             new frmMesagemSucesso().showAlert(frmMesagemSucesso.enmType.Success, "Consulta agendada com sucesso");
             Close();
         }

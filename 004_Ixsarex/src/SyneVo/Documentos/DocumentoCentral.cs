@@ -356,12 +356,12 @@ namespace SyneVo
         public static bool TemFacturas()
         {
             return Conversor.GetNumero(Conexao.Scalar("SELECT COUNT(*) FROM " + Tabela + " WHERE " + Campos.Estado + " = @p0 AND " + Campos.PorPagar + " > 0 AND " + TipoPorLiquidar(Campos.CodTipoDocumento),
-                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito })) > 0;
+                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, Constante.TipoDocumentos.MarcacaoConsula })) > 0;
         }
 
-        /// <summary>The condition that the type column is one of the sales documents a receipt settles, named by the parameters @p1 to @p3.</summary>
+        /// <summary>The condition that the type column is one of the sales documents a receipt settles, named by the parameters @p1 to @p4.</summary>
         private static string TipoPorLiquidar(string Coluna) => Coluna + " IN (SELECT " + TipoDocumentoCentral.Campos.Codigo + " FROM " + TipoDocumentoCentral.Tabela + " WHERE " +
-            TipoDocumentoCentral.Campos.Descricao + " IN (@p1, @p2, @p3))";
+            TipoDocumentoCentral.Campos.Descricao + " IN (@p1, @p2, @p3, @p4))";
 
         /// <summary>
         /// The documents issued (numbered), latest first, whose number or customer name contains
@@ -423,8 +423,8 @@ namespace SyneVo
 
         /// <summary>What the entity has left to pay on its closed sales documents that a receipt settles.</summary>
         public static double GetTotalPorPagarEntidade(int CodEntidade) => Conversor.GetDouble(Conexao.Scalar("SELECT SUM(" + Campos.PorPagar + ") FROM " + Tabela + " WHERE " +
-            Campos.Estado + " = @p0 AND " + TipoPorLiquidar(Campos.CodTipoDocumento) + " AND " + Campos.CodEntidade + " = @p4",
-            new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, CodEntidade }));
+            Campos.Estado + " = @p0 AND " + TipoPorLiquidar(Campos.CodTipoDocumento) + " AND " + Campos.CodEntidade + " = @p5",
+            new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, Constante.TipoDocumentos.MarcacaoConsula, CodEntidade }));
 
         /// <summary>
         /// The entities, whose field Campo contains Procura, that have closed sales documents a
@@ -435,8 +435,8 @@ namespace SyneVo
             return Conexao.Select("SELECT e." + EntidadeCentral.Campos.Codigo + " AS codigo, e." + EntidadeCentral.Campos.Nome + " AS Nome, SUM(d." + Campos.PorPagar +
                 ") AS Total, COUNT(d." + Campos.Codigo + ") AS Pagamentos FROM " + Tabela + " d JOIN " + EntidadeCentral.Tabela + " e ON e." + EntidadeCentral.Campos.Codigo +
                 " = d." + Campos.CodEntidade + " WHERE d." + Campos.Estado + " = @p0 AND d." + Campos.PorPagar + " > 0 AND " + TipoPorLiquidar("d." + Campos.CodTipoDocumento) +
-                " AND e." + Campo + " LIKE @p4 GROUP BY e." + EntidadeCentral.Campos.Codigo + ", e." + EntidadeCentral.Campos.Nome + " ORDER BY e." + EntidadeCentral.Campos.Nome,
-                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, "%" + Procura + "%" });
+                " AND e." + Campo + " LIKE @p5 GROUP BY e." + EntidadeCentral.Campos.Codigo + ", e." + EntidadeCentral.Campos.Nome + " ORDER BY e." + EntidadeCentral.Campos.Nome,
+                new object[] { Constante.Estado.Fechado, Constante.TipoDocumentos.FACTURA, Constante.TipoDocumentos.NOTA_DE_DEBITO, Constante.TipoDocumentos.Microcredito, Constante.TipoDocumentos.MarcacaoConsula, "%" + Procura + "%" });
         }
 
         #endregion
