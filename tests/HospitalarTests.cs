@@ -490,6 +490,9 @@ namespace Tests
             Paciente("BRUNO COSTA");
             VelteVex.Hospitalar.frmPosConsulta p = Mostrar(new VelteVex.Hospitalar.frmPosConsulta());
             FlowLayoutPanel Cartoes = (FlowLayoutPanel)Ecra.Controlo(p, "PainelProdutos");
+            Ecra.Escrever(p, "txtProcurar", "BRUNO");
+            Assert.Empty(Cartoes.Controls);
+            Ecra.Escrever(p, "txtProcurar", "ANA");
             VelteVex.Controlos.PagamentoConsulta Cartao = (VelteVex.Controlos.PagamentoConsulta)Cartoes.Controls.Cast<Control>().Single();
             Assert.Equal("ANA PAULA", Cartao.lblNome.Text);
             Assert.Equal("Total: " + 10000.ToString("N2"), Cartao.lblTotal.Text);
