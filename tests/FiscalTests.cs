@@ -218,6 +218,23 @@ namespace Tests
         }
 
         [Fact]
+        public void Venda_FicaAssinadaAoFechar_EVerificaSemReassinar()
+        {
+            Preparar();
+            DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 1000, 2);
+            DocumentoCentral b = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 500, 1);
+            List<Color> cores = null;
+            Saft(s =>
+            {
+                Ecra.Clicar(s, "guna2Button1");
+                cores = Grade(s).Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor).ToList();
+            }, new List<string>());
+            Assert.Equal(new[] { Color.Empty, Color.Empty }, cores);
+            Assert.True(RsaSha1Criptogafia.VerificarAssinatura(Conversor.FormatoData(b.Data) + ";" + SaftMotor.FormatData(b.Hora) + ";" + b.NumDocumento + ";570.00;" + a.Hash,
+                b.Hash, SaftMotor.ChavePublicaAGT));
+        }
+
+        [Fact]
         public void Renumerar_NumeraOAnoDeNovoPorOrdemDeEntrada()
         {
             Preparar();

@@ -409,6 +409,7 @@ namespace Ixsarex
             this.guna2Panel4.Controls.Add(this.lblTotal);
             this.guna2Panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.guna2Panel4.Location = new System.Drawing.Point(0, 675);
+            this.guna2Panel4.MinimumSize = new System.Drawing.Size(0, 33);
             this.guna2Panel4.Name = "guna2Panel4";
             this.guna2Panel4.ShadowDecoration.Parent = this.guna2Panel4;
             this.guna2Panel4.Size = new System.Drawing.Size(1318, 33);

@@ -285,7 +285,8 @@ namespace SyneVo
         /// <summary>
         /// Closes the document with its total, the address and, when given, the observation. The
         /// first time it also takes the next number of its type in the year, after the type's
-        /// abbreviation ("FR 2025/7"), and the issue date and time.
+        /// abbreviation ("FR 2025/7"), the issue date and time, and its hash, signed as
+        /// frmSaftIxsarex re-signs it and chained on the previous one of its type.
         /// </summary>
         public static bool FecharDocumento(int CodDocumento, double Total, string Morada, string Observacao)
         {
@@ -319,6 +320,12 @@ namespace SyneVo
                     v.Add(Observacao);
                 }
                 Conexao.Update(Tabela, c, v, CodDocumento);
+                if (string.IsNullOrEmpty(Documento.NumDocumento))
+                {
+                    DocumentoCentral D = new DocumentoCentral(CodDocumento).Get(1);
+                    GravarHash(CodDocumento, InvoiceF.CriarHash(Conversor.FormatoData(D.Data), SaftMotor.FormatData(D.Hora), D.NumDocumento, D.Total,
+                        GetUltimoHash(D.TipoDocumento.Codigo, CodDocumento)));
+                }
                 return true;
             }
             catch (Exception)
