@@ -68,14 +68,14 @@ namespace Ixsarex
                     int g2 = Conversor.GetNumero(i[1]);
                     int b2 = Conversor.GetNumero(i[2]);
                     this.BackColor=Color.FromArgb(r2, g2, b2);
-                    lblNome.LinkColor           =Color.FromArgb(r, g, b, a);
-                    lblProcedimento.ForeColor   =Color.FromArgb(r, g, b, a);
-                    lblConvenio.ForeColor       =Color.FromArgb(r, g, b, a);
-                    lblUsuario.ForeColor        =Color.FromArgb(r, g, b, a);
-                    lblHora.ForeColor           =Color.FromArgb(r, g, b, a);
-                    lblProcedimentoDesc.ForeColor   =Color.FromArgb(r, g, b, a);
-                    lblConvenioDesc.ForeColor       =Color.FromArgb(r, g, b, a);
-                    lblUsuarioDesc.ForeColor        =Color.FromArgb(r, g, b, a);
+                    lblNome.LinkColor           =Color.FromArgb(a, r, g, b);
+                    lblProcedimento.ForeColor   =Color.FromArgb(a, r, g, b);
+                    lblConvenio.ForeColor       =Color.FromArgb(a, r, g, b);
+                    lblUsuario.ForeColor        =Color.FromArgb(a, r, g, b);
+                    lblHora.ForeColor           =Color.FromArgb(a, r, g, b);
+                    lblProcedimentoDesc.ForeColor   =Color.FromArgb(a, r, g, b);
+                    lblConvenioDesc.ForeColor       =Color.FromArgb(a, r, g, b);
+                    lblUsuarioDesc.ForeColor        =Color.FromArgb(a, r, g, b);
 
                     cmdConsulta.Visible         = false;
                     lblNome.Visible             = true;
