@@ -32,7 +32,7 @@ namespace Ixsarex
             }
             catch
             {
-
+                cmdArtigos.Enabled = cmdEntradas.Enabled = cmdSaida.Enabled = cmdInventario.Enabled = cmdTransferencia.Enabled = cmdArmazem.Enabled = false;
             }
         }
 
