@@ -37,6 +37,10 @@ namespace Ixsarex
         {
             Formulario.processarDocumentos(true);
 
+            for (int i = panelDashboard.Controls.Count - 1; i >= 0; i--)
+            {
+                panelDashboard.Controls[i].Dispose();
+            }
             panelDashboard.Controls.Clear();
             uc.Dock = DockStyle.Fill;
             uc.BringToFront();
