@@ -69,8 +69,7 @@ namespace Ixsarex
         }
         private void CarregarPermissoes()
         {
-            // Checks run in order. If one throws, the buttons after it keep the Enabled value set
-            // in the designer.
+            // Checks run in order. If one throws, all the buttons checked here are disabled.
             try
             {
                 cmdMapaReserva.Enabled = AcessoCentral.TemAcesso(Acessos.Eventos, Acessos.POSTOVENDA);
@@ -82,7 +81,12 @@ namespace Ixsarex
             }
             catch
             {
-
+                cmdMapaReserva.Enabled = false;
+                cmdAgenda.Enabled = false;
+                cmdTarifas.Enabled = false;
+                cmdReservas.Enabled = false;
+                cmdCheckout.Enabled = false;
+                cmdConfiguracoes.Enabled = false;
             }
         }
 
