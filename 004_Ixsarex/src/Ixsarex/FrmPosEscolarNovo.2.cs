@@ -25,7 +25,7 @@ namespace Ixsarex
                 sql += " join stock on stock.codproduto = produtos.codigo join produtounidade on produtounidade.codproduto = produtos.codigo";
                 if (Motor.ConfiguracaoPostoVenda.NumeroVenda > 0)
                 {
-                    sql = "select COUNT(StockSaida.codigo) as Total, stock.codigo, stock.reserva, produtos.codigo as CodProduto, produtos.Servico, produtos.descricao, (stock.qtdade / produtounidade.qtdade) as qtdade,produtounidade.preco, produtounidade.precovenda from produtos";
+                    sql = "select COUNT(StockSaida.codigo) as Total, stock.codigo, stock.reserva, produtos.codigo as CodProduto, produtos.Servico, produtos.descricao, (stock.qtdade / produtounidade.qtdade) as qtdade,produtounidade.preco, produtounidade.precovenda, (select p2.Foto from produtos p2 where p2.codigo = produtos.codigo) as Foto from produtos";
                     sql += " join stock on stock.codproduto = produtos.codigo join produtounidade on produtounidade.codproduto = produtos.codigo join StockEntrada on StockEntrada.CodStock = Stock.Codigo left join StockSaida on StockSaida.CodEntrada = StockEntrada.Codigo";
                 }
                 sql = sql + " where produtounidade.codunidade=1 and produtos.interno=0 and produtos.tarifa=0 and (produtos.descricao like '%" + Procura.ToUpper() + "%' or produtos.barra like '" + Procura + "' or produtos.internacional like '%" + Procura + "%')";
@@ -44,7 +44,7 @@ namespace Ixsarex
                 sql = sql + " and stock.codarmazem = " + Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]) + " and stock.status = 1";
                 if (Motor.ConfiguracaoPostoVenda.NumeroVenda > 0)
                 {
-                    sql += " group by stock.codigo, Produtos.Codigo, produtos.Servico, produtos.descricao, (stock.qtdade /produtounidade.qtdade),produtounidade.preco, produtounidade.precovenda order by Total desc";
+                    sql += " group by stock.codigo, stock.reserva, Produtos.Codigo, produtos.Servico, produtos.descricao, (stock.qtdade /produtounidade.qtdade),produtounidade.preco, produtounidade.precovenda order by Total desc";
                 }
                 else
                 {
@@ -54,6 +54,8 @@ namespace Ixsarex
                 dtProduto = DAT;
                 if (dtProduto.Rows.Count == 0)
                 {
+                    GradeProdutos.DataSource = dtProduto;
+                    PainelProdutos.Controls.Clear();
                     return;
                 }
                 GradeProdutos.DataSource = dtProduto;
@@ -183,7 +185,7 @@ namespace Ixsarex
                         Quantidade++;
                         PosicaoProdutos = i + 1;
                         lblProdutos.Text = $"{Inicio + 1} à {PosicaoProdutos} / {dtProduto.Rows.Count} " + "Artigos";
-                        if (i < 49)
+                        if (i < dtProduto.Rows.Count - 1)
                         {
                             cmdArtigoProximo.Enabled = true;
                         }
