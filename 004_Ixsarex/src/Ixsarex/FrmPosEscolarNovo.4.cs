@@ -337,6 +337,8 @@ namespace Ixsarex
                 // settings.
                 Motor.ConfiguracaoFinanceira.Get(1);
                 NumeroProformaOrcamento = 0;
+                CodAssegurado = 0;
+                Obs = "";
                 txtProcurar.Text = "";
                 TotalVenda = 0;
                 Desconto = 0;
@@ -385,14 +387,6 @@ namespace Ixsarex
                 {
                     var Saida = new StockSaidaCentral(gradeDocumentos.CurrentRow.Cells["Cod"].Value.GetNumero()).Get(StockSaidaCentral.eConsulta.Todos);
                     double qtdAdd2 = Motor.AdicionarQuantidadeUnidade(Saida.ProdutoUnidade.Codigo, Saida.Qtdade);
-                    // Returns the old line's quantity to stock before the line is deleted and
-                    // relaunched at the new price. Services are skipped because they hold no
-                    // stock.
-                    if (StockIsento == false && Saida.Entrada.Stock.Produto.Servico == 0)
-                    {
-                        StockEntradaCentral.AumetarEntrada(Saida.Entrada.Codigo, qtdAdd2);
-                        StockCentral.AumetarStock(Saida.Entrada.Stock.Codigo, qtdAdd2);
-                    }
                     double PrecoVenda = Motor.Carrega.Numerario;
                     if (item.ProdutoUnidade.Custo > 0)
                     {
@@ -431,8 +425,16 @@ namespace Ixsarex
 
 
                     // Deleting the old line comes after every prompt, so a cancelled prompt
-                    // returns early with the line still there. At that point the stock given back
-                    // at the top of this method has already gone in.
+                    // returns early with the line still there. No stock has been given back
+                    // at that point.
+                    // Returns the old line's quantity to stock before the line is deleted and
+                    // relaunched at the new price. Services are skipped because they hold no
+                    // stock.
+                    if (StockIsento == false && Saida.Entrada.Stock.Produto.Servico == 0)
+                    {
+                        StockEntradaCentral.AumetarEntrada(Saida.Entrada.Codigo, qtdAdd2);
+                        StockCentral.AumetarStock(Saida.Entrada.Stock.Codigo, qtdAdd2);
+                    }
                     Motor.Conexao.Delete(StockSaidaCentral.Tabela, "Codigo=" + Saida.Codigo.ToString());
                     var pu = new ProdutoUnidadeCentral(Saida.ProdutoUnidade.Codigo).Get(ProdutoUnidadeCentral.eConsulta.Normal);
                     // The new price is saved on the product unit itself, as both sale price and
@@ -441,7 +443,7 @@ namespace Ixsarex
                     pu.PrecoVenda = PrecoVenda;
                     pu.Preco = PrecoVenda;
                     pu.Actualizar();
-                    Documento.LancarSaidaStock(Saida.Entrada.Stock, Saida.ProdutoUnidade, Saida.Qtdade, DocumentoCentral.GetDesconto(Saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), PrecoVenda, false, Saida.Observacao, Saida.Percentual, Saida.Entrada.Stock.Produto.Servico);
+                    Documento.LancarSaidaStock(Saida.Entrada.Stock, Saida.ProdutoUnidade, Saida.Qtdade, DocumentoCentral.GetDesconto(Saida.Entrada.Stock, Saida.Qtdade), StockIsento, TemRetencao(), PrecoVenda, false, Saida.Observacao, Saida.Percentual, Saida.Entrada.Stock.Produto.Servico);
                     LerVenda();
                 }
             }
@@ -454,18 +456,18 @@ namespace Ixsarex
             try
             {
                 Motor.Carrega.Alterou = false;
-                // The permission check works as in Eliminar. Note that here frmVerificarAcesso
-                // takes its arguments in the reverse order (action, then area).
+                // The permission check works as in Eliminar, and frmVerificarAcesso
+                // takes its arguments in the same order (area, then action).
                 if (Motor.Modulo == Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Constante.Modulos.Restauracao))
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.TAKEAWAY, Acessos.Quantidade))
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Quantidade, Acessos.TAKEAWAY), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.TAKEAWAY, Acessos.Quantidade), this);
                     else Motor.Carrega.Alterou = true;
                 }
                 else
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.POSTOVENDA, Acessos.Quantidade))
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Quantidade, Acessos.POSTOVENDA), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.POSTOVENDA, Acessos.Quantidade), this);
                     else Motor.Carrega.Alterou = true;
                 }
                 if (Motor.Carrega.Alterou)
