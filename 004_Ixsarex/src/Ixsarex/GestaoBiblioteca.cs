@@ -136,8 +136,8 @@ namespace Ixsarex
         /// </summary>
         private void CarregarPermissoes()
         {
-            // Checks run in order, and the empty catch ends the method on the first throw, so
-            // every later button keeps its designer state, which is enabled.
+            // Checks run in order, and the catch ends the method on the first throw, so
+            // every checked button is then disabled.
             try
             {
                 cmdContratos.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.Gestao_de_Contratos, SyneVo.Acessos.Contratos);
@@ -152,7 +152,11 @@ namespace Ixsarex
             }
             catch
             {
-
+                cmdContratos.Enabled = false;
+                cmdTipoContratos.Enabled = false;
+                cmdTarifas.Enabled = false;
+                cmdRelatorios.Enabled = false;
+                cmdConfiguracoes.Enabled = false;
             }
         }
 
