@@ -78,7 +78,14 @@ namespace Ixsarex
                 cmdRelatorios.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.Gestao_de_Contratos, SyneVo.Acessos.Relatorios);
                 cmdConfiguracoes.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.Gestao_de_Contratos, SyneVo.Acessos.Configuracoes);
             }
-            catch { }
+            catch
+            {
+                cmdContratos.Enabled = false;
+                cmdTipoContratos.Enabled = false;
+                cmdTarifas.Enabled = false;
+                cmdRelatorios.Enabled = false;
+                cmdConfiguracoes.Enabled = false;
+            }
         }
     }
 }
