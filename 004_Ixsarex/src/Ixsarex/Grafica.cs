@@ -80,15 +80,18 @@ namespace Ixsarex
 
             try
             {
-                // If any access check throws, the empty catch below swallows it. The button on
-                // that line and any after it then keep the Enabled value set in the designer, so
-                // the order of these three lines decides which cards stay usable.
+                // If any access check throws, the catch below disables all three cards, so none
+                // stays usable without a completed check.
                 cmdOrdem.Enabled = AcessoCentral.TemAcesso(Acessos.GestaoGrafica, Acessos.OrdemServico);
                 cmdNotaCredito.Enabled = AcessoCentral.TemAcesso(Acessos.GestaoGrafica, Acessos.Tecnicos);
                 cmdServicos.Enabled = AcessoCentral.TemAcesso(Acessos.GestaoGrafica, Acessos.Servicos_Tecnicos);
             }
             catch
-            { }
+            {
+                cmdOrdem.Enabled = false;
+                cmdNotaCredito.Enabled = false;
+                cmdServicos.Enabled = false;
+            }
         }
 
         /// <summary>
