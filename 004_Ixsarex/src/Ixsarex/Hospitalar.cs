@@ -113,8 +113,8 @@ namespace Ixsarex
 
         /// <summary>
         /// Each tile's button is gated by one permission under GestaoHospitalar. If TemAcesso
-        /// throws, the exception is swallowed and every button not yet assigned keeps its designer
-        /// state, which is enabled because the designer never sets Enabled.
+        /// throws, every gated button is disabled, since the designer leaves them all enabled
+        /// because it never sets Enabled.
         /// </summary>
         private void CarregarPermissoes()
         {
@@ -135,7 +135,14 @@ namespace Ixsarex
             }
             catch (Exception)
             {
-
+                cmdServicos.Enabled = false;
+                cmdMapaIva.Enabled = false;
+                cmdServicoProjecto.Enabled = false;
+                gunaAdvenceButton4.Enabled = false;
+                cmdProcedimento.Enabled = false;
+                cmdMedicamentos.Enabled = false;
+                cmdRelatorios.Enabled = false;
+                cmdAnalise.Enabled = false;
             }
         }
 
