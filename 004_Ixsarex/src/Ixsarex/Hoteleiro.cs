@@ -73,7 +73,7 @@ namespace Ixsarex
 
         /// <summary>
         /// Each button is enabled only if its right under GestaoHoteleira is granted. If one check
-        /// throws, the buttons after it keep their designer state, which is enabled.
+        /// throws, every button is disabled.
         /// </summary>
         private void CarregarPermissoes()
         {
@@ -88,7 +88,15 @@ namespace Ixsarex
                 // show it.
                 cmdClientes.Enabled = (AcessoCentral.TemAcesso(Acessos.GestaoHoteleira, Acessos.Estatistica));
             }
-            catch { }
+            catch
+            {
+                cmdQuartos.Enabled = false;
+                cmdHoteleiro.Enabled = false;
+                cmdNotaCredito.Enabled = false;
+                cmdPrecos.Enabled = false;
+                gunaAdvenceButton1.Enabled = false;
+                cmdClientes.Enabled = false;
+            }
         }
 
 
