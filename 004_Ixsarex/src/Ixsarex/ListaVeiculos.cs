@@ -65,11 +65,15 @@ namespace Ixsarex
                 if (Formulario.MensagemSimOuNao("Viaturas", "Deseja Realmente eliminar"))
                 {
                     Conexao.Delete(ViaturaCentral.Tabela, "codigo =" + Codigo.ToString());
+                    lblMarca.Text = string.Empty;
+                    lblModelo.Text = string.Empty;
+                    lblMatricula.Text = string.Empty;
                     CarregarDados();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Viaturas", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
