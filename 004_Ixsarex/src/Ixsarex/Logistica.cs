@@ -29,6 +29,12 @@ namespace Ixsarex
             catch
             {
                 // Continuar.
+                this.cmdArtigos.Enabled = false;
+                this.cmdEntradas.Enabled = false;
+                this.cmdSaida.Enabled = false;
+                this.cmdInventario.Enabled = false;
+                this.cmdTransferencia.Enabled = false;
+                this.cmdArmazem.Enabled = false;
             }
 
         }
