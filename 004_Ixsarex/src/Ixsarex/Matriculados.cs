@@ -137,16 +137,21 @@ namespace Ixsarex
 
                     var matricula = new MatriculasCentral(Codigo).Get(Consultar.codigo);
 
-                    // The class count is saved before the enrolment status. Any exception is
-                    // swallowed, so a failure after this step leaves the count reduced while the
-                    // enrolment keeps its status, and the list is not refreshed.
+                    // The class count is saved before the enrolment status. If saving the status
+                    // fails, the count is restored and the user is told the cancellation failed.
                     matricula.Turma.Inscritos = matricula.Turma.Inscritos - 1;
                     matricula.Turma.Actualizar();
 
                     
                     // Status 0 marks the enrolment as cancelled.
                     matricula.status = 0;
-                    matricula.Actualizar();
+                    if (matricula.Actualizar() == 0)
+                    {
+                        matricula.Turma.Inscritos = matricula.Turma.Inscritos + 1;
+                        matricula.Turma.Actualizar();
+                        Formulario.MensagemNormal("Matricula", "Não foi possível cancelar a matricula");
+                        return;
+                    }
 
 
                     frm.PreencherEstudantes();
@@ -157,7 +162,7 @@ namespace Ixsarex
             }
             catch
             {
-
+                Formulario.MensagemNormal("Matricula", "Não foi possível cancelar a matricula");
             }
 
         }
@@ -192,7 +197,7 @@ namespace Ixsarex
             try
             {
 
-                if (PropinasCentral.BuscarPropinaPorPagar(Codigo).Rows.Count <= 0)
+                if (PropinasCentral.BuscarPropinaPorPagar(Codigo).Rows.Count > 0)
                 {
                     Formulario.MensagemNormal("Confirmação", "Não é possivél efetuar a confirmacão de propina de um estudante com as propinas não regularizadas");
                     return;
