@@ -74,8 +74,8 @@ namespace Ixsarex
         }
 
         /// <summary>
-        /// Enables each tile from one right under Acessos.GestaoOfina. If a check throws, the
-        /// checks after it are skipped and those tiles keep the Enabled value they start with.
+        /// Enables each tile from one right under Acessos.GestaoOfina. If a check throws, every
+        /// tile is disabled.
         /// </summary>
         private void CarregarPermissoes()
         {
@@ -93,6 +93,14 @@ namespace Ixsarex
             }
             catch
             {
+                cmdOrdem.Enabled = false;
+                cmdVeiculo.Enabled = false;
+                cmdNotaCredito.Enabled = false;
+                cmdServicos.Enabled = false;
+                cmdEntrada.Enabled = false;
+                cmdSaida.Enabled = false;
+                cmdRelatorios.Enabled = false;
+                cmdAcessorio.Enabled = false;
             }
         }
 
