@@ -26,8 +26,7 @@ namespace Ixsarex
 
         private void CarregarPermissoes()
         {
-            // Checks run in order. If one throws, that button and the ones after it keep their
-            // designer Enabled state.
+            // Checks run in order. If one throws, all the buttons are disabled.
             try
             {
                 // Preenche as permissões para Dashboard
@@ -39,6 +38,11 @@ namespace Ixsarex
             }
             catch (Exception)
             {
+                cmdPostoVenda.Enabled = false;
+                cmdDocumentos.Enabled = false;
+                cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = false;
+                cmdVendedor.Enabled = false;
             }
         }
 
