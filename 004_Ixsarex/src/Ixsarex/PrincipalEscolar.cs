@@ -30,8 +30,7 @@ namespace Ixsarex
         /// </summary>
         private void CarregarPermissoes()
         {
-            // If any access check throws, the checks after it are skipped and those buttons keep
-            // the Enabled state they already had.
+            // If any access check throws, every tile guarded here is disabled.
             try
             {
                 cmdPagamentos.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.Tesouraria, SyneVo.Acessos.Pagamentos);
@@ -48,6 +47,13 @@ namespace Ixsarex
          
             catch
             {
+                cmdPagamentos.Enabled = false;
+                cmdPostoVenda.Enabled = false;
+                cmdDocumentos.Enabled = false;
+                cmdClientes.Enabled = false;
+                cmdMensalidade.Enabled = false;
+                cmdPrecos.Enabled = false;
+                cmdUtilizadores.Enabled = false;
             }
         }
 
