@@ -71,7 +71,7 @@ namespace Ixsarex
         void CarregarPermissoes()
         {
             // If any permission check throws, the exception is swallowed and no message is shown;
-            // cards not yet reached keep their designer state, which leaves them enabled.
+            // all cards are then disabled.
             try
             {
                 cmdPostoVenda.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.POSTOVENDA);
@@ -83,7 +83,17 @@ namespace Ixsarex
                 cmdPromocoes.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.Descontos_e_Promocoes);
                 cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.UTILIZADORES_E_COMISSOES);                
             }
-            catch { }
+            catch
+            {
+                cmdPostoVenda.Enabled = false;
+                cmdDocumentos.Enabled = false;
+                cmdNotaCredito.Enabled = false;
+                cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = false;
+                cmdPrecos.Enabled = false;
+                cmdPromocoes.Enabled = false;
+                cmdVendedor.Enabled = false;
+            }
         }
 
         private void cmdClientes_Click(object sender, EventArgs e)
