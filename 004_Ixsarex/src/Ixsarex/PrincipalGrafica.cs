@@ -148,6 +148,7 @@ public class PrincipalGrafica : UserControl
 		}
 		catch
 		{
+			cmdPostoVenda.Enabled = cmdDocumentos.Enabled = cmdNotaCredito.Enabled = cmdRecibo.Enabled = cmdClientes.Enabled = cmdPrecos.Enabled = cmdPromocoes.Enabled = cmdVendedor.Enabled = false;
 		}
 	}
 
