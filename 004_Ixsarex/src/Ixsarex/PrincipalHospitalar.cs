@@ -63,8 +63,8 @@ namespace Ixsarex
         }
         #region Funções
         /// <summary>
-        /// Enables each card from the user's MARKETING_VENDAS rights. If one check throws, the rest
-        /// are skipped and those buttons keep their default Enabled state of true.
+        /// Enables each card from the user's MARKETING_VENDAS rights. If one check throws, all these
+        /// cards are disabled and the error is shown to the user.
         /// </summary>
         private void CarregarPermissoes()
         {
@@ -77,7 +77,16 @@ namespace Ixsarex
                 this.cmdPrecos.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.ALTERACOES_DE_PRECOS);
                 this.cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.UTILIZADORES_E_COMISSOES);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                this.cmdDocumentos.Enabled = false;
+                this.cmdNotaCredito.Enabled = false;
+                this.cmdRecibo.Enabled = false;
+                this.cmdClientes.Enabled = false;
+                this.cmdPrecos.Enabled = false;
+                this.cmdVendedor.Enabled = false;
+                Formulario.MensagemNormal("Permissões", "Não foi possível carregar as permissões: " + ex.Message);
+            }
         }
         private void cmdClientes_Click(object sender, EventArgs e)
         {
