@@ -88,8 +88,7 @@ namespace Ixsarex
         /// </summary>
         private void CarregarPermissoes()
         {
-            // If any TemAcesso call throws, the remaining assignments are skipped silently.
-            // Buttons not yet reached keep their designer default, which is enabled.
+            // If any TemAcesso call throws, every button is disabled and the error is shown.
             try
             {
                 // Every check uses the MARKETING_VENDAS area. The second argument selects the
@@ -103,8 +102,11 @@ namespace Ixsarex
                 cmdPromocoes.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.Descontos_e_Promocoes);
                 cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.UTILIZADORES_E_COMISSOES);
             }
-            catch
+            catch (Exception ex)
             {
+                cmdPostoVenda.Enabled = cmdDocumentos.Enabled = cmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = cmdPrecos.Enabled = cmdPromocoes.Enabled = cmdVendedor.Enabled = false;
+                Formulario.MensagemNormal("Permissões", ex.Message);
             }
         }
 
