@@ -87,7 +87,17 @@ namespace Ixsarex
                 this.cmdPromocoes.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.Descontos_e_Promocoes);
                 this.cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.MARKETING_VENDAS, Acessos.UTILIZADORES_E_COMISSOES);
             }
-            catch { }
+            catch
+            {
+                this.cmdPostoVenda.Enabled = false;
+                this.cmdDocumentos.Enabled = false;
+                this.cmdNotaCredito.Enabled = false;
+                this.cmdRecibo.Enabled = false;
+                this.cmdClientes.Enabled = false;
+                this.cmdPrecos.Enabled = false;
+                this.cmdPromocoes.Enabled = false;
+                this.cmdVendedor.Enabled = false;
+            }
         }
 
         private void cmdClientes_Click(object sender, EventArgs e)
