@@ -35,7 +35,9 @@ namespace Ixsarex
         {
             
             // If any permission check throws, the catch ends the block there. That tile and every
-            // tile after it keep their designer state, and the designer never sets Enabled.
+            // tile after it stay disabled, as all tiles are disabled before the checks run.
+            cmdPostoVenda.Enabled = cmdDocumentos.Enabled = cmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+            cmdClientes.Enabled = cmdPrecos.Enabled = cmdPromocoes.Enabled = cmdVendedor.Enabled = false;
             try
             {
                 cmdPostoVenda.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.MARKETING_VENDAS, Acessos.Restaurancao);
