@@ -16,8 +16,8 @@ namespace Ixsarex
 
         /// <summary>
         /// This builds the debtors report from three datasets: EmpresaDs, DocumentoDs and
-        /// CriterioDs. Any exception, including one from AdicionarDadosEmpresa, is swallowed, so a
-        /// failure leaves the viewer showing whatever it held before.
+        /// CriterioDs. Any exception, including one from AdicionarDadosEmpresa, is caught and its
+        /// message is shown to the user.
         /// </summary>
         private void Devedores()
         {
@@ -35,7 +35,7 @@ namespace Ixsarex
                     Rptv.LocalReport.DataSources.Clear();
                     // The resource name has to match the .rdlc exactly, including the
                     // "VelteVex.Relatorios" prefix. A wrong name only surfaces when
-                    // rendering, where the catch below discards it.
+                    // rendering, where the catch below reports it.
                     Rptv.LocalReport.ReportEmbeddedResource = "VelteVex.Relatorios.RelDevedores.rdlc";
                     ConfigRelatorio();
                     var ds4 = new ReportDataSource("EmpresaDs", ListaEmpresa);
@@ -59,10 +59,12 @@ namespace Ixsarex
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -95,10 +97,12 @@ namespace Ixsarex
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -136,10 +140,12 @@ namespace Ixsarex
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -183,10 +189,12 @@ namespace Ixsarex
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
 
             }
@@ -225,10 +233,12 @@ namespace Ixsarex
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -473,10 +483,12 @@ namespace Ixsarex
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -516,6 +528,7 @@ namespace Ixsarex
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -563,11 +576,6 @@ namespace Ixsarex
             var ds4 = new ReportDataSource("EmpresaDs", ListaEmpresa);
             Rptv.LocalReport.DataSources.Add(ds4);
             ds4.Value = ListaEmpresa;
-            // This shows a message box with the company count every time the statement is built,
-            // and it blocks until the user closes it.
-            MessageBox.Show(ListaEmpresa.Count.ToString());
-
-
             if (DtCriterios.Columns.Count == 0)
             {
                 DtCriterios.Columns.Add("Descricao");
