@@ -64,13 +64,14 @@ namespace Ixsarex
                     Rptv.RefreshReport();
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -128,8 +129,9 @@ namespace Ixsarex
                     Rptv.RefreshReport();
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception)
@@ -366,8 +368,9 @@ namespace Ixsarex
                     Rptv.LocalReport.Refresh();
                     Rptv.RefreshReport();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception)
