@@ -176,6 +176,8 @@ namespace Tests
         public void EntradaESaidaDeValores_ASaidaPedeMotivoESaldo()
         {
             Preparar();
+            // The exit's ticket is previewed, as at the program's start; a sale's direct print would leave it printing straight away.
+            Motor.Carrega.ImprimirVisualizar = false;
             Abrir(() => new ZalroVio.frmEntradaDados(""), d => { Ecra.Escrever(d, "txtValor", "1000"); Ecra.Clicar(d, "cmdCriar"); },
                 Quando<frmReceberPagamentoForma>(p => Ecra.Clicar(p, "cmdConfirmar")));
             Assert.Equal(1000, FormaPagamentoCentral.BuscarSaldoNumerario());

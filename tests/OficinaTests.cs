@@ -227,7 +227,8 @@ namespace Tests
                 else return false;
                 return true;
             });
-            Assert.Equal(new[] { "Indique o navio" }, e.Mensagens);
+            // The receipt goes straight to the printer, which the report viewer stand-in refuses: the user is told.
+            Assert.Equal(new[] { "Indique o navio", "The report viewer stand-in reads no report layout, so it has no page settings for VelteVex.Relatorios.RelFacturaReciboPortuario.rdlc." }, e.Mensagens);
             Assert.Equal(1, navios);
             DocumentoCentral d = new DocumentoCentral(Valor("SELECT MAX(Codigo) FROM Documentos")).Get(1);
             Assert.Equal(new object[] { Constante.TipoDocumentos.Factura_Recibo, Constante.Estado.Fechado, cliente, 22800.0 },

@@ -982,6 +982,7 @@ namespace Ixsarex
             }
             catch (Exception erro)
             {
+                Formulario.MensagemNormal("Impressão", erro.Message);
 
             }
         }
