@@ -63,8 +63,9 @@ namespace Ixsarex
                     Buscar();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Prova", MessageBoxButtons.OK, MessageBoxIcon.Error);
                
             }
         }
