@@ -150,6 +150,31 @@ namespace Tests
         }
 
         [Fact]
+        public void Compra_ComAProcuraPreenchidaFinalizaTodasAsLinhas()
+        {
+            Preparar();
+            int arroz = Artigo("ARROZ", 0), leite = Artigo("LEITE", 0);
+            Sim = false;
+            Abrir(() => new frmCompra(), c =>
+            {
+                DataGridView g = (DataGridView)Ecra.Controlo(c, "GradeProdutos");
+                foreach (DataGridViewRow r in g.Rows.Cast<DataGridViewRow>().ToList())
+                {
+                    g.CurrentCell = r.Cells[1];
+                    typeof(frmCompra).GetMethod("GradeProdutos_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { g, EventArgs.Empty });
+                }
+                Ecra.Escrever(c, "txtProcurarEntrada", "ARROZ");
+                Assert.Equal(1, ((DataGridView)Ecra.Controlo(c, "GradeDocumento")).Rows.Count);
+                Ecra.Clicar(c, "cmdFinalizar");
+            },
+            Quando<frmProdutoEntrada>(d => { Ecra.Escrever(d, "txtQtdade", "4"); Ecra.Escrever(d, "txtCusto", "250"); Ecra.Clicar(d, "cmdOk"); }),
+            Quando<frmBuscarEntidades>(b => Ecra.Clicar(b, "cmdEscolher")));
+            Sim = true;
+            Assert.Equal(new[] { 4.0, 4.0 }, new[] { Stock(arroz), Stock(leite) });
+            Assert.Equal(2000, Conversor.GetDouble(Valor("SELECT PorPagar FROM Documentos WHERE Estado = 'FECHADO'")));
+        }
+
+        [Fact]
         public void Compra_SemLinhasNaoFinalizaENaoPagaFicaPorPagar()
         {
             Preparar();

@@ -356,6 +356,8 @@ namespace Ixsarex
                 }
 
 
+                txtProcurarEntrada.Text = "";
+
                 // A document with no lines cannot be finalized.
                 if (GradeDocumento.Rows.Count == 0)
                 {
@@ -569,6 +571,7 @@ namespace Ixsarex
                 {
                     // Every entry row in the grid and its lots are deleted before the document
                     // itself is cancelled.
+                    txtProcurarEntrada.Text = "";
                     for (int i = 0; i < GradeDocumento.RowCount; i++)
                     {
                         int CodEntrada = Conversor.GetNumero(GradeDocumento.Rows[i].Cells[0].Value);
