@@ -125,8 +125,9 @@ namespace Ixsarex
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception erros)
             {
+                MessageBox.Show("Erro : \n" + erros.Message);
             }
         }
         
