@@ -33,6 +33,10 @@ namespace Ixsarex
                     return;
                 }
 
+                foreach (Control Tile in PainelObras.Controls.Cast<Control>().ToList())
+                {
+                    Tile.Dispose();
+                }
                 PainelObras.Controls.Clear();
 
                 string Pesquisa = txtpesquisa.Text.Trim().Replace("\\", "\\\\").Replace("'", "''");
