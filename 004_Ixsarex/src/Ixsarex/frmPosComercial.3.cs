@@ -22,7 +22,7 @@ namespace Ixsarex
     /// <summary>
     /// Adds one stock line to the current sale. Every check that fails shows a message or simply
     /// returns, and nothing is written until the document exists and all checks pass. Any exception
-    /// is swallowed, so a failure partway through leaves whatever was already written.
+    /// is reported to the user, and a failure partway through leaves whatever was already written.
     /// </summary>
     private void LancarProduto(int CodStock)
     {
@@ -415,7 +415,7 @@ namespace Ixsarex
             StockCentral StocKit = new StockCentral(StockCentral.GetByProdutoArmazem(Conversor.GetNumero(dtkit.Rows[i][ProdutoComposicaoCentral.Campos.CodProdutoComposto]), Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]))).Get(3);
             // The entry returned here is not used in this block.
             StockEntrada(StocKit.Codigo, StockIsento);
-            double Qtd = Conversor.GetDouble(dtkit.Rows[i][ProdutoComposicaoCentral.Campos.Qtdade]);
+            double Qtd = Conversor.GetDouble(dtkit.Rows[i][ProdutoComposicaoCentral.Campos.Qtdade]) * Quantidade;
             Documento.LancarSaidaStockProdutoComposto(StocKit,StocKit.Produto.Descricao, UnidKit, Qtd, 0, StockIsento, TemRetencao(), Preco, Conversor.GetBooleano(Motor.ConfiguracaoPostoVenda.Secundaria), PlanoContaCentral.GetCodPlanoconta(TipoDocumento.Codigo, StocKit.Produto.Servico));
           }
 
@@ -434,9 +434,9 @@ namespace Ixsarex
           txtProcurar.Text = "";
         }
       }
-      catch
+      catch (Exception ex)
       {
-
+        Formulario.MensagemNormal("Lançar Produto", ex.Message);
       }
     }
     
@@ -649,8 +649,9 @@ namespace Ixsarex
           else { NovaVenda(); }
         }
       }
-      catch
+      catch (Exception ex)
       {
+        Formulario.MensagemNormal("Finalizar documento", ex.Message);
       }
     }
 
