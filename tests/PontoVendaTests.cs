@@ -324,14 +324,17 @@ namespace Tests
             frmPosComercial p = Pos();
             Usar(() => Tocar(Tile(p, "CANETA").lblDescricao));
             Usar(() => Tocar(Tile(p, "CADERNO").lblDescricao));
-            Usar(() => Ecra.Clicar(p, "cmdDesconto"), Outra: f =>
+            Func<string, Ecra> desconto = v => Usar(() => Ecra.Clicar(p, "cmdDesconto"), Outra: f =>
             {
                 if (!(f is frmDescontos d)) return false;
-                Ecra.Escrever(d, "txtValor", "35");
+                Ecra.Escrever(d, "txtValor", v);
                 ((RadioButton)Ecra.Controlo(d, "rbValor")).Checked = true;
                 Ecra.Clicar(d, "cmdOk");
                 return true;
             });
+            Assert.Contains("O Desconto não deve ser superior ao preço do produto", desconto("400").Mensagens);
+            Assert.Equal(0L, Valor("SELECT COUNT(*) FROM StockSaida WHERE Desconto > 0"));
+            desconto("35");
             Assert.Equal(2L, Valor("SELECT COUNT(*) FROM StockSaida WHERE Desconto = 10"));
             Assert.Equal("359.10 AOA", Ecra.Controlo(p, "lblTotal").Text.Replace(",", "."));
             p.Close();

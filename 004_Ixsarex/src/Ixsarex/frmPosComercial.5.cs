@@ -134,6 +134,11 @@ namespace Ixsarex
                 if (!Motor.Carrega.PercentualValor)
                     Valor = (Percentagem / Preco) * 100;
 
+                if (Valor > 100)
+                {
+                    Formulario.MensagemNormal("Desconto", "O Desconto não deve ser superior ao preço do produto");
+                    return;
+                }
 
                 // Each line's existing discount is replaced, not added to, by the global
                 // percentage.
@@ -190,14 +195,14 @@ namespace Ixsarex
                 if (Motor.Modulo == Motor.GetCodigoPelaDescricao(ModuloCentral.Tabela, Constante.Modulos.Restauracao))
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.TAKEAWAY, Acessos.Cancelar))
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Cancelar, Acessos.TAKEAWAY), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.TAKEAWAY, Acessos.Cancelar), this);
                     else
                         Motor.Carrega.Alterou = true;
                 }
                 else
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.POSTOVENDA, Acessos.Cancelar))
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Cancelar, Acessos.POSTOVENDA), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.POSTOVENDA, Acessos.Cancelar), this);
                     else
                         Motor.Carrega.Alterou = true;
                 }
@@ -331,7 +336,12 @@ namespace Ixsarex
                     }
 
                     // The barcode is looked up in the warehouse selected in cboArmazem, so the
-                    // same barcode can resolve to different stock records per warehouse.
+                    // same barcode can resolve to different stock records per warehouse. With no
+                    // selection nothing is launched.
+                    if (cboArmazem.SelectedIndex < 0)
+                    {
+                        return;
+                    }
                     int Codigostock = StockCentral.getCodStockProdutoBarra(txtProcurar.Text, dtArmazem.Rows[cboArmazem.SelectedIndex][0].GetNumero());
                     LancarProduto(Codigostock);
 
@@ -492,6 +502,10 @@ namespace Ixsarex
             }
             catch
             {
+                cmdEntrada.Enabled = cmdSaida.Enabled = CmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = CmdPrecos.Enabled = cmdDescontoPromocoes.Enabled = cmdMovimentoCaixa.Enabled = false;
+                cmdFinalizar.Enabled = cmdFecharCaixa.Enabled = cmdObservacao.Enabled = cmdFuncoesTemporaria.Enabled = false;
+                cmdSaidaCaixa.Enabled = false;
             }
         }
 
