@@ -155,11 +155,11 @@ namespace Ixsarex
 
 
 
-                // When the station asks for a typed quantity, the keypad value overrides the
-                // quantity set above and must be above zero.
+                // When the station asks for a typed quantity, products that are neither weighed nor
+                // measured take it from the keypad; it must be above zero.
                 if (SyneVo.Motor.ConfiguracaoPostoVenda.Numerario > 0)
                 {
-                    if (SCentral.Produto.Dimensao == 0 || SCentral.Produto.Balanca == 0)
+                    if (SCentral.Produto.Dimensao == 0 && SCentral.Produto.Balanca == 0)
                     {
                         SyneVo.Motor.Carrega.Numerario = 0;
                         Formulario.ChamarFormularioCadastro(new frmTeclado("Quantidade"), this);
@@ -471,7 +471,7 @@ namespace Ixsarex
 
 
                 // Each kit component is written as its own stock exit in the selected warehouse,
-                // with the quantity given by the composition, after the main kit line. A component
+                // with the composition quantity times the kit quantity, after the main kit line. A component
                 // with no single unit stops the loop, leaving the lines already written.
                 if (SCentral.Produto.Kit == 1)
                 {
@@ -513,7 +513,7 @@ namespace Ixsarex
                         // record is not kept here.
                         StockEntrada(SCentral2.Codigo, StockIsento);
 
-                        double QtdadeP = GarnoVex.Conversor.GetDouble(DT.Rows[i][SyneVo.ProdutoComposicaoCentral.Campos.Qtdade]);
+                        double QtdadeP = GarnoVex.Conversor.GetDouble(DT.Rows[i][SyneVo.ProdutoComposicaoCentral.Campos.Qtdade]) * Qtdade;
 
                         Documento.LancarSaidaStockProdutoComposto(SCentral2, SCentral2.Produto.Descricao, PUCentral, QtdadeP, 0, StockIsento, TemRetencao(), Preco, GarnoVex.Conversor.GetBooleano(SyneVo.Motor.ConfiguracaoPostoVenda.Secundaria), SyneVo.Contabilidade.PlanoContaCentral.GetCodPlanoconta(TipoDocumento.Codigo, SCentral2.Produto.Servico), 0);
 
