@@ -285,7 +285,7 @@ namespace Ixsarex
         /// <summary>
         /// Spreads a whole-sale discount as the same percentage on every line. A value discount is
         /// converted against TotalIliquido, so 1000 off a total of 10000 becomes 10% per line.
-        /// Unlike the line discount, there is no upper-limit check here.
+        /// Like the line discount, a percentage above 100 is rejected.
         /// </summary>
         private void DescontoGlobal()
         {
@@ -297,6 +297,11 @@ namespace Ixsarex
                 if (!Motor.Carrega.PercentualValor)
                 {
                     Percentagem = (Desconto / Total) * 100;
+                }
+                if (Percentagem > 100)
+                {
+                    Formulario.MensagemNormal("Desconto", "O Desconto não deve ser superior ao total da venda");
+                    return;
                 }
                 for (int i = 0; i < gradeDocumentos.Rows.Count; i++)
                 {
@@ -354,7 +359,7 @@ namespace Ixsarex
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.TAKEAWAY, Acessos.Cancelar))
                     {
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Cancelar, Acessos.TAKEAWAY), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.TAKEAWAY, Acessos.Cancelar), this);
                     }
                     else
                     {
@@ -365,7 +370,7 @@ namespace Ixsarex
                 {
                     if (!AcessoCentral.TemAcesso(Acessos.POSTOVENDA, Acessos.Cancelar))
                     {
-                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.Cancelar, Acessos.POSTOVENDA), this);
+                        Formulario.ChamarFormularioCadastro(new frmVerificarAcesso(Acessos.POSTOVENDA, Acessos.Cancelar), this);
                     }
                     else
                     {
@@ -492,6 +497,10 @@ namespace Ixsarex
                     if (string.IsNullOrEmpty(txtProcurar.Text))
                     {
                         Formulario.MensagemNormal("lançar Produto", "Passa o código de barra no leitor");
+                        return;
+                    }
+                    if (cboArmazem.SelectedIndex < 0)
+                    {
                         return;
                     }
                     LancarProduto(StockCentral.getCodStockProdutoBarra(txtProcurar.Text,Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0])));
@@ -660,6 +669,10 @@ namespace Ixsarex
             }
             catch
             {
+                cmdEntrada.Enabled = cmdSaida.Enabled = CmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = CmdPrecos.Enabled = cmdDescontoPromocoes.Enabled = cmdMovimentoCaixa.Enabled = false;
+                cmdFinalizar.Enabled = cmdFecharCaixa.Enabled = cmdObservacao.Enabled = cmdFuncoesTemporaria.Enabled = false;
+                cmdSaidaCaixa.Enabled = false;
             }
         }
 
