@@ -42,7 +42,7 @@ namespace Ixsarex
                     // Contribuinte), the unaliased one is the doctor's entity (supplies
                     // Descricao).
                     sql = String.Format( @"select Documentos.Nome, Pacientes.Email, Pacientes.Telefone, e.Contribuinte,
-                                     Consulta.DataInicio as Data, AgendasHorario.Data as Hora, Entidades.Nome as Descricao, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()) as qtdade
+                                     Consulta.DataInicio as Data, AgendasHorario.Data as Hora, Entidades.Nome as Descricao, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()) - CASE WHEN DATEADD(YEAR, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()), Pacientes.DataNascimento) > GETDATE() THEN 1 ELSE 0 END as qtdade
                                     from Consulta 
                                     join AgendasHorarioPaciente on AgendasHorarioPaciente.Codigo = Consulta.CodAgendasHorarioPaciente
                                     join Documentos on Documentos.Codigo = Consulta.CodDocumento
@@ -82,9 +82,9 @@ namespace Ixsarex
 
                 frm.ShowDialog();
             }
-            catch
+            catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Prescricao", ex.Message);
             }
         }
 
@@ -113,9 +113,9 @@ namespace Ixsarex
                 Limpar();
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Internamento", ex.Message);
             }
         }
 
