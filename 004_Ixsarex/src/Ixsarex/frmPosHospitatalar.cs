@@ -158,10 +158,12 @@ namespace Ixsarex
                 PicLogotipo.BackgroundImage = null;
                 lblTempo.Visible = false;
                 lblProcedimento.Text = Temp;
-                // GradeHistorico is bound to the triage table and GradeTriagem is not reset here;
-                // BuscarTudo rebinds both when the next patient loads.
-                GradeHistorico.DataSource = dtTriagem;
+                // Patient grids are bound to their emptied tables or cleared, so no rows from the
+                // previous patient stay on screen; BuscarTudo rebinds them when the next patient loads.
+                GradeTriagem.DataSource = dtTriagem;
+                GradeHistorico.DataSource = dtHistorico;
                 gradeExames.DataSource = dtExames;
+                gradePrescricao.DataSource = null;
                 cmdFinalizar.Enabled = false;
                 // The timer is stopped both here and on form close so ticks never run against a
                 // consultation that has been cleared.
@@ -255,10 +257,15 @@ namespace Ixsarex
                 lblTipoSangue.Text = Paciente.TipoSanguino.Descricao + " / " + Paciente.FactorRh.Descricao;
                 lblTelefone.Text = Paciente.Telefone;
                 lblValidade.Text = Paciente.DataVencimento.ToShortDateString();
-                // Age is only the difference of calendar years, so it is one year too high until
-                // the birthday has passed this year. Example: born 2000-12-01, current date
-                // 2024-06-01 gives 24 while the true age is 23.
-                lblIdade.Text = (Motor.getDataActual().Year - Paciente.DataNascimento.Year).ToString() + " Anos";
+                // Age is the difference of calendar years, less one until the birthday has passed
+                // this year. Example: born 2000-12-01, current date 2024-06-01 gives 23.
+                DateTime hoje = Motor.getDataActual();
+                int idade = hoje.Year - Paciente.DataNascimento.Year;
+                if (Paciente.DataNascimento.Date > hoje.Date.AddYears(-idade))
+                {
+                    idade--;
+                }
+                lblIdade.Text = idade.ToString() + " Anos";
                 lblData.Text = Consulta.AgendaHorario.AgendaHorario.Data.ToShortDateString();
                 lblHora.Text = Consulta.AgendaHorario.AgendaHorario.Data.ToShortTimeString();
                 lblDuracao.Text = Consulta.AgendaHorario.ProcedimentoConvenio.Procedimento.Duracao.ToString() + " min";
@@ -625,13 +632,13 @@ namespace Ixsarex
                 }
                 string txt;
                 // Age is worked out in SQL with different functions per database. On SQL Server,
-                // DATEDIFF(YEAR) counts year boundaries, with the same early-birthday effect as
-                // the on-screen age. On the other engine, days divided by 365 drift with leap
+                // DATEDIFF(YEAR) counts year boundaries, so one year is taken off until this year's
+                // birthday has passed. On the other engine, days divided by 365 drift with leap
                 // years, and the type of the result depends on that engine's division.
                 if (GarnoVexSGBD.Definicoes.SGBD == GarnoVex.Constante.SGBD.SQlServer)
                 {
                     txt = $@"select Documentos.Nome, Pacientes.Email, Pacientes.Telefone, e.Contribuinte,
-                                     Consulta.DataInicio as Data, AgendasHorario.Data as Hora, Entidades.Nome as Descricao, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()) as qtdade
+                                     Consulta.DataInicio as Data, AgendasHorario.Data as Hora, Entidades.Nome as Descricao, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()) - CASE WHEN DATEADD(YEAR, DATEDIFF(YEAR, Pacientes.DataNascimento, GETDATE()), Pacientes.DataNascimento) > GETDATE() THEN 1 ELSE 0 END as qtdade
                                     from Consulta 
                                     join AgendasHorarioPaciente on AgendasHorarioPaciente.Codigo = Consulta.CodAgendasHorarioPaciente
                                     join Documentos on Documentos.Codigo = Consulta.CodDocumento
