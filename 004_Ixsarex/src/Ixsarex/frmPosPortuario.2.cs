@@ -361,6 +361,12 @@ namespace Ixsarex
                     PercentualDesconto = (Desconto / TotalDocumento) * 100;
                 }
 
+                if (PercentualDesconto > 100)
+                {
+                    Formulario.MensagemNormal("Desconto", "O Desconto não deve ser superior ao valor do documento");
+                    return;
+                }
+
                 // Every line in the grid gets the same percentage.
                 for (int i = 0; i < gradeDocumentos.Rows.Count; i++)
                 {
@@ -515,8 +521,12 @@ namespace Ixsarex
                 if (chBarra.Checked)
                 {
                     // Barcode mode launches the product at once in the selected warehouse. The
-                    // combo order must match the rows of dtArmazem, and with no selection the
-                    // index -1 is out of range.
+                    // combo order must match the rows of dtArmazem, and with no selection
+                    // nothing is launched.
+                    if (cboArmazem.SelectedIndex < 0)
+                    {
+                        return;
+                    }
                     LancarProduto(StockCentral.getCodStockProdutoBarra(txtProcurar.Text, Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0])));
                 }
                 else
@@ -663,7 +673,10 @@ namespace Ixsarex
             }
             catch
             {
-
+                cmdEntrada.Enabled = cmdSaida.Enabled = CmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = CmdPrecos.Enabled = cmdDescontoPromocoes.Enabled = cmdMovimentoCaixa.Enabled = false;
+                cmdFinalizar.Enabled = cmdFecharCaixa.Enabled = cmdObservacao.Enabled = cmdFuncoesTemporaria.Enabled = false;
+                cmdSaidaCaixa.Enabled = false;
             }
         }
 
