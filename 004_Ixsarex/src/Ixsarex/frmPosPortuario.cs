@@ -170,6 +170,7 @@ namespace Ixsarex
                     Formulario.MensagemNormal("Quantidade","Produto com stock insuficiente \n Consulta o stock do mesmo produto");
                     return;
                 }
+                var ReducoesKit = new System.Collections.Generic.List<Tuple<int, double>>();
                 if(Stock.Produto.Kit==1)
                 {
                     DataTable dtTempProduto = ProdutoComposicaoCentral.BuscarProdutoComposto(Stock.Produto.Codigo);
@@ -203,16 +204,15 @@ namespace Ixsarex
                         ProdutoUnidadeCentral ProdUnidadeTemp = new ProdutoUnidadeCentral(CodUTemp).Get(1);
                         StockCentral StockTemp = new StockCentral(StockCentral.GetByProdutoArmazem(Conversor.GetNumero(dtTempProduto.Rows[index][ProdutoComposicaoCentral.Campos.CodProdutoComposto]), Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]))).Get(1);
                         StockEntradaCentral Entrada = StockEntrada(StockTemp.Codigo, StockIsento);
-                        double QtdadeTemp = Conversor.GetDouble(dtTempProduto.Rows[index][ProdutoComposicaoCentral.Campos.Qtdade]);
+                        double QtdadeTemp = Conversor.GetDouble(dtTempProduto.Rows[index][ProdutoComposicaoCentral.Campos.Qtdade]) * Quantidade;
                         if (StockTemp.Qtdade < Motor.AdicionarQuantidadeUnidadeSaida(ProdUnidadeTemp.Codigo, QtdadeTemp) && StockIsento == false)
                         {
                             Formulario.MensagemNormal("Quantidade", "Produto com stock insuficiente \n Consulta o stock dos produtos que fazem parte desta composição. Ex. "+StockTemp.Produto.Descricao);
                             return;
                         }
-                        // Stock for each component is reduced as soon as that component passes its
-                        // check. If a later component or the price check returns, reductions
-                        // already made for earlier components stay in place.
-                        StockSaidaCentral.ReduzirStock(Entrada.Codigo, Motor.AdicionarQuantidadeUnidadeSaida(ProdUnidadeTemp.Codigo, QtdadeTemp));
+                        // Stock for each component is recorded here and reduced only once the
+                        // document exists and the line is about to be added.
+                        ReducoesKit.Add(Tuple.Create(Entrada.Codigo, Motor.AdicionarQuantidadeUnidadeSaida(ProdUnidadeTemp.Codigo, QtdadeTemp)));
 
 
                     }
@@ -298,6 +298,10 @@ namespace Ixsarex
                 }
                 else
                 {
+                    foreach (var Reducao in ReducoesKit)
+                    {
+                        StockSaidaCentral.ReduzirStock(Reducao.Item1, Reducao.Item2);
+                    }
                     Documento.LancarSaidaStock(Stock, Observacao, ProdUnidade, Quantidade, 0, StockIsento, TemRetencao(), Preco, false, SyneVo.Contabilidade.PlanoContaCentral.GetCodPlanoconta(TipoDocumento.Codigo, Stock.Produto.Servico), PercentualSeguro, Stock.Produto.Servico);
                     LerVenda();
                     // After every line, the whole-sale promotion is checked against the new total.
@@ -707,6 +711,8 @@ namespace Ixsarex
                 // Financial settings are reloaded so the next sale uses their current values.
                 Motor.ConfiguracaoFinanceira.Get(1);
                 NumeroProformaOrcamento = 0;
+                CodAssegurado = 0;
+                Obs = "";
                 txtProcurar.Text = "";
                 TotalVenda = 0;
                 Desconto = 0;
