@@ -95,9 +95,9 @@ namespace Ixsarex
                     txtValor.Focus();
                     return;
                 }
-                // A result of 0 gets the format message, so an entered zero is rejected the same
-                // way.
-                if (Conversor.GetDouble(txtValor.Text) == 0)
+                // A result of 0 or less gets the format message, so zero and negative amounts are
+                // rejected the same way.
+                if (Conversor.GetDouble(txtValor.Text) <= 0)
                 {
                     Formulario.MensagemNormal("Saida de valores", "valor com formato errado \n Verifica o valor a dar Saida");
                     txtValor.Focus();
@@ -220,6 +220,7 @@ namespace Ixsarex
             }
             catch (Exception)
             {
+                throw;
             }
         }
         private void cmdCancelar_Click(object sender, EventArgs e)
