@@ -146,7 +146,9 @@ namespace Ixsarex
             }
             catch (Exception ex)
             {
-
+                gradeDocumentos.DataSource = null;
+                lblTotal.Text = "Total.: " + 0.0.ToString("N2") + " " + SyneVo.Motor.Moeda;
+                Formulario.MensagemNormal("Saídas", ex.Message);
             }
         }
 
