@@ -162,7 +162,7 @@ namespace VelteVex.Hospitalar
                     PosicaoProdutos = i + 1;
 
                     lblProdutos.Text = $@"{Inicio + 1} à {PosicaoProdutos} / {dtProduto.Rows.Count} " + "Exames";
-                    if (i < 49)
+                    if (i + 1 < dtProduto.Rows.Count)
                         cmdArtigoProximo.Enabled = true;
                     else
                         cmdArtigoProximo.Enabled = false;
