@@ -30,7 +30,7 @@ namespace VelteVex.Hospitalar
         }
         private void gradeQuestionarios_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            if (gradeQuestionarios.Rows.Count < 0)
+            if (gradeQuestionarios.CurrentRow == null)
                 return;
             try 
             {
@@ -39,8 +39,10 @@ namespace VelteVex.Hospitalar
                 VelteVex.ChamarFormularioCadastro(new frmQuestionariosDado(Conversor.GetNumero(gradeQuestionarios.CurrentRow.Cells["Codigo"].Value.ToString())));
                 BuscarDados();
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                VelteVex.MensagemNormal("Questionário", ex.Message);
+            }
         }
         private void BuscarDados() 
         {
@@ -50,8 +52,10 @@ namespace VelteVex.Hospitalar
                 // Descricao and TipoResposta properties.
                 gradeQuestionarios.DataSource = SyneVo.Hospitalar.QuestionarioCentral.BuscarQuestionatio(txtPesquisar.Text);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                VelteVex.MensagemNormal("Questionário", ex.Message);
+            }
         }
         private void frmQuestionario_Load(object sender, EventArgs e)
         {
@@ -59,7 +63,7 @@ namespace VelteVex.Hospitalar
         }
         private void cmdEliminar_Click(object sender, EventArgs e)
         {
-            if (gradeQuestionarios.Rows.Count < 0)
+            if (gradeQuestionarios.CurrentRow == null)
                 return;
             try
             {
@@ -76,8 +80,10 @@ namespace VelteVex.Hospitalar
                         VelteVex.MensagemNormal("Questionário", "Não é possivél eliminar");
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                VelteVex.MensagemNormal("Questionário", ex.Message);
+            }
         }
     }
 }
