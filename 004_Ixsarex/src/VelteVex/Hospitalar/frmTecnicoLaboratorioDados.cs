@@ -370,7 +370,10 @@ namespace VelteVex.Hospitalar
                     medico.Funcionario = func;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro : " + '\n' + ex.Message);
+            }
         }
 
         private void cmdCancelar_Click(object sender, EventArgs e)
@@ -501,7 +504,7 @@ namespace VelteVex.Hospitalar
             }
             catch (Exception e)
             {
-
+                MessageBox.Show("Erro : " + '\n' + e.Message);
             }
         }
 
@@ -569,7 +572,7 @@ namespace VelteVex.Hospitalar
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         private void SalvarMedico()
@@ -600,6 +603,7 @@ namespace VelteVex.Hospitalar
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }
