@@ -190,7 +190,7 @@ namespace VelteVex.Rh
 
                         lblProfessores.Text = String.Format("{0} à {1} / {2} ", (Inicio + 1), PosicaoProfessores, dtDados.Rows.Count) + " Folhas Salarias";
 
-                        if (Carregado < 49)
+                        if (Carregado < dtDados.Rows.Count - 1)
                         {
                             cmdArtigoProximo.Enabled = true;
                         }
