@@ -67,8 +67,8 @@ namespace ZalroVio
 
 
 
-            // Zero gets the same message as an unreadable amount.
-            if (Conversor.GetDouble(this.txtValor.Text) == 0)
+            // Zero or a negative amount gets the same message as an unreadable amount.
+            if (Conversor.GetDouble(this.txtValor.Text) <= 0)
             {
                 Ixsarex.Formulario.MensagemNormal("Entrada de Valor", "valor com formato errado. Verifica o valor a dar entrada");
                 this.txtValor.Focus();
@@ -129,8 +129,9 @@ namespace ZalroVio
                 this.Close();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Ixsarex.Formulario.MensagemNormal("Entrada de Valor", "Erro ao gravar a entrada de valor: " + ex.Message);
             }
         }
 
@@ -188,10 +189,10 @@ namespace ZalroVio
             try
             {
                 var cod = DocumentoCentral.DocumentoAberto(TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.CREDITO).Codigo);
-                this.doc = new DocumentoCentral(cod).Get(1);
-                if (doc.Codigo > 0)
+                var aberto = new DocumentoCentral(cod).Get(1);
+                if (aberto.Codigo > 0)
                 {
-                    Busca(doc.Codigo);
+                    Busca(aberto.Codigo);
                 }
 
             }
