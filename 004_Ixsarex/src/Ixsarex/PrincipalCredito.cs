@@ -93,7 +93,11 @@ namespace Ixsarex
                 cmdPromocoes.Enabled = AcessoCentral.TemAcesso(Acessos.Processamento, Acessos.Liquidacaovencida);
                 cmdVendedor.Enabled = AcessoCentral.TemAcesso(Acessos.Processamento, Acessos.UTILIZADORES_E_COMISSOES);
             }
-            catch { }
+            catch
+            {
+                cmdPostoVenda.Enabled = cmdDocumentos.Enabled = cmdNotaCredito.Enabled = cmdRecibo.Enabled = false;
+                cmdClientes.Enabled = cmdPrecos.Enabled = cmdPromocoes.Enabled = cmdVendedor.Enabled = false;
+            }
         }
 
         private void cmdClientes_Click(object sender, EventArgs e)
