@@ -22,8 +22,7 @@ namespace Ixsarex
 
         private void CarregarPermissoes()
         {
-            // If a check throws, the buttons already set keep their result and the rest keep the
-            // Enabled state the designer gave them.
+            // If a check throws, every button is disabled.
             try
             {
                 // This button sits on the "Hoteleiro" (rooms) tile and opens frmPOSHoteleiro, so
@@ -38,7 +37,10 @@ namespace Ixsarex
                 cmdVendedor.Enabled = SyneVo.AcessoCentral.TemAcesso(SyneVo.Acessos.MARKETING_VENDAS, SyneVo.Acessos.UTILIZADORES_E_COMISSOES);
             }
             catch (Exception)
-            { }
+            {
+                cmdPromocoes.Enabled = cmdPostoVenda.Enabled = cmdDocumentos.Enabled = cmdNotaCredito.Enabled = false;
+                cmdRecibo.Enabled = cmdClientes.Enabled = cmdPrecos.Enabled = cmdVendedor.Enabled = false;
+            }
         }
         private void Dashboard_Load(object sender, EventArgs e)
         {
