@@ -238,7 +238,7 @@ namespace Ixsarex
                 sql += " join stock on stock.codproduto = produtos.codigo join produtounidade on produtounidade.codproduto = produtos.codigo";
                 if (Motor.ConfiguracaoPostoVenda.NumeroVenda > 0)
                 {
-                    sql = "select COUNT(StockSaida.codigo) as Total, stock.codigo, stock.reserva, produtos.codigo as CodProduto, produtos.Servico, produtos.descricao, (stock.qtdade / produtounidade.qtdade) as qtdade,produtounidade.preco, produtounidade.precovenda from produtos";
+                    sql = "select COUNT(StockSaida.codigo) as Total, stock.codigo, stock.reserva, produtos.codigo as CodProduto, produtos.Servico, produtos.descricao, (stock.qtdade / produtounidade.qtdade) as qtdade,produtounidade.preco, produtounidade.precovenda, (select p2.Foto from produtos p2 where p2.codigo = produtos.codigo) as Foto from produtos";
                     sql += " join stock on stock.codproduto = produtos.codigo join produtounidade on produtounidade.codproduto = produtos.codigo join StockEntrada on StockEntrada.CodStock = Stock.Codigo left join StockSaida on StockSaida.CodEntrada = StockEntrada.Codigo";
                 }
                 sql = sql + " where produtounidade.codunidade=1 and produtos.interno=0 and produtos.tarifa=0 and (produtos.descricao like '%" + procura.ToUpper() + "%' or produtos.barra like '" + procura + "' or produtos.internacional like '%" + procura + "%')";
@@ -256,7 +256,7 @@ namespace Ixsarex
                 sql = sql + " and stock.codarmazem = " + Conversor.GetNumero(dtArmazem.Rows[cboArmazem.SelectedIndex][0]).ToString() + " and stock.status = 1";
                 if (Motor.ConfiguracaoPostoVenda.NumeroVenda > 0)
                 {
-                    sql += " group by stock.codigo, Produtos.Codigo, produtos.Servico, produtos.descricao, (stock.qtdade /produtounidade.qtdade),produtounidade.preco, produtounidade.precovenda order by Total desc";
+                    sql += " group by stock.codigo, stock.reserva, Produtos.Codigo, produtos.Servico, produtos.descricao, (stock.qtdade /produtounidade.qtdade),produtounidade.preco, produtounidade.precovenda order by Total desc";
                 }
                 else
                 {
@@ -265,7 +265,11 @@ namespace Ixsarex
                 object ds = Motor.Conexao.Select(sql);
                 dtProduto = (DataTable)ds;
                 if (dtProduto.Rows.Count == 0)
+                {
+                    GradeProdutos.DataSource = dtProduto;
+                    PainelProdutos.Controls.Clear();
                     return;
+                }
                 GradeProdutos.DataSource = dtProduto;
                 if (rbTouch.Checked)
                 {
@@ -391,7 +395,7 @@ namespace Ixsarex
                         NumeroProdutos++;
                         PosicaoProdutos = i + 1;
                         lblProdutos.Text = (Inicio + 1) + " à " + PosicaoProdutos + " / " + dtProduto.Rows.Count + " " + "Artigos";
-                        if (i < 49)
+                        if (i < dtProduto.Rows.Count - 1)
                         {
                             cmdArtigoProximo.Enabled = true;
                         }
