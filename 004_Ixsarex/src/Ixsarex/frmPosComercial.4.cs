@@ -351,6 +351,8 @@ namespace Ixsarex
                 NotaDebito = new DocumentoCentral();
                 Motor.ConfiguracaoFinanceira.Get(1);
                 NumeroProformaOrcamento = 0;
+                CodAssegurado = 0;
+                Obs = "";
                 txtProcurar.Text = "";
                 TotalVenda = 0;
                 Desconto = 0;
@@ -405,14 +407,6 @@ namespace Ixsarex
                 {
                     StockSaidaCentral saida = new StockSaidaCentral(Conversor.GetNumero(gradeDocumentos.CurrentRow.Cells["Cod"].Value)).Get(4);
                     double qtd1 = Motor.AdicionarQuantidadeUnidade(saida.ProdutoUnidade.Codigo, saida.Qtdade);
-                    // The stock of the old line is returned before the price checks, and an early
-                    // return after a refused check does not take it back out.
-                    if (!StockIsento && saida.Entrada.Stock.Produto.Servico == 0)
-                    {
-                        StockEntradaCentral.AumetarEntrada(saida.Entrada.Codigo, qtd1);
-                        StockCentral.AumetarStock(saida.Entrada.Stock.Codigo, qtd1);
-                    }
-
                     double aumento = Motor.Carrega.Numerario;
                     // Selling below the last cost and exceeding the configured profit margin both
                     // need a confirmation and then a supervisor check under the same access right.
@@ -447,7 +441,13 @@ namespace Ixsarex
                     }
 
                     // The line is deleted and issued again at the new price, and the new price is
-                    // also written to the product unit, so it applies beyond this sale.
+                    // also written to the product unit, so it applies beyond this sale. The stock of
+                    // the old line goes back only now that the price checks have passed.
+                    if (!StockIsento && saida.Entrada.Stock.Produto.Servico == 0)
+                    {
+                        StockEntradaCentral.AumetarEntrada(saida.Entrada.Codigo, qtd1);
+                        StockCentral.AumetarStock(saida.Entrada.Stock.Codigo, qtd1);
+                    }
                     Motor.Conexao.Delete(StockSaidaCentral.Tabela, "Codigo=" + saida.Codigo.ToString());
                     ProdutoUnidadeCentral unidade = new ProdutoUnidadeCentral(saida.ProdutoUnidade.Codigo).Get(0);
                     unidade.PrecoVenda = aumento;
