@@ -30,6 +30,10 @@ namespace Ixsarex
             {
                 if (!Carrega) return;
 
+                for (int i = PainelObras.Controls.Count - 1; i >= 0; i--)
+                {
+                    PainelObras.Controls[i].Dispose();
+                }
                 PainelObras.Controls.Clear();
                 string Pesquisa = txtpesquisa.Text.Trim().Replace("\\", "\\\\").Replace("'", "''");
                 string Sql = "SELECT obras.Codigo, documentos.Numdocumento, viaturas.Matricula, entidades.Nome, obras.DataInicio, estadoobra.descricao, viaturas.Foto FROM obraviatura ";
