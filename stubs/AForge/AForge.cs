@@ -1,5 +1,5 @@
 // Stand-in for the AForge.Video and AForge.Video.DirectShow camera libraries. The program only names
-// these namespaces in a using (frmPosComercial.5.cs) and uses none of their types, so each holds one
+// these namespaces in a using (frmPosComercial.Descontos.cs) and uses none of their types, so each holds one
 // plain type: the device list, which is always empty (no camera is ever found), and a frame's event data.
 using System;
 using System.Collections.ObjectModel;

@@ -3,7 +3,7 @@ namespace Ixsarex
     partial class frmPosEscolarNovo
     {
         // The fields of these controls, 'components' and Dispose(bool) stand in the pieces
-        // (frmPosEscolarNovo.cs and frmPosEscolarNovo.6.cs); this file holds only the generated code.
+        // (frmPosEscolarNovo.cs and frmPosEscolarNovo.Botoes.cs); this file holds only the generated code.
 
         #region Windows Form Designer generated code
 

@@ -3,7 +3,7 @@ namespace Ixsarex
     partial class frmPosHospitatalar
     {
         // The fields of these controls, components and Dispose are in frmPosHospitatalar.cs and
-        // frmPosHospitatalar.2.cs.
+        // frmPosHospitatalar.PrescricaoEInternamento.cs.
 
         #region Windows Form Designer generated code
 

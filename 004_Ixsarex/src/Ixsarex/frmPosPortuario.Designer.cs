@@ -3,7 +3,7 @@ namespace Ixsarex
     partial class frmPosPortuario
     {
         /// <summary>
-        /// Required designer variable. Dispose is in frmPosPortuario.2.cs.
+        /// Required designer variable. Dispose is in frmPosPortuario.LinhasEDescontos.cs.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
