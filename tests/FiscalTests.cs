@@ -102,8 +102,11 @@ namespace Tests
             return s;
         }
 
-        /// <summary>Opens the e-invoicing screen, clicks the button on the selected row, and waits for the reply message.</summary>
-        static List<string> Enviar(Func<Form> Ecra_, string Botao)
+        /// <summary>
+        /// Opens the e-invoicing screen, clicks the button on the selected row, and waits for the reply message;
+        /// with Botao2, runs Entre on the same screen, then clicks Botao2 and waits for its message.
+        /// </summary>
+        static List<string> Enviar(Func<Form> Ecra_, string Botao, Action<Form> Entre = null, string Botao2 = null)
         {
             Ecra e = new Ecra();
             bool feito = false;
@@ -115,6 +118,11 @@ namespace Tests
                 {
                     Ecra.Clicar(f, Botao);
                     Esperar(() => e.Mensagens.Count > 0 && !Application.OpenForms.OfType<frmCaixaMensagemNormal>().Any());
+                    if (Botao2 == null) return;
+                    Entre(f);
+                    int n = e.Mensagens.Count;
+                    Ecra.Clicar(f, Botao2);
+                    Esperar(() => e.Mensagens.Count > n && !Application.OpenForms.OfType<frmCaixaMensagemNormal>().Any());
                 });
                 return true;
             };
@@ -322,6 +330,33 @@ namespace Tests
         }
 
         [Fact]
+        public void Agt_RespostaVaziaNaoMarcaNemRenumera()
+        {
+            Preparar();
+            ServidorAGT agt = Agt();
+            DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 1000, 2);
+            DocumentoCentral b = null;
+            string falhou = "Não foi possível registar as facturas. Verifique os erros e tente novamente.";
+            using (HttpListener vazio = AppTests.Servidor(DateTime.Now, out string url))
+            {
+                List<string> n = Enviar(() => new frmRegistarFaturas(), "cmdGravar", f =>
+                {
+                    b = Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 500, 1);
+                    AGTServices.Endereco = url;
+                    f.GetType().GetMethod("BuscaDocumentos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                }, "cmdGravar");
+                Assert.Equal(falhou, n.Last());
+                Assert.Equal(0, Conversor.GetNumero(Campo(b, "Sincronizado")));
+
+                AGTServices.Endereco = agt.Endereco;
+                n = Enviar(() => new frmObterEstadoFatura(), "cmdGravar", f => AGTServices.Endereco = url, "guna2Button1");
+                Assert.Equal(falhou, n.Last());
+                Assert.Equal(a.NumDocumento, Campo(a, "NumDocumento"));
+            }
+            agt.Parar();
+        }
+
+        [Fact]
         public void Agt_EstadoDeUmaFacturaRejeitadaECorreccao()
         {
             Preparar();
@@ -329,6 +364,7 @@ namespace Tests
             EntidadeCentral cliente = new EntidadeCentral { Nome = "LOJA DO BAIRRO", Contribuinte = "12AB", status = 1 };
             cliente.Inserir();
             DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, cliente.Codigo, 1000, 2);
+            Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 500, 1);
             Enviar(() => new frmRegistarFaturas(), "cmdGravar");
 
             List<string> n = Enviar(() => new frmObterEstadoFatura(), "cmdGravar");
@@ -340,7 +376,7 @@ namespace Tests
             Assert.Equal(new[] { "As facturas foram registadas com sucesso" }, n);
             n = Enviar(() => new frmObterEstadoFatura(), "cmdGravar");
             agt.Parar();
-            string novo = a.NumDocumento.Split('/')[0] + "/2";
+            string novo = a.NumDocumento.Split('/')[0] + "/3";
             Assert.Equal(new[] { "Documento: " + novo + " - Estado: Válido" }, n);
             Assert.Equal(novo, Campo(a, "NumDocumento"));
             Assert.Equal("VALIDADO", Campo(a, "Validado"));

@@ -37,7 +37,7 @@ namespace Ixsarex
         DataTable dtDocumentos = new DataTable();
         /// <summary>
         /// Holds the outcome of the most recent service call from either button. It starts
-        /// unsuccessful, and both handlers overwrite it.
+        /// unsuccessful; both handlers overwrite it, and Retificar resets it on each click.
         /// </summary>
         public Result result { get; set; } = new Result() { success = false, message = "abc", data = null };
         public frmObterEstadoFatura()
@@ -88,6 +88,7 @@ namespace Ixsarex
         {
             bool registado = false;
             string regime = Motor.Empresa.Regime;
+            result = new Result() { success = false, message = "", data = null };
 
             try
             {
@@ -101,10 +102,13 @@ namespace Ixsarex
                 List<AGT.Interfaces.RegistrarFatura.Line> lineList = new List<AGT.Interfaces.RegistrarFatura.Line>();
 
                 string tipoDocumento = documentoCentral.TipoDocumento.Abreviatura;
-                // The new number is worked out before anything is sent. It reaches the database
-                // only in the success branch, so a rejected submission leaves the stored number
-                // unchanged.
-                string newDocumentNo = GerarNovoNumeroDocumento(tipoDocumento, documentoCentral.NumDocumento);
+                // The new number is worked out before anything is sent. It follows the last number
+                // of the document's series, so it is not one already issued, and it reaches the
+                // database only in the success branch, so a rejected submission leaves the stored
+                // number unchanged.
+                string ultimoDocumento = Conversor.GetString(Motor.Conexao.Scalar("SELECT NumDocumento FROM Documentos WHERE CodTipoDocumento = @p0 AND Ano = @p1 AND CodEmpresa = @p2 ORDER BY NumeroVenda DESC LIMIT 1",
+                    new object[] { documentoCentral.TipoDocumento.Codigo, documentoCentral.Data.Year, Motor.Empresa.Codigo }));
+                string newDocumentNo = GerarNovoNumeroDocumento(tipoDocumento, ultimoDocumento);
 
                 string lastDocument = documentoCentral.NumDocumento;
 
@@ -562,13 +566,14 @@ namespace Ixsarex
                     }
                 }
 
-                // If ApiResponse came back empty, result is not reassigned above, and this check
-                // sees the previous value.
+                // If ApiResponse came back empty, result keeps the failure set at the start of this
+                // click.
                 if (result.success)
                 {
                     // The document keeps its record but takes the new number, so the grid shows
                     // the corrected number after the reload.
                     documentoCentral.NumDocumento = newDocumentNo;
+                    documentoCentral.NumeroVenda = Conversor.GetNumero(newDocumentNo.Split('/')[1]);
                     documentoCentral.Sincronizado = 1;
                     documentoCentral.RequestID = result.data.ToString();
                     documentoCentral.Validado = "CORRIGIDO";

@@ -24,7 +24,7 @@ namespace Ixsarex
         public String ApiResponse { get; set; }
         private DataTable dtDocumentos = new DataTable();
         /// <summary>
-        /// The initial result is unsuccessful, so nothing is marked until a response sets success.
+        /// Reset to unsuccessful on each click, so nothing is marked until this click's response sets success.
         /// </summary>
         public Result result { get; set; } = new Result { success = false, message = "abc", data = null };
         public class Result
@@ -134,6 +134,7 @@ namespace Ixsarex
         private async void cmdGravar_Click(object sender, EventArgs e)
         {
             bool facturasRegistadas = false;
+            result = new Result { success = false, message = "", data = null };
             // The regime is read once per click and decides both taxType and the exemption code
             // for every line.
             var regime = SyneVo.Motor.Empresa.Regime;
@@ -513,8 +514,8 @@ namespace Ixsarex
                 var DataAsync = await _agtService.RegistarFatura(registarFaturaEletronica);
                 ApiResponse = DataAsync;
 
-                // With an empty response, result keeps the value it had before this click. The
-                // marking step below reads that value.
+                // With an empty response, result keeps the failure set at the start of this click,
+                // so the marking step below marks nothing.
                 if (!string.IsNullOrEmpty(ApiResponse))
                 {
                     var response = JsonConvert.DeserializeObject<ResponseRegistarFatura>(ApiResponse);
