@@ -63,7 +63,7 @@ namespace Tests
     public class AppTests
     {
         /// <summary>Serves every path but "falta" with the given Last-Modified date.</summary>
-        static HttpListener Servidor(DateTime modificado, out string url)
+        internal static HttpListener Servidor(DateTime modificado, out string url)
         {
             int porta = new Random().Next(20000, 40000);
             url = "http://127.0.0.1:" + porta + "/";
@@ -109,7 +109,8 @@ namespace Tests
             {
                 Assert.True(App.URLExists(url + "a.txt"));
                 Assert.False(App.URLExists(url + "falta"));
-                Assert.Equal(data, App.MostrarData(url + "a.txt"));
+                for (int i = 0; i < 3; i++)
+                    Assert.Equal(data, App.MostrarData(url + "a.txt"));
                 Assert.True(App.MostrarData(url + "falta") < DateTime.Now.AddYears(-4));
             }
         }
@@ -139,6 +140,10 @@ namespace Tests
             var ana = comNomes.Find(m => m.UserId == 1);
             Assert.Equal("Ana_1", ana.UserName);
             Assert.Equal(new DateTime(2024, 3, 5, 8, 15, 30), ana.DataRegistada);
+
+            Assert.True(MyZkTeco.EliminarUser(1));
+            Assert.True(MyZkTeco.AdicionarUserNormalbeep("Eva", "127.0.0.1"));
+            Assert.Equal(new[] { "Rui - 2", "Eva - 3" }, MyZkTeco.BuscarUsuarios().ConvertAll(u => u.Nombre).ToArray());
 
             Assert.True(MyZkTeco.EliminarUser(2));
             Assert.Single(MyZkTeco.BuscarUsuarios());

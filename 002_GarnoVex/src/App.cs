@@ -63,6 +63,7 @@ namespace GarnoVex
                 HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 
                 data1 = httpWebResponse.LastModified;
+                httpWebResponse.Close();
                 return data1;
             }
             catch
@@ -83,7 +84,7 @@ namespace GarnoVex
             webRequest.Method = "HEAD";
             try
             {
-                webRequest.GetResponse();
+                webRequest.GetResponse().Close();
             }
             catch
             {
