@@ -248,7 +248,11 @@ namespace Tests
         {
             Preparar();
             ConsultaCentral c = Consulta();
+            Motor.Conexao.Executar("INSERT INTO Atestado (CodConsulta, Descricao, Dias) VALUES (9999, 'OUTRO', 1)");
+            Motor.Conexao.Executar("INSERT INTO DadosPaciente (Descricao, CodEntidade) VALUES ('OUTRO', 9999)");
             frmPosHospitatalar d = Desk(c.Codigo);
+            Ecra.Clicar(d, "cmdDados");
+            Assert.Equal(0, ((DataGridView)Ecra.Controlo(d, "gradeDados")).Rows.Count);
             Ecra.Clicar(d, "cmdAtestado");
             new Ecra
             {
@@ -262,7 +266,8 @@ namespace Tests
                 }
             }.Executar(() => Ecra.Clicar(d, "cmdNovo"));
             Ecra.Clicar(d, "cmdPrescricao");
-            DataTable At = Motor.Conexao.Select("SELECT * FROM Atestado");
+            Assert.Equal(1, ((DataGridView)Ecra.Controlo(d, "gradeAtestado")).Rows.Count);
+            DataTable At = Motor.Conexao.Select("SELECT * FROM Atestado WHERE Descricao <> 'OUTRO'");
             Assert.Equal("Repouso", At.Rows.Cast<DataRow>().Single()["Descricao"]);
             Assert.Equal(c.Codigo, Conversor.GetNumero(At.Rows[0]["CodConsulta"]));
             Assert.Equal(Conversor.GetDate(At.Rows[0]["DataInicio"]).AddDays(2), Conversor.GetDate(At.Rows[0]["DataTermino"]));

@@ -507,9 +507,8 @@ namespace Ixsarex
         {
             try
             {
-                // Certificates are fetched with no consultation or patient filter, unlike exams
-                // and prescriptions, which use Consulta.Codigo.
-                gradeAtestado.DataSource = SyneVo.Hospitalar.AtestadoCentral.BuscarAtestado();
+                // Like exams and prescriptions, only the certificates of this consultation.
+                gradeAtestado.DataSource = SyneVo.Hospitalar.AtestadoCentral.BuscarAtestado(0, Consulta.Codigo);
             }
             catch { }
         }
@@ -517,7 +516,7 @@ namespace Ixsarex
         {
             try
             {
-                gradeDados.DataSource = SyneVo.Hospitalar.DadosPacienteCentral.BuscarDadosPaciente();
+                gradeDados.DataSource = SyneVo.Hospitalar.DadosPacienteCentral.BuscarDadosPaciente(Consulta.Documento.Entidade.Codigo);
             }
             catch { }
         }

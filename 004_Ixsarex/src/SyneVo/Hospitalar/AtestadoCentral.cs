@@ -18,14 +18,14 @@ namespace SyneVo.Hospitalar
         #region Metodos
 
         /// <summary>
-        /// With no code, every certificate (code, date, days, text), newest first; with a code,
-        /// that certificate's full row.
+        /// With no code, the consultation's certificates (code, date, days, text), newest first;
+        /// with a code, that certificate's full row.
         /// </summary>
-        public static DataTable BuscarAtestado(int Codigo = 0)
+        public static DataTable BuscarAtestado(int Codigo = 0, int CodConsulta = 0)
         {
             if (Codigo <= 0)
             {
-                return Conexao.Select("SELECT Codigo, Data, Dias, Descricao FROM " + Tabela + " ORDER BY Codigo DESC");
+                return Conexao.Select("SELECT Codigo, Data, Dias, Descricao FROM " + Tabela + " WHERE CodConsulta = @p0 ORDER BY Codigo DESC", new object[] { CodConsulta });
             }
 
             return Conexao.Select("SELECT * FROM " + Tabela + " WHERE Codigo = @p0", new object[] { Codigo });

@@ -135,9 +135,10 @@ namespace SyneVo.Hospitalar
             }
         }
 
-        public static DataTable BuscarDadosPaciente()
+        public static DataTable BuscarDadosPaciente(int CodEntidade)
         {
-            return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Descricao + " FROM " + Tabela + " ORDER BY " + Campos.Codigo + " DESC");
+            return Conexao.Select("SELECT " + Campos.Codigo + ", " + Campos.Descricao + " FROM " + Tabela + " WHERE " + Campos.CodEntidade + " = @p0 ORDER BY " + Campos.Codigo + " DESC",
+                new object[] { CodEntidade });
         }
 
         #endregion
