@@ -136,9 +136,9 @@ namespace CaldeTo
                 // This reconnects on every call, which also resets the device clock.
                 if (ConectarComBeep(ip))
                 {
-                    // The new id is the user count plus one. With 5 users the id is 6. After a
-                    // deletion the id can match an existing user's id.
-                    int Id = BuscarUsuarios().Count + 1;
+                    // The new id follows the highest id on the device, so a deletion leaves no
+                    // clash. With users 1, 2 and 5 the id is 6.
+                    int Id = BuscarUsuarios().Select(u => u.NumeroCredencial).DefaultIfEmpty(0).Max() + 1;
 
                     // The id is added to the name, for example "Ana" with id 6 becomes "Ana_6".
                     Nome = Nome + "_" + Id.ToString();
@@ -163,7 +163,7 @@ namespace CaldeTo
             {
                 if (ConectarComBeep(ip))
                 {
-                    int Id = BuscarUsuarios().Count + 1;
+                    int Id = BuscarUsuarios().Select(u => u.NumeroCredencial).DefaultIfEmpty(0).Max() + 1;
 
                     // Normal users use " - " as the separator, for example "Ana - 6".
                     Nome = Nome + " - " + Id.ToString();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using CaldeTo;
 using SyneVo;
@@ -42,7 +43,7 @@ namespace Ixsarex
                 return;
             }
 
-            int Id = MyZkTeco.BuscarUsuarios().Count + 1;
+            int Id = MyZkTeco.BuscarUsuarios().Select(u => u.NumeroCredencial).DefaultIfEmpty(0).Max() + 1;
             if (MyZkTeco.AdicionarUserNormalbeep(Nome, txtIp.Text.Trim()) && DispositivoCentral.Associar(CodContrato, Id))
             {
                 Formulario.MensagemNormal("Impressão digital", "Funcionário registado no dispositivo com o número " + Id + ".");
