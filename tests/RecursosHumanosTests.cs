@@ -174,6 +174,13 @@ namespace Tests
             }));
             Assert.Equal(new[] { "Informe o número da conta." }, e.Mensagens);
             Assert.True(FuncionarioContaCentral.TemConta(Ana));
+
+            FuncionarioCentral Bruno = new FuncionarioCentral();
+            Bruno.Entidade.Codigo = new EntidadeCentral { Nome = "BRUNO", status = 1 }.Inserir();
+            Bruno.Inserir();
+            bool Conta = false;
+            new Ecra { Sim = false, Responder = Em<frmFuncionarioConta>(c => Conta = true) }.Executar(() => Painel(new Funcionarios { Codigo = Bruno.Codigo }, c => Ecra.Clicar(c, "cmdCartao")));
+            Assert.False(Conta);
         }
 
         [Fact]

@@ -153,6 +153,8 @@ namespace Ixsarex
                             return;
                         Busca();
                     }
+                    else
+                        return;
                 }
                 // Any failure in this handler is swallowed by the empty catch, so the click shows
                 // no message.
