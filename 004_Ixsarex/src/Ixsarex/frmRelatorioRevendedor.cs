@@ -54,9 +54,9 @@ namespace Ixsarex
                 {
                     dtCriterio.Rows.Add("Artigo: " + txtProduto.Text);
                 }
-                // Total is the commission, with Revendedor as a percentage: Preco 200, qtdade 3
-                // and Revendedor 5 give 200*3*5/100 = 30.
-                string strSQL = "select stocksaida.descricao, stocksaida.Preco, stocksaida.Revendedor, sum(stocksaida.qtdadenotacredito) as Qtdade, stocksaida.abreviatura, sum((stocksaida.Preco * stocksaida.qtdade * stocksaida.Revendedor)/100) as Total from stocksaida";
+                // Total is the commission on the quantity shown (not yet credited), with Revendedor
+                // as a percentage: Preco 200, Qtdade 3 and Revendedor 5 give 200*3*5/100 = 30.
+                string strSQL = "select stocksaida.descricao, stocksaida.Preco, stocksaida.Revendedor, sum(stocksaida.qtdadenotacredito) as Qtdade, stocksaida.abreviatura, sum((stocksaida.Preco * stocksaida.qtdadenotacredito * stocksaida.Revendedor)/100) as Total from stocksaida";
                 strSQL += "  join documentos on documentos.codigo = stocksaida.coddocumento join tipodocumento on tipodocumento.codigo = documentos.codtipodocumento";
                 strSQL += "  join stockentrada on stockentrada.codigo = stocksaida.codentrada join stock on stock.codigo = stockentrada.codstock join produtos on produtos.codigo = stock.codproduto";
                 // Only closed credit documents of the current company count, and only lines of
