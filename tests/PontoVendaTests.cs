@@ -435,6 +435,27 @@ namespace Tests
         }
 
         [Fact]
+        public void Finalizar_NoModelo2AFacturaSaiComOModeloDeFactura()
+        {
+            Preparar();
+            Motor.ConfiguracaoMaquina.Modelo.Codigo = 2;
+            Artigo("CANETA", 100, 10);
+            frmPosComercial p = new frmPosComercial(0, TipoDocumentoCentral.GetByDescricao(Constante.TipoDocumentos.FACTURA));
+            p.Show();
+            Usar(() => Tocar(Tile(p, "CANETA").lblDescricao));
+            string relatorio = null;
+            Usar(() => Ecra.Clicar(p, "cmdFinalizar"), Outra: f =>
+            {
+                if (!(f is frmEmitirRelatorio)) return false;
+                relatorio = f.Text;
+                f.Close();
+                return true;
+            });
+            Assert.Equal(Constante.Relatorio.FacturaA4Anuncio, relatorio);
+            p.Close();
+        }
+
+        [Fact]
         public void Finalizar_PagamentoInferiorAoTotalRecusado_DocumentoFicaAberto()
         {
             Preparar();

@@ -207,9 +207,9 @@ namespace Ixsarex
                 }
                 else
                 {
-                    // Model code 2 replaces whatever layout was chosen above with the
-                    // proforma/quote advertising layout on this path.
-                    if (Motor.ConfiguracaoMaquina.Modelo.Codigo == 2)
+                    // Model code 2 prints proformas and quotes with the proforma/quote
+                    // advertising layout on this path; other types keep the layout chosen above.
+                    if (Motor.ConfiguracaoMaquina.Modelo.Codigo == 2 && (TipoDocumento.Descricao.Trim().Equals(Constante.TipoDocumentos.PROFORMA.Trim()) || TipoDocumento.Descricao.Trim().Equals(Constante.TipoDocumentos.ORCAMENTO.Trim())))
                     {
                         descricao = Constante.Relatorio.ProformarOrcamentoAnuncio;
                     }
@@ -572,13 +572,15 @@ namespace Ixsarex
 
                         Motor.Conexao.Delete(StockSaidaCentral.Tabela, "Codigo=" + saida.Codigo.ToString());
 
-                        Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade, Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), preco, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico);
+                        if (!Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade, Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), preco, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico))
+                            Formulario.MensagemNormal("Quantidade", "Não foi possível lançar a nova quantidade: a linha foi retirada e o stock devolvido.");
                         LerVenda();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Formulario.MensagemNormal("Quantidade", ex.Message);
             }
         }
 

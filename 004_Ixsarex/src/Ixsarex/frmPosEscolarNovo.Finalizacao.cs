@@ -210,9 +210,9 @@ namespace Ixsarex
                 }
                 else
                 {
-                    // Model 2 always uses the advertisement proforma layout in this branch,
-                    // whatever the document type.
-                    if (Motor.ConfiguracaoMaquina.Modelo.Codigo == 2)
+                    // Model 2 uses the advertisement proforma layout in this branch for
+                    // proformas and quotes; other types keep the layout chosen above.
+                    if (Motor.ConfiguracaoMaquina.Modelo.Codigo == 2 && (TipoDocumento.Descricao.Trim().Equals(Constante.TipoDocumentos.PROFORMA.Trim()) || TipoDocumento.Descricao.Trim().Equals(Constante.TipoDocumentos.ORCAMENTO.Trim())))
                     {
                         Rel = Constante.Relatorio.ProformarOrcamentoAnuncio;
                     }
@@ -541,15 +541,17 @@ namespace Ixsarex
                         // one with the same unit, observation and percentage. The stock given back
                         // above is what the relaunch takes out again.
                         Motor.Conexao.Delete(StockSaidaCentral.Tabela, "Codigo=" + Saida.Codigo.ToString());
-                        Documento.LancarSaidaStock(Saida.Entrada.Stock, Saida.ProdutoUnidade, Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(Saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), precoVenda, false, Saida.Observacao, Saida.Percentual, Saida.Entrada.Stock.Produto.Servico);
+                        if (!Documento.LancarSaidaStock(Saida.Entrada.Stock, Saida.ProdutoUnidade, Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(Saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), precoVenda, false, Saida.Observacao, Saida.Percentual, Saida.Entrada.Stock.Produto.Servico))
+                            Formulario.MensagemNormal("Quantidade", "Não foi possível lançar a nova quantidade: a linha foi retirada e o stock devolvido.");
                         LerVenda();
 
                     }
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Formulario.MensagemNormal("Quantidade", ex.Message);
             }
         }
         public bool TemRetencao()

@@ -89,15 +89,16 @@ namespace Ixsarex
                     // again for the new quantity.
                     Motor.Conexao.Delete(StockSaidaCentral.Tabela, "Codigo=" + saida.Codigo.ToString());
 
-                    Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade,
-                        Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), Preco, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico);
+                    if (!Documento.LancarSaidaStock(saida.Entrada.Stock, saida.ProdutoUnidade,
+                        Motor.Carrega.Numerario, DocumentoCentral.GetDesconto(saida.Entrada.Stock, Motor.Carrega.Numerario), StockIsento, TemRetencao(), Preco, false, saida.Observacao, saida.Percentual, saida.Entrada.Stock.Produto.Servico))
+                        Formulario.MensagemNormal("Quantidade", "Não foi possível lançar a nova quantidade: a linha foi retirada e o stock devolvido.");
 
                     LerVenda();
                 }
             }
             catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Quantidade", ex.Message);
             }
         }
 
@@ -461,7 +462,7 @@ namespace Ixsarex
             }
             catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Anular documento", "Não foi possível anular o documento: " + ex.Message);
             }
         }
         
