@@ -54,7 +54,7 @@ namespace Ixsarex
                     // Colours are stored as comma-separated "r,g,b,a" text. The text colour uses
                     // all four parts, so "255,255,255,255" gives opaque white, while the
                     // background takes only the first three. Fewer than four parts throws, and the
-                    // handler below leaves the row half filled.
+                    // handler below tells the user that the row could not be loaded.
                     var i = AgendaHorarioPaciente.CorConsulta.Fundo.Split(',');
                     var i2 = AgendaHorarioPaciente.CorConsulta.Letra.Split(',');
 
@@ -109,7 +109,7 @@ namespace Ixsarex
             }
             catch (Exception ez)
             {
-
+                Formulario.MensagemNormal("Agenda", "Não foi possível carregar o horário: " + ez.Message);
             }
         }
 

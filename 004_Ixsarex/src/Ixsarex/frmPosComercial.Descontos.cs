@@ -266,7 +266,7 @@ namespace Ixsarex
             }
             catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Anular documento", "Não foi possível anular o documento: " + ex.Message);
             }
         }
 

@@ -429,8 +429,9 @@ namespace Ixsarex
                     NovaVenda();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Formulario.MensagemNormal("Anular documento", "Não foi possível anular o documento: " + ex.Message);
             }
         }
 

@@ -908,9 +908,9 @@ namespace Ixsarex
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Formulario.MensagemNormal("Finalizar documento", "Não foi possível finalizar o documento: " + ex.Message);
             }
 
 

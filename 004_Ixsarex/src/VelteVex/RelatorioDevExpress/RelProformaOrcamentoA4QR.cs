@@ -15,8 +15,8 @@ namespace VelteVex.RelatorioDevExpress {
         {
             InitializeComponent();
 
-            // Any exception ends the filling silently, and every label not yet set keeps the
-            // placeholder text from the designer.
+            // Any exception ends the filling and is told to the user; every label not yet set
+            // keeps the placeholder text from the designer.
             try {
 
             PicFoto.Image = SyneVo.Motor.Empresa.Logotipo;
@@ -136,8 +136,8 @@ namespace VelteVex.RelatorioDevExpress {
                     lblTotal.Text = (totalGeral + iva).ToString("N2") + " " + Documento.Sigla;
                 }
 
-            } catch {
-
+            } catch (System.Exception ex) {
+                Ixsarex.Formulario.MensagemNormal("Imprimir", "Não foi possível carregar o documento: " + ex.Message);
             }
 
         }
