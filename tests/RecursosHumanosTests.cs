@@ -204,8 +204,15 @@ namespace Tests
         {
             Preparar();
             int Contrato = Contratar("ANA", Normal, 200000);
+            // Two days on and two off, from the day before this month: the month opens on the rotation's second work day.
+            int Rotativo = Contratar("BRUNO", Conversor.GetNumero(Motor.Conexao.InsertGetCodigo("TurnoTrabalho", new[] { "Descricao", "Entrada", "Saida", "HoraSemanal", "RegimeTurno", "DiaTrabalho", "DiaRepouso" },
+                new object[] { "ROTATIVO", "08:00:00", "16:00:00", 40, 1, 2, 2 })), 100000);
+            DateTime Mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Motor.Conexao.Executar("UPDATE FuncionarioContrato SET DataInicio = '" + Mes.AddDays(-1).ToString("yyyy-MM-dd") + "' WHERE Codigo = " + Rotativo);
             Painel(new Escala());
             Painel(new Escala());
+            Assert.Equal(Enumerable.Range(0, DateTime.DaysInMonth(Mes.Year, Mes.Month)).Where(d => (d + 1) % 4 < 2).Select(d => Mes.AddDays(d)),
+                Motor.Conexao.Select("SELECT Data FROM TurnoTrabalhoDiaSemana WHERE CodFuncionarioContrato = " + Rotativo + " ORDER BY Data").Rows.Cast<DataRow>().Select(r => Conversor.GetDateTime(r[0])));
             int Dias = Enumerable.Range(0, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month))
                 .Select(d => new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddDays(d)).Count(d => d.DayOfWeek != DayOfWeek.Saturday && d.DayOfWeek != DayOfWeek.Sunday);
             Assert.Equal(Dias, Conversor.GetNumero(Valor("SELECT COUNT(*) FROM TurnoTrabalhoDiaSemana WHERE CodFuncionarioContrato = " + Contrato)));

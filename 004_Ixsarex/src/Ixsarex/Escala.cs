@@ -97,6 +97,15 @@ namespace Ixsarex
                 int DiaTrabalhado = 0;
                 int DiaRepousado = 0;
 
+                // A rotation that began in an earlier month goes on from where it stands on the
+                // month's first day: the days since the contract start, in cycles of work and rest.
+                if (Funcionario.Turno.RegimeTurno > 0 && diaTrabalho + diaRepouso > 0 && Funcionario.DataInicio.Date < dataAux.Date)
+                {
+                    int Passados = (int)(dataAux.Date - Funcionario.DataInicio.Date).TotalDays % (diaTrabalho + diaRepouso);
+                    DiaTrabalhado = Math.Min(Passados, diaTrabalho);
+                    DiaRepousado = Passados - DiaTrabalhado;
+                }
+
 
 
 
@@ -140,8 +149,8 @@ namespace Ixsarex
                             // In the rotating regime, diaTrabalho work days are followed by
                             // diaRepouso rest days, and both counters reset together. With 2 and 2
                             // the days run W W R R W W. Days before the contract start never reach
-                            // this branch, so the rotation begins on the first day on or after
-                            // DataInicio.
+                            // this branch, so the rotation begins on DataInicio, and a month that
+                            // starts later takes it up from the counters set above.
                             if (Funcionario.Turno.RegimeTurno > 0)
                             {
                                 if (DiaTrabalhado + 1 <= diaTrabalho)
