@@ -352,6 +352,9 @@ namespace Tests
         public void PontoVendaEscolar_ProdutoComQuantidadeEDescontoEntraNoMesmoRecibo()
         {
             Entrar();
+            // A minimum stock with no most per document set: the pens still sell.
+            Motor.Conexao.Executar("INSERT INTO ConfiguracaoArmazem (CodArmazem) VALUES (1)");
+            Motor.Conexao.Executar("INSERT INTO ReservaStock (CodProduto, Qtdade) VALUES (2, 1)");
             PontoVenda(out int Matricula, new Action<frmPosEscolarNovo>[] {
                 p => Lancar(p, 2),
                 p => Linha(p, "cmdQtdade"),

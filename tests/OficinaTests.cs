@@ -197,6 +197,9 @@ namespace Tests
             Motor.Conexao.Executar("INSERT INTO Produtos (Codigo, Descricao, CodFamilia, CodTaxa, Servico) VALUES (2, 'PILOTAGEM', 1, 1, 1)");
             Motor.Conexao.Executar("INSERT INTO ProdutoUnidade (CodProduto, CodUnidade, Qtdade, Preco, PrecoVenda) VALUES (2, 1, 1, 20000, 20000)");
             Motor.Conexao.Executar("INSERT INTO Stock (Codigo, CodProduto, CodArmazem) VALUES (2, 2, 1)");
+            // A minimum stock with no most per document set: the service still sells.
+            Motor.Conexao.Executar("INSERT INTO ConfiguracaoArmazem (CodArmazem) VALUES (1)");
+            Motor.Conexao.Executar("INSERT INTO ReservaStock (CodProduto, Qtdade) VALUES (2, 1)");
             int cliente = Inserir("INSERT INTO Entidades (Nome, status, CodTipoEntidade) VALUES ('AGENTE MARITIMO', 1, 1)");
             Motor.Conexao.Executar("INSERT INTO Morada (CodEntidade, Descricao) VALUES (" + cliente + ", 'Porto de Luanda')");
             int navios = 0;

@@ -141,6 +141,9 @@ namespace Tests
         {
             Preparar();
             int s = Artigo("CANETA", 100, 10);
+            // A minimum stock with no most per document set: the pen still sells.
+            Motor.Conexao.Executar("INSERT INTO ConfiguracaoArmazem (CodArmazem) VALUES (1)");
+            Motor.Conexao.Executar("INSERT INTO ReservaStock (CodProduto, Qtdade) SELECT CodProduto, 1 FROM Stock WHERE Codigo = " + s);
             frmPosComercial p = Pos();
             Usar(() => Tocar(Tile(p, "CANETA").lblDescricao));
             Assert.Equal(1, Linhas(p).Rows.Count);

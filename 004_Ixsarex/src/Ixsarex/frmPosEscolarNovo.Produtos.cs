@@ -260,7 +260,7 @@ namespace Ixsarex
                             return false;
                         }
                     }
-                    if (ssCentral.Qtdade >= SaidaMax && (dt.Rows.Count != 0))
+                    if (SaidaMax != 0 && ssCentral.Qtdade >= SaidaMax && (dt.Rows.Count != 0))
                     {
                         SystemSounds.Exclamation.Play();
                         if (SaidaMax == 0)

@@ -477,7 +477,7 @@ namespace Ixsarex
                             return false;
                         }
                     }
-                    if (saida.Qtdade >= SaidaMax && DtEntrada.Rows.Count != 0)
+                    if (SaidaMax != 0 && saida.Qtdade >= SaidaMax && DtEntrada.Rows.Count != 0)
                     {
                         System.Media.SystemSounds.Exclamation.Play();
                         if (SaidaMax == 0)
