@@ -480,8 +480,9 @@ namespace Ixsarex
                     Rptv.LocalReport.Refresh();
                     Rptv.RefreshReport();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception)
