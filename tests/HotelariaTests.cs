@@ -313,6 +313,7 @@ namespace Tests
             for (int i = 0; i < 46; i++) Motor.Conexao.Executar("INSERT INTO Quartos (Descricao, CodTipoQuarto, CodEstado) VALUES ('QUARTO " + (300 + i) + "', 1, 1)");
             var vistos = new System.Collections.Generic.List<int>();
             bool ultima = true;
+            Control primeiro = null;
             Abrir(() => new frmPOSHoteleiro(), f =>
             {
                 // A smaller board, so that the rooms take several pages.
@@ -320,6 +321,7 @@ namespace Tests
                 f.ClientSize = new System.Drawing.Size(900, 600);
                 f.GetType().GetMethod("PreencherProdutos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { 0 });
                 Control Proximo = Ecra.Controlo(f, "cmdArtigoProximo");
+                primeiro = Ecra.Controlo(f, "PainelProdutos").Controls[0];
                 for (int n = 0; n < 10 && Proximo.Enabled; n++)
                 {
                     vistos.AddRange(Ecra.Controlo(f, "PainelProdutos").Controls.Cast<Quartos>().Select(c => c.Codigo));
@@ -329,6 +331,8 @@ namespace Tests
                 ultima = Proximo.Enabled;
             });
             Assert.False(ultima);
+            // The tiles of a page left are let go.
+            Assert.True(primeiro.IsDisposed);
             Assert.Equal(48, vistos.Distinct().Count());
             Assert.Equal(vistos.Count, vistos.Distinct().Count());
         }

@@ -69,6 +69,10 @@ namespace Ixsarex
 
                 dtQuarto = QuartoCentral.BuscarQuartos();
 
+                for (int i = PainelProdutos.Controls.Count - 1; i >= 0; i--)
+                {
+                    PainelProdutos.Controls[i].Dispose();
+                }
                 PainelProdutos.Controls.Clear();
                 if (dtQuarto.Rows.Count == 0)
                 {
@@ -190,6 +194,7 @@ namespace Ixsarex
                         try
                         {
                             PainelProdutos.Controls.Remove(emp[i]);
+                            emp[i].Dispose();
                         }
                         catch (Exception)
                         {
@@ -304,7 +309,11 @@ namespace Ixsarex
                             {
                                 ReservaQuartoCentral Reserva = new ReservaQuartoCentral(tabela.Rows[i][0]).Get(Fonte.Todas);
 
-                                checkin(Reserva.Tarifa.Codigo, Reserva.Documento.Entidade.Codigo, Reserva.Documento.Entidade.Nome, Reserva.Quarto, Reserva.Entrada, Reserva.Saida);
+                                // A line whose check-in failed stays reserved.
+                                if (!checkin(Reserva.Tarifa.Codigo, Reserva.Documento.Entidade.Codigo, Reserva.Documento.Entidade.Nome, Reserva.Quarto, Reserva.Entrada, Reserva.Saida))
+                                {
+                                    continue;
+                                }
 
                                 Reserva.Estado.Codigo = Motor.BuscarCodigoPelaDescricao(EstadoReservaCentral.Tabela, Constante.Reserva.Checkin);
                                 Reserva.Actualizar();
@@ -335,7 +344,7 @@ namespace Ixsarex
 
         }
 
-        private void checkin(int codTarifa, int CodEntidade, string NomeEntidade, QuartoCentral Quarto, DateTime Data, DateTime Saida)
+        private bool checkin(int codTarifa, int CodEntidade, string NomeEntidade, QuartoCentral Quarto, DateTime Data, DateTime Saida)
         {
             try
             {
@@ -360,7 +369,7 @@ namespace Ixsarex
 
                 if (Motor.CodigoTurnoAberto == 0)
                 {
-                    return;
+                    return false;
                 }
                 TarifaProdutosCentral tarifa = new TarifaProdutosCentral(codTarifa).Get(Fonte.Remota);
 
@@ -380,7 +389,7 @@ namespace Ixsarex
                     if (Documento.Codigo == 0)
                     {
 
-                        return;
+                        return false;
                     }
                 }
 
@@ -401,14 +410,15 @@ namespace Ixsarex
                     quarto.Documento = Documento.Codigo;
                     quarto.Nome = NomeEntidade;
                     quarto.EstadoQuarto.Codigo = Motor.BuscarCodigoPelaDescricao(EstadoQuartoCentral.Tabela, Constante.EstadoQuarto.OCUPADO);
-                    quarto.Actualizar();
+                    return quarto.Actualizar() > 0;
                 }
-
+                return false;
 
             }
             catch (Exception r)
             {
-
+                Formulario.MensagemNormal("Check-in", r.Message);
+                return false;
             }
         }
 
