@@ -104,7 +104,7 @@ namespace Tests
 
         /// <summary>
         /// Opens the e-invoicing screen, clicks the button on the selected row, and waits for the reply message;
-        /// with Botao2, runs Entre on the same screen, then clicks Botao2 and waits for its message.
+        /// with Botao2, runs Entre on the same screen, then clicks Botao2 and waits for its message; without, Entre runs first.
         /// </summary>
         static List<string> Enviar(Func<Form> Ecra_, string Botao, Action<Form> Entre = null, string Botao2 = null)
         {
@@ -116,6 +116,7 @@ namespace Tests
                 feito = true;
                 Depois(f, () =>
                 {
+                    if (Botao2 == null) Entre?.Invoke(f);
                     Ecra.Clicar(f, Botao);
                     Esperar(() => e.Mensagens.Count > 0 && !Application.OpenForms.OfType<frmCaixaMensagemNormal>().Any());
                     if (Botao2 == null) return;
@@ -354,6 +355,31 @@ namespace Tests
                 Assert.Equal(a.NumDocumento, Campo(a, "NumDocumento"));
             }
             agt.Parar();
+        }
+
+        [Fact]
+        public void Agt_ReciboLevaADataDaFacturaQueLiquida_NoRegistoENaCorreccao()
+        {
+            Preparar();
+            ServidorAGT agt = Agt();
+            EntidadeCentral cliente = new EntidadeCentral { Nome = "LOJA DO BAIRRO", Contribuinte = "12AB", status = 1 };
+            cliente.Inserir();
+            DocumentoCentral a = Vender(Constante.TipoDocumentos.FACTURA, cliente.Codigo, 1000, 2);
+            Motor.Conexao.Executar("UPDATE Documentos SET Data = Data - INTERVAL 1 DAY, PorPagar = Total WHERE Codigo = " + a.Codigo);
+            int recibo = ReciboCentral.Liquidar(cliente.Codigo, new[] { a.Codigo }, 1);
+            Enviar(() => new frmRegistarFaturas(), "cmdGravar");
+
+            Motor.Conexao.Executar("UPDATE Entidades SET Contribuinte = '5417000000' WHERE Codigo = " + cliente.Codigo);
+            List<string> n = Enviar(() => new frmObterEstadoFatura(), "guna2Button1", f =>
+            {
+                DataGridView g = Grade(f);
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Conversor.GetNumero(r.Cells[0].Value) == recibo).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            });
+            agt.Parar();
+            Assert.Equal("As facturas foram registadas com sucesso", n.Last());
+            List<ServidorAGT.Documento> Recibos = agt.Documentos.Where(d => (string)d.Conteudo["documentType"] == "RC").ToList();
+            Assert.Equal(2, Recibos.Count);
+            Assert.All(Recibos, d => Assert.Equal(Motor.GetDataFEMysql(Campo(a, "Data")), (string)d.Conteudo["paymentReceipt"]["sourceDocuments"][0]["sourceDocumentID"]["documentDate"]));
         }
 
         [Fact]

@@ -393,8 +393,8 @@ namespace Ixsarex
                         }
 
                         // A receipt carries exactly one source-document line, crediting valor
-                        // against the settled document's number. The braces that follow only form
-                        // a scope.
+                        // against the settled document's number and date. The braces that follow
+                        // only form a scope.
                         AGT.Interfaces.RegistrarFatura.PaymentReceipt paymentReceipt = new AGT.Interfaces.RegistrarFatura.PaymentReceipt();
                         {
                             paymentReceipt.sourceDocuments = new List<AGT.Interfaces.RegistrarFatura.SourceDocument>
@@ -405,7 +405,7 @@ namespace Ixsarex
                                     sourceDocumentID = new AGT.Interfaces.RegistrarFatura.SourceDocumentID
                                     {
                                         originatingON = docRef,
-                                        documentDate = Motor.GetDataFEMysql(documentoCentral.Data)
+                                        documentDate = Motor.GetDataFEMysql(documentoCentral1.Data)
                                     },
                                     creditAmount = valor,
                                     debitAmount = 0

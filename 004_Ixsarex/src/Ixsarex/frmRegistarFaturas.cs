@@ -429,12 +429,13 @@ namespace Ixsarex
                                 new SourceDocument
                                 {
                                     // A single source line is sent, pointing at the settled
-                                    // invoice number and carrying its net total as the credit.
+                                    // invoice's number and date and carrying its net total as the
+                                    // credit.
                                     lineNo = 1,
                                     sourceDocumentID = new SourceDocumentID
                                     {
                                         originatingON = reason,
-                                        documentDate = SyneVo.Motor.GetDataFEMysql(docObj.Data)
+                                        documentDate = SyneVo.Motor.GetDataFEMysql(documentoCentral.Data)
                                     },
                                     creditAmount=totalNetTotal,
                                     debitAmount = 0
