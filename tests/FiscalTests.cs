@@ -131,6 +131,14 @@ namespace Tests
             return e.Mensagens;
         }
 
+        /// <summary>A client whose tax number AGT refuses (12AB), so its documents come back invalid.</summary>
+        static EntidadeCentral ClienteComNifInvalido()
+        {
+            EntidadeCentral cliente = new EntidadeCentral { Nome = "LOJA DO BAIRRO", Contribuinte = "12AB", status = 1 };
+            cliente.Inserir();
+            return cliente;
+        }
+
         static object Campo(DocumentoCentral d, string c) => Motor.Conexao.Scalar("SELECT " + c + " FROM Documentos WHERE Codigo = " + d.Codigo);
 
         #endregion
@@ -362,8 +370,7 @@ namespace Tests
         {
             Preparar();
             ServidorAGT agt = Agt();
-            EntidadeCentral cliente = new EntidadeCentral { Nome = "LOJA DO BAIRRO", Contribuinte = "12AB", status = 1 };
-            cliente.Inserir();
+            EntidadeCentral cliente = ClienteComNifInvalido();
             DocumentoCentral a = Vender(Constante.TipoDocumentos.FACTURA, cliente.Codigo, 1000, 2);
             Motor.Conexao.Executar("UPDATE Documentos SET Data = Data - INTERVAL 1 DAY, PorPagar = Total WHERE Codigo = " + a.Codigo);
             int recibo = ReciboCentral.Liquidar(cliente.Codigo, new[] { a.Codigo }, 1);
@@ -387,8 +394,7 @@ namespace Tests
         {
             Preparar();
             ServidorAGT agt = Agt();
-            EntidadeCentral cliente = new EntidadeCentral { Nome = "LOJA DO BAIRRO", Contribuinte = "12AB", status = 1 };
-            cliente.Inserir();
+            EntidadeCentral cliente = ClienteComNifInvalido();
             DocumentoCentral a = Vender(Constante.TipoDocumentos.Factura_Recibo, cliente.Codigo, 1000, 2);
             Vender(Constante.TipoDocumentos.Factura_Recibo, 2, 500, 1);
             Enviar(() => new frmRegistarFaturas(), "cmdGravar");
